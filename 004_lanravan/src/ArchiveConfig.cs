@@ -46,11 +46,11 @@ namespace lanravan {
     public static pbd::MessageDescriptor Descriptor {
       // The descriptor lives on the file-level class, which the static constructor above
       // initializes.
-      get { return global::lanravan.ArchiveConfig_pb.internal__static_m6pb_ArchiveConfig__Descriptor; }
+      get { return global::lanravan.ArchiveConfig_pb.internal__static_teltedex_ArchiveConfig__Descriptor; }
     }
 
     protected override pb::FieldAccess.FieldAccessorTable<ArchiveConfig, ArchiveConfig.Builder> InternalFieldAccessors {
-      get { return global::lanravan.ArchiveConfig_pb.internal__static_m6pb_ArchiveConfig__FieldAccessorTable; }
+      get { return global::lanravan.ArchiveConfig_pb.internal__static_teltedex_ArchiveConfig__FieldAccessorTable; }
     }
     #endregion
     public const int TabIndexFieldNumber = 1;

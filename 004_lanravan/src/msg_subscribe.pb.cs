@@ -44,11 +44,11 @@ namespace lanravan {
     }
     
     public static pbd::MessageDescriptor Descriptor {
-      get { return global::lanravan.Msg_Subscribe_pb.internal__static_m6pb_ProjectDiffFilter__Descriptor; }
+      get { return global::lanravan.Msg_Subscribe_pb.internal__static_teltedex_ProjectDiffFilter__Descriptor; }
     }
     
     protected override pb::FieldAccess.FieldAccessorTable<ProjectDiffFilter, ProjectDiffFilter.Builder> InternalFieldAccessors {
-      get { return global::lanravan.Msg_Subscribe_pb.internal__static_m6pb_ProjectDiffFilter__FieldAccessorTable; }
+      get { return global::lanravan.Msg_Subscribe_pb.internal__static_teltedex_ProjectDiffFilter__FieldAccessorTable; }
     }
     
     /// <summary>

@@ -57,5 +57,14 @@ namespace VEO.Tests
             Assert.Throws<InvalidProtocolBufferException>(() => RGBA_uint8.ParseFrom(truncated));
             Assert.Throws<InvalidProtocolBufferException>(() => RGBA_uint8.ParseFrom(new byte[] { 0x00, 0x01 }));
         }
+
+        [Fact]
+        public void MissingRequiredFieldFailsBuildAndParse()
+        {
+            Assert.Throws<UninitializedMessageException>(() => lanravan.Guid.CreateBuilder().SetGuidStr("x").Build());
+            // guid_str alone on the wire: storage_type (required) is absent
+            byte[] wire = { 0x12, 0x01, (byte)'x' };
+            Assert.Throws<InvalidProtocolBufferException>(() => lanravan.Guid.ParseFrom(wire));
+        }
     }
 }
