@@ -15,6 +15,12 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_AccessScopeCommandCatalog__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_AccessScopeCommandCatalog, global::lanravan.Msg_AccessScopeCommandCatalog.Builder> internal__static_m6pb_Msg_AccessScopeCommandCatalog__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_SubmitAccessScopeCommand__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_SubmitAccessScopeCommand, global::lanravan.Msg_SubmitAccessScopeCommand.Builder> internal__static_m6pb_Msg_SubmitAccessScopeCommand__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

@@ -16,6 +16,8 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_DirNode__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.DirNode, global::lanravan.DirNode.Builder> internal__static_m6pb_DirNode__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_DirectoryDiff__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.DirectoryDiff, global::lanravan.DirectoryDiff.Builder> internal__static_m6pb_DirectoryDiff__FieldAccessorTable;
     #endregion

@@ -15,6 +15,18 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Color__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Color, global::lanravan.Color.Builder> internal__static_m6pb_Color__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Look__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Look, global::lanravan.Look.Builder> internal__static_m6pb_Look__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_PhotorealLook__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.PhotorealLook, global::lanravan.PhotorealLook.Builder> internal__static_m6pb_PhotorealLook__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_PhotorealLook_MapItem_Object__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.PhotorealLook.Types.MapItem_Object, global::lanravan.PhotorealLook.Types.MapItem_Object.Builder> internal__static_m6pb_PhotorealLook_MapItem_Object__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_PhotorealLook_MapItem_Tag__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.PhotorealLook.Types.MapItem_Tag, global::lanravan.PhotorealLook.Types.MapItem_Tag.Builder> internal__static_m6pb_PhotorealLook_MapItem_Tag__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

@@ -12,12 +12,6 @@ namespace lanravan {
     #region Nested types
 
     public sealed partial class Builder : pb::GeneratedBuilder<Message, Builder> {
-      /// <summary>
-      /// Every setter, merger and clearer calls PrepareBuilder before writing to this instance, so
-      /// writes go through it only after that call; the Has flags here are the sole record of which
-      /// payloads are present.
-      /// </summary>
-      private Message result;
 
       #region Field: msg_Info
 

@@ -8,12 +8,6 @@ namespace lanravan {
   public sealed partial class Message : pb::GeneratedMessage<Message, Message.Builder> {
     #region Nested types
     public sealed partial class Builder : pb::GeneratedBuilder<Message, Builder> {
-      /// <summary>
-      /// Every accessor reads and writes this instance, so the builder's state is whatever this
-      /// message holds; PrepareBuilder runs before each write so changes land on the instance it
-      /// prepares.
-      /// </summary>
-      private Message result;
 
       /// <summary>
       /// Writing through this property goes through the same null check as

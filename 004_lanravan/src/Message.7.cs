@@ -1,13 +1,7 @@
 using pb = global::Google.ProtocolBuffers;
 
 namespace lanravan {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
     public sealed partial class Message : pb::GeneratedMessage<Message, Message.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
         public sealed partial class Builder : pb::GeneratedBuilder<Message, Builder> {
             /// <summary>
             /// Merges into the carried record table list request rather than replacing it. When a
@@ -713,6 +707,77 @@ namespace lanravan {
             public global::lanravan.Msg_AuthLoginResponse MsgAuthLoginResponse {
                 get { return result.MsgAuthLoginResponse; }
                 set { SetMsgAuthLoginResponse(value); }
+            }
+            public Message.Builder SetMsgAuthLoginResponse(global::lanravan.Msg_AuthLoginResponse value) {
+                pb::ThrowHelper.ThrowIfNull(value, "value");
+                PrepareBuilder();
+                result.hasMsgAuthLoginResponse = true;
+                result.msgAuthLoginResponse_ = value;
+                return this;
+            }
+            public Message.Builder SetMsgAuthLoginResponse(global::lanravan.Msg_AuthLoginResponse.Builder builderForValue) {
+                pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+                PrepareBuilder();
+                result.hasMsgAuthLoginResponse = true;
+                result.msgAuthLoginResponse_ = builderForValue.Build();
+                return this;
+            }
+            public Message.Builder MergeMsgAuthLoginResponse(global::lanravan.Msg_AuthLoginResponse value) {
+                pb::ThrowHelper.ThrowIfNull(value, "value");
+                PrepareBuilder();
+                if (result.hasMsgAuthLoginResponse && result.msgAuthLoginResponse_ != global::lanravan.Msg_AuthLoginResponse.DefaultInstance) {
+                    result.msgAuthLoginResponse_ =
+                      global::lanravan.Msg_AuthLoginResponse.CreateBuilder(result.msgAuthLoginResponse_).MergeFrom(value).BuildPartial();
+                } else {
+                    result.msgAuthLoginResponse_ = value;
+                }
+                result.hasMsgAuthLoginResponse = true;
+                return this;
+            }
+            public Message.Builder ClearMsgAuthLoginResponse() {
+                PrepareBuilder();
+                result.hasMsgAuthLoginResponse = false;
+                result.msgAuthLoginResponse_ = null;
+                return this;
+            }
+            public bool HasMsgSnitch {
+                get { return result.hasMsgSnitch; }
+            }
+            public global::lanravan.Msg_Snitch MsgSnitch {
+                get { return result.MsgSnitch; }
+                set { SetMsgSnitch(value); }
+            }
+            public Message.Builder SetMsgSnitch(global::lanravan.Msg_Snitch value) {
+                pb::ThrowHelper.ThrowIfNull(value, "value");
+                PrepareBuilder();
+                result.hasMsgSnitch = true;
+                result.msgSnitch_ = value;
+                return this;
+            }
+            public Message.Builder SetMsgSnitch(global::lanravan.Msg_Snitch.Builder builderForValue) {
+                pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+                PrepareBuilder();
+                result.hasMsgSnitch = true;
+                result.msgSnitch_ = builderForValue.Build();
+                return this;
+            }
+            public Message.Builder MergeMsgSnitch(global::lanravan.Msg_Snitch value) {
+                pb::ThrowHelper.ThrowIfNull(value, "value");
+                PrepareBuilder();
+                if (result.hasMsgSnitch && result.msgSnitch_ != global::lanravan.Msg_Snitch.DefaultInstance) {
+                    result.msgSnitch_ =
+                      global::lanravan.Msg_Snitch.CreateBuilder(result.msgSnitch_).MergeFrom(value).BuildPartial();
+                } else {
+                    result.msgSnitch_ = value;
+                }
+                result.hasMsgSnitch = true;
+                return this;
+            }
+            public Message.Builder ClearMsgSnitch() {
+                PrepareBuilder();
+                result.hasMsgSnitch = false;
+                result.msgSnitch_ = null;
+                return this;
             }
         }
     }

@@ -8,56 +8,6 @@ using scg = global::System.Collections.Generic;
 namespace lanravan {
   #region Messages
   public sealed partial class Message : pb::GeneratedMessage<Message, Message.Builder> {
-    public Msg_GetTagInfoRequest MsgGetTagInfoRequest {
-      // This getter never returns null. An unset field reads as the shared default instance, whose
-      // fields all hold their defaults.
-      get { return msgGetTagInfoRequest_ ?? Msg_GetTagInfoRequest.DefaultInstance; }
-    }
-    /// <summary>
-    /// Use this flag to tell an absent payload from one that is present but empty, since the getter
-    /// looks the same in both cases. IsInitialized checks this flag before it validates the
-    /// payload.
-    /// </summary>
-    public bool HasMsgGetTagInfoResponse {
-      get { return hasMsgGetTagInfoResponse; }
-    }
-    public Msg_GetTagInfoResponse MsgGetTagInfoResponse {
-      get { return msgGetTagInfoResponse_ ?? Msg_GetTagInfoResponse.DefaultInstance; }
-    }
-    public bool HasMsgAuthenticationRequest {
-      get { return hasMsgAuthenticationRequest; }
-    }
-    public Msg_AuthenticationRequest MsgAuthenticationRequest {
-      get { return msgAuthenticationRequest_ ?? Msg_AuthenticationRequest.DefaultInstance; }
-    }
-    public bool HasMsgAuthenticationResponse {
-      get { return hasMsgAuthenticationResponse; }
-    }
-    public Msg_AuthenticationResponse MsgAuthenticationResponse {
-      get { return msgAuthenticationResponse_ ?? Msg_AuthenticationResponse.DefaultInstance; }
-    }
-    public bool HasMsgAuthLoginRequest {
-      get { return hasMsgAuthLoginRequest; }
-    }
-    public Msg_AuthLoginRequest MsgAuthLoginRequest {
-      get { return msgAuthLoginRequest_ ?? Msg_AuthLoginRequest.DefaultInstance; }
-    }
-    public bool HasMsgAuthLoginResponse {
-      get { return hasMsgAuthLoginResponse; }
-    }
-    public Msg_AuthLoginResponse MsgAuthLoginResponse {
-      get { return msgAuthLoginResponse_ ?? Msg_AuthLoginResponse.DefaultInstance; }
-    }
-    public bool HasMsgSnitch {
-      get { return hasMsgSnitch; }
-    }
-    /// <summary>
-    /// This getter also falls back to the default instance, so check HasMsgSnitch before treating
-    /// the contents as sent.
-    /// </summary>
-    public Msg_Snitch MsgSnitch {
-      get { return msgSnitch_ ?? Msg_Snitch.DefaultInstance; }
-    }
     /// <summary>
     /// True only when the envelope is complete enough to use: both required header fields are set,
     /// and every nested message that is present is itself complete. The checks stop at the first

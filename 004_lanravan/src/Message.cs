@@ -327,8 +327,6 @@ namespace lanravan {
       object.ReferenceEquals(global::lanravan.Message_pb.Descriptor, null);
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
     public sealed partial class Builder : Google.ProtocolBuffers.GeneratedBuilder<Message, Builder> {
       protected override Builder ThisBuilder {
         get { return this; }

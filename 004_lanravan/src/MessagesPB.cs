@@ -3,8 +3,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 namespace lanravan {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
   public sealed partial class Message : pb::GeneratedMessage<Message, Message.Builder> {
     /// <summary>
     /// The constructor is private, so instances come only from the builder, from parsing, or from

@@ -16,10 +16,30 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_CancelStream__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.CancelStream, global::lanravan.CancelStream.Builder> internal__static_m6pb_CancelStream__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Extent__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Extent, global::lanravan.Extent.Builder> internal__static_m6pb_Extent__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_GetMeshDataRequest__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.GetMeshDataRequest, global::lanravan.GetMeshDataRequest.Builder> internal__static_m6pb_GetMeshDataRequest__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_GetMeshDataResponse__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.GetMeshDataResponse, global::lanravan.GetMeshDataResponse.Builder> internal__static_m6pb_GetMeshDataResponse__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_GetSceneGraphRequest__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.GetSceneGraphRequest, global::lanravan.GetSceneGraphRequest.Builder> internal__static_m6pb_GetSceneGraphRequest__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_GetSceneGraphResponse__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.GetSceneGraphResponse, global::lanravan.GetSceneGraphResponse.Builder> internal__static_m6pb_GetSceneGraphResponse__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_Msg_Geometry__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_Geometry, global::lanravan.Msg_Geometry.Builder> internal__static_m6pb_Msg_Geometry__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_SceneGraphNodeFilter__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.SceneGraphNodeFilter, global::lanravan.SceneGraphNodeFilter.Builder> internal__static_m6pb_SceneGraphNodeFilter__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_StreamPayloadRequest__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.StreamPayloadRequest, global::lanravan.StreamPayloadRequest.Builder> internal__static_m6pb_StreamPayloadRequest__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_StreamPayloadResponse__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.StreamPayloadResponse, global::lanravan.StreamPayloadResponse.Builder> internal__static_m6pb_StreamPayloadResponse__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_StreamSceneGraphRequest__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.StreamSceneGraphRequest, global::lanravan.StreamSceneGraphRequest.Builder> internal__static_m6pb_StreamSceneGraphRequest__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_StreamSceneGraphResponse__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.StreamSceneGraphResponse, global::lanravan.StreamSceneGraphResponse.Builder> internal__static_m6pb_StreamSceneGraphResponse__FieldAccessorTable;
     #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {

@@ -16,8 +16,16 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_Login__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_Login, global::lanravan.Msg_Login.Builder> internal__static_m6pb_Msg_Login__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_Msg_LoginReply__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_LoginReply, global::lanravan.Msg_LoginReply.Builder> internal__static_m6pb_Msg_LoginReply__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_Logout__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_Logout, global::lanravan.Msg_Logout.Builder> internal__static_m6pb_Msg_Logout__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_ProjectInfo__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ProjectInfo, global::lanravan.ProjectInfo.Builder> internal__static_m6pb_ProjectInfo__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_UserEntitlements__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.UserEntitlements, global::lanravan.UserEntitlements.Builder> internal__static_m6pb_UserEntitlements__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_Version__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Version, global::lanravan.Version.Builder> internal__static_m6pb_Version__FieldAccessorTable;
     #endregion

@@ -15,6 +15,12 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_MaterialCatalog__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_MaterialCatalog, global::lanravan.Msg_MaterialCatalog.Builder> internal__static_m6pb_Msg_MaterialCatalog__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_MaterialInfo__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_MaterialInfo, global::lanravan.Msg_MaterialInfo.Builder> internal__static_m6pb_Msg_MaterialInfo__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

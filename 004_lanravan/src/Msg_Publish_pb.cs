@@ -18,6 +18,14 @@ namespace lanravan {
     #region Static variables
     internal static pbd::MessageDescriptor internal__static_m6pb_Msg_PublishNotify__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_PublishNotify, global::lanravan.Msg_PublishNotify.Builder> internal__static_m6pb_Msg_PublishNotify__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_PublishProcessed__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_PublishProcessed, global::lanravan.Msg_PublishProcessed.Builder> internal__static_m6pb_Msg_PublishProcessed__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_PublishRequest__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_PublishRequest, global::lanravan.Msg_PublishRequest.Builder> internal__static_m6pb_Msg_PublishRequest__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_PublishResponse__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_PublishResponse, global::lanravan.Msg_PublishResponse.Builder> internal__static_m6pb_Msg_PublishResponse__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_PublishPayload__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.PublishPayload, global::lanravan.PublishPayload.Builder> internal__static_m6pb_PublishPayload__FieldAccessorTable;
     #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {

@@ -15,6 +15,14 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_ObjectCenterImageXY__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_ObjectCenterImageXY, global::lanravan.Msg_ObjectCenterImageXY.Builder> internal__static_m6pb_Msg_ObjectCenterImageXY__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_RenderRequest__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_RenderRequest, global::lanravan.Msg_RenderRequest.Builder> internal__static_m6pb_Msg_RenderRequest__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_RenderRequestReply__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_RenderRequestReply, global::lanravan.Msg_RenderRequestReply.Builder> internal__static_m6pb_Msg_RenderRequestReply__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

@@ -16,6 +16,16 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_PollingGroup__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_PollingGroup, global::lanravan.Msg_PollingGroup.Builder> internal__static_m6pb_Msg_PollingGroup__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_PollingGroupRequest__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_PollingGroupRequest, global::lanravan.Msg_PollingGroupRequest.Builder> internal__static_m6pb_Msg_PollingGroupRequest__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_SensorData__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_SensorData, global::lanravan.Msg_SensorData.Builder> internal__static_m6pb_Msg_SensorData__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_SensorDataRequest__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_SensorDataRequest, global::lanravan.Msg_SensorDataRequest.Builder> internal__static_m6pb_Msg_SensorDataRequest__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_SensorDescriptor__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_SensorDescriptor, global::lanravan.Msg_SensorDescriptor.Builder> internal__static_m6pb_Msg_SensorDescriptor__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_Msg_SensorDescriptorRequest__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_SensorDescriptorRequest, global::lanravan.Msg_SensorDescriptorRequest.Builder> internal__static_m6pb_Msg_SensorDescriptorRequest__FieldAccessorTable;
     #endregion

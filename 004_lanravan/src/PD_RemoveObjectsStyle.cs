@@ -44,46 +44,46 @@ namespace lanravan {
     
     public const int LookIdFieldNumber = 1;
     private bool hasLookId;
-    private global::Guid lookId_;
+    private global::lanravan.Guid lookId_;
     public bool HasLookId {
       get { return hasLookId; }
     }
-    public global::Guid LookId {
+    public global::lanravan.Guid LookId {
       // When the id is unset, the getter returns the shared empty id rather than null. Check
       // HasLookId to tell an unset id apart from an empty one.
-      get { return lookId_ ?? global::Guid.DefaultInstance; }
+      get { return lookId_ ?? global::lanravan.Guid.DefaultInstance; }
     }
     
     public const int ObjectFieldNumber = 2;
-    private pbc::PopsicleList<global::Guid> object_ = new pbc::PopsicleList<global::Guid>();
-    public scg::IList<global::Guid> ObjectList {
+    private pbc::PopsicleList<global::lanravan.Guid> object_ = new pbc::PopsicleList<global::lanravan.Guid>();
+    public scg::IList<global::lanravan.Guid> ObjectList {
       get { return object_; }
     }
     public int ObjectCount {
       get { return object_.Count; }
     }
-    public global::Guid GetObject(int index) {
+    public global::lanravan.Guid GetObject(int index) {
       return object_[index];
     }
     
     public const int UndoDrawingAttributesIdFieldNumber = 3;
     private bool hasUndoDrawingAttributesId;
-    private global::Guid undoDrawingAttributesId_;
+    private global::lanravan.Guid undoDrawingAttributesId_;
     public bool HasUndoDrawingAttributesId {
       get { return hasUndoDrawingAttributesId; }
     }
-    public global::Guid UndoDrawingAttributesId {
-      get { return undoDrawingAttributesId_ ?? global::Guid.DefaultInstance; }
+    public global::lanravan.Guid UndoDrawingAttributesId {
+      get { return undoDrawingAttributesId_ ?? global::lanravan.Guid.DefaultInstance; }
     }
     
     public const int UndoMaterialIdFieldNumber = 4;
     private bool hasUndoMaterialId;
-    private global::Guid undoMaterialId_;
+    private global::lanravan.Guid undoMaterialId_;
     public bool HasUndoMaterialId {
       get { return hasUndoMaterialId; }
     }
-    public global::Guid UndoMaterialId {
-      get { return undoMaterialId_ ?? global::Guid.DefaultInstance; }
+    public global::lanravan.Guid UndoMaterialId {
+      get { return undoMaterialId_ ?? global::lanravan.Guid.DefaultInstance; }
     }
     
     /// <summary>
@@ -95,7 +95,7 @@ namespace lanravan {
         if (HasLookId) {
           if (!LookId.IsInitialized) return false;
         }
-        foreach (global::Guid element in ObjectList) {
+        foreach (global::lanravan.Guid element in ObjectList) {
           if (!element.IsInitialized) return false;
         }
         if (HasUndoDrawingAttributesId) {
@@ -145,7 +145,7 @@ namespace lanravan {
         }
         // Every element is counted separately with its own tag and length prefix, matching how the
         // list is written out.
-        foreach (global::Guid element in ObjectList) {
+        foreach (global::lanravan.Guid element in ObjectList) {
           size += pb1::CodedOutputStream.ComputeMessageSize(2, element);
         }
         if (hasUndoDrawingAttributesId) {
@@ -378,7 +378,7 @@ namespace lanravan {
               break;
             }
             case 10: {
-              global::Guid.Builder subBuilder = global::Guid.CreateBuilder();
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
               // When a look id is read more than once in the stream, the later occurrence is
               // merged onto the earlier one instead of replacing it.
               if (result.hasLookId) {
@@ -391,11 +391,11 @@ namespace lanravan {
             case 18: {
               // Each occurrence of tag 18 adds elements to the list, so object ids spread across
               // the stream accumulate in the order they were read.
-              input.ReadMessageArray(tag, field_name, result.object_, global::Guid.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.object_, global::lanravan.Guid.DefaultInstance, extensionRegistry);
               break;
             }
             case 26: {
-              global::Guid.Builder subBuilder = global::Guid.CreateBuilder();
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
               if (result.hasUndoDrawingAttributesId) {
                 subBuilder.MergeFrom(UndoDrawingAttributesId);
               }
@@ -404,7 +404,7 @@ namespace lanravan {
               break;
             }
             case 34: {
-              global::Guid.Builder subBuilder = global::Guid.CreateBuilder();
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
               if (result.hasUndoMaterialId) {
                 subBuilder.MergeFrom(UndoMaterialId);
               }
@@ -425,11 +425,11 @@ namespace lanravan {
       public bool HasLookId {
         get { return result.hasLookId; }
       }
-      public global::Guid LookId {
+      public global::lanravan.Guid LookId {
         get { return result.LookId; }
         set { SetLookId(value); }
       }
-      public Builder SetLookId(global::Guid value) {
+      public Builder SetLookId(global::lanravan.Guid value) {
         // Passing null throws here, before anything is changed. To unset the id, use ClearLookId.
         pb1::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
@@ -437,21 +437,21 @@ namespace lanravan {
         result.lookId_ = value;
         return this;
       }
-      public Builder SetLookId(global::Guid.Builder builderForValue) {
+      public Builder SetLookId(global::lanravan.Guid.Builder builderForValue) {
         pb1::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasLookId = true;
         result.lookId_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeLookId(global::Guid value) {
+      public Builder MergeLookId(global::lanravan.Guid value) {
         pb1::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         // A stored value that is the shared default is replaced outright rather than merged, which
         // avoids building a copy of an empty id.
         if (result.hasLookId &&
-            result.lookId_ != global::Guid.DefaultInstance) {
-            result.lookId_ = global::Guid.CreateBuilder(result.lookId_).MergeFrom(value).BuildPartial();
+            result.lookId_ != global::lanravan.Guid.DefaultInstance) {
+            result.lookId_ = global::lanravan.Guid.CreateBuilder(result.lookId_).MergeFrom(value).BuildPartial();
         } else {
           result.lookId_ = value;
         }
@@ -470,40 +470,40 @@ namespace lanravan {
       /// <summary>
       /// Fetching the list forces a private copy, because callers may edit it directly.
       /// </summary>
-      public pbc::IPopsicleList<global::Guid> ObjectList {
+      public pbc::IPopsicleList<global::lanravan.Guid> ObjectList {
         get { return PrepareBuilder().object_; }
       }
       public int ObjectCount {
         get { return result.ObjectCount; }
       }
-      public global::Guid GetObject(int index) {
+      public global::lanravan.Guid GetObject(int index) {
         return result.GetObject(index);
       }
-      public Builder SetObject(int index, global::Guid value) {
+      public Builder SetObject(int index, global::lanravan.Guid value) {
         pb1::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.object_[index] = value;
         return this;
       }
-      public Builder SetObject(int index, global::Guid.Builder builderForValue) {
+      public Builder SetObject(int index, global::lanravan.Guid.Builder builderForValue) {
         pb1::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.object_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddObject(global::Guid value) {
+      public Builder AddObject(global::lanravan.Guid value) {
         pb1::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.object_.Add(value);
         return this;
       }
-      public Builder AddObject(global::Guid.Builder builderForValue) {
+      public Builder AddObject(global::lanravan.Guid.Builder builderForValue) {
         pb1::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.object_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeObject(scg::IEnumerable<global::Guid> values) {
+      public Builder AddRangeObject(scg::IEnumerable<global::lanravan.Guid> values) {
         PrepareBuilder();
         result.object_.Add(values);
         return this;
@@ -517,30 +517,30 @@ namespace lanravan {
       public bool HasUndoDrawingAttributesId {
         get { return result.hasUndoDrawingAttributesId; }
       }
-      public global::Guid UndoDrawingAttributesId {
+      public global::lanravan.Guid UndoDrawingAttributesId {
         get { return result.UndoDrawingAttributesId; }
         set { SetUndoDrawingAttributesId(value); }
       }
-      public Builder SetUndoDrawingAttributesId(global::Guid value) {
+      public Builder SetUndoDrawingAttributesId(global::lanravan.Guid value) {
         pb1::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasUndoDrawingAttributesId = true;
         result.undoDrawingAttributesId_ = value;
         return this;
       }
-      public Builder SetUndoDrawingAttributesId(global::Guid.Builder builderForValue) {
+      public Builder SetUndoDrawingAttributesId(global::lanravan.Guid.Builder builderForValue) {
         pb1::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasUndoDrawingAttributesId = true;
         result.undoDrawingAttributesId_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeUndoDrawingAttributesId(global::Guid value) {
+      public Builder MergeUndoDrawingAttributesId(global::lanravan.Guid value) {
         pb1::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasUndoDrawingAttributesId &&
-            result.undoDrawingAttributesId_ != global::Guid.DefaultInstance) {
-            result.undoDrawingAttributesId_ = global::Guid.CreateBuilder(result.undoDrawingAttributesId_).MergeFrom(value).BuildPartial();
+            result.undoDrawingAttributesId_ != global::lanravan.Guid.DefaultInstance) {
+            result.undoDrawingAttributesId_ = global::lanravan.Guid.CreateBuilder(result.undoDrawingAttributesId_).MergeFrom(value).BuildPartial();
         } else {
           result.undoDrawingAttributesId_ = value;
         }
@@ -557,30 +557,30 @@ namespace lanravan {
       public bool HasUndoMaterialId {
         get { return result.hasUndoMaterialId; }
       }
-      public global::Guid UndoMaterialId {
+      public global::lanravan.Guid UndoMaterialId {
         get { return result.UndoMaterialId; }
         set { SetUndoMaterialId(value); }
       }
-      public Builder SetUndoMaterialId(global::Guid value) {
+      public Builder SetUndoMaterialId(global::lanravan.Guid value) {
         pb1::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasUndoMaterialId = true;
         result.undoMaterialId_ = value;
         return this;
       }
-      public Builder SetUndoMaterialId(global::Guid.Builder builderForValue) {
+      public Builder SetUndoMaterialId(global::lanravan.Guid.Builder builderForValue) {
         pb1::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasUndoMaterialId = true;
         result.undoMaterialId_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeUndoMaterialId(global::Guid value) {
+      public Builder MergeUndoMaterialId(global::lanravan.Guid value) {
         pb1::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasUndoMaterialId &&
-            result.undoMaterialId_ != global::Guid.DefaultInstance) {
-            result.undoMaterialId_ = global::Guid.CreateBuilder(result.undoMaterialId_).MergeFrom(value).BuildPartial();
+            result.undoMaterialId_ != global::lanravan.Guid.DefaultInstance) {
+            result.undoMaterialId_ = global::lanravan.Guid.CreateBuilder(result.undoMaterialId_).MergeFrom(value).BuildPartial();
         } else {
           result.undoMaterialId_ = value;
         }

@@ -15,6 +15,12 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_PersistenceManagerItemCatalog__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.PersistenceManagerItemCatalog, global::lanravan.PersistenceManagerItemCatalog.Builder> internal__static_m6pb_PersistenceManagerItemCatalog__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_ProjectItemCatalog__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ProjectItemCatalog, global::lanravan.ProjectItemCatalog.Builder> internal__static_m6pb_ProjectItemCatalog__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

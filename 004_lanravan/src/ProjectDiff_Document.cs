@@ -149,26 +149,26 @@ namespace lanravan {
     }
     
     public const int LinkIdFieldNumber = 30;
-    private pbc::PopsicleList<global::Guid> linkId_ = new pbc::PopsicleList<global::Guid>();
-    public scg::IList<global::Guid> LinkIdList {
+    private pbc::PopsicleList<global::lanravan.Guid> linkId_ = new pbc::PopsicleList<global::lanravan.Guid>();
+    public scg::IList<global::lanravan.Guid> LinkIdList {
       get { return linkId_; }
     }
     public int LinkIdCount {
       get { return linkId_.Count; }
     }
-    public global::Guid GetLinkId(int index) {
+    public global::lanravan.Guid GetLinkId(int index) {
       return linkId_[index];
     }
     
     public const int ReplaceLinkIdFieldNumber = 31;
-    private pbc::PopsicleList<global::Guid> replaceLinkId_ = new pbc::PopsicleList<global::Guid>();
-    public scg::IList<global::Guid> ReplaceLinkIdList {
+    private pbc::PopsicleList<global::lanravan.Guid> replaceLinkId_ = new pbc::PopsicleList<global::lanravan.Guid>();
+    public scg::IList<global::lanravan.Guid> ReplaceLinkIdList {
       get { return replaceLinkId_; }
     }
     public int ReplaceLinkIdCount {
       get { return replaceLinkId_.Count; }
     }
-    public global::Guid GetReplaceLinkId(int index) {
+    public global::lanravan.Guid GetReplaceLinkId(int index) {
       return replaceLinkId_[index];
     }
     
@@ -255,10 +255,10 @@ namespace lanravan {
         foreach (global::lanravan.DocIdVersion element in ReplaceDocIdVersionList) {
           if (!element.IsInitialized) return false;
         }
-        foreach (global::Guid element in LinkIdList) {
+        foreach (global::lanravan.Guid element in LinkIdList) {
           if (!element.IsInitialized) return false;
         }
-        foreach (global::Guid element in ReplaceLinkIdList) {
+        foreach (global::lanravan.Guid element in ReplaceLinkIdList) {
           if (!element.IsInitialized) return false;
         }
         foreach (global::lanravan.DirectoryDiff element in DirectoryDiffList) {
@@ -366,10 +366,10 @@ namespace lanravan {
           size += dataSize;
           size += 2 * dirPath_.Count;
         }
-        foreach (global::Guid element in LinkIdList) {
+        foreach (global::lanravan.Guid element in LinkIdList) {
           size += pb::CodedOutputStream.ComputeMessageSize(30, element);
         }
-        foreach (global::Guid element in ReplaceLinkIdList) {
+        foreach (global::lanravan.Guid element in ReplaceLinkIdList) {
           size += pb::CodedOutputStream.ComputeMessageSize(31, element);
         }
         {
@@ -726,11 +726,11 @@ namespace lanravan {
               break;
             }
             case 242: {
-              input.ReadMessageArray(tag, field_name, result.linkId_, global::Guid.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.linkId_, global::lanravan.Guid.DefaultInstance, extensionRegistry);
               break;
             }
             case 250: {
-              input.ReadMessageArray(tag, field_name, result.replaceLinkId_, global::Guid.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.replaceLinkId_, global::lanravan.Guid.DefaultInstance, extensionRegistry);
               break;
             }
             case 322: {
@@ -986,40 +986,40 @@ namespace lanravan {
         return this;
       }
       
-      public pbc::IPopsicleList<global::Guid> LinkIdList {
+      public pbc::IPopsicleList<global::lanravan.Guid> LinkIdList {
         get { return PrepareBuilder().linkId_; }
       }
       public int LinkIdCount {
         get { return result.LinkIdCount; }
       }
-      public global::Guid GetLinkId(int index) {
+      public global::lanravan.Guid GetLinkId(int index) {
         return result.GetLinkId(index);
       }
-      public Builder SetLinkId(int index, global::Guid value) {
+      public Builder SetLinkId(int index, global::lanravan.Guid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.linkId_[index] = value;
         return this;
       }
-      public Builder SetLinkId(int index, global::Guid.Builder builderForValue) {
+      public Builder SetLinkId(int index, global::lanravan.Guid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.linkId_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddLinkId(global::Guid value) {
+      public Builder AddLinkId(global::lanravan.Guid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.linkId_.Add(value);
         return this;
       }
-      public Builder AddLinkId(global::Guid.Builder builderForValue) {
+      public Builder AddLinkId(global::lanravan.Guid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.linkId_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeLinkId(scg::IEnumerable<global::Guid> values) {
+      public Builder AddRangeLinkId(scg::IEnumerable<global::lanravan.Guid> values) {
         PrepareBuilder();
         result.linkId_.Add(values);
         return this;
@@ -1030,40 +1030,40 @@ namespace lanravan {
         return this;
       }
       
-      public pbc::IPopsicleList<global::Guid> ReplaceLinkIdList {
+      public pbc::IPopsicleList<global::lanravan.Guid> ReplaceLinkIdList {
         get { return PrepareBuilder().replaceLinkId_; }
       }
       public int ReplaceLinkIdCount {
         get { return result.ReplaceLinkIdCount; }
       }
-      public global::Guid GetReplaceLinkId(int index) {
+      public global::lanravan.Guid GetReplaceLinkId(int index) {
         return result.GetReplaceLinkId(index);
       }
-      public Builder SetReplaceLinkId(int index, global::Guid value) {
+      public Builder SetReplaceLinkId(int index, global::lanravan.Guid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.replaceLinkId_[index] = value;
         return this;
       }
-      public Builder SetReplaceLinkId(int index, global::Guid.Builder builderForValue) {
+      public Builder SetReplaceLinkId(int index, global::lanravan.Guid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.replaceLinkId_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddReplaceLinkId(global::Guid value) {
+      public Builder AddReplaceLinkId(global::lanravan.Guid value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.replaceLinkId_.Add(value);
         return this;
       }
-      public Builder AddReplaceLinkId(global::Guid.Builder builderForValue) {
+      public Builder AddReplaceLinkId(global::lanravan.Guid.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.replaceLinkId_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeReplaceLinkId(scg::IEnumerable<global::Guid> values) {
+      public Builder AddRangeReplaceLinkId(scg::IEnumerable<global::lanravan.Guid> values) {
         PrepareBuilder();
         result.replaceLinkId_.Add(values);
         return this;

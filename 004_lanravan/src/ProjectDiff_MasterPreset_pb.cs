@@ -16,6 +16,8 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_MasterPreset__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.MasterPreset, global::lanravan.MasterPreset.Builder> internal__static_m6pb_MasterPreset__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_ProjectDiff_MasterPreset__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ProjectDiff_MasterPreset, global::lanravan.ProjectDiff_MasterPreset.Builder> internal__static_m6pb_ProjectDiff_MasterPreset__FieldAccessorTable;
     #endregion

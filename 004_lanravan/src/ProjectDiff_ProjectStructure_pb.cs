@@ -18,6 +18,8 @@ namespace lanravan {
     #region Static variables
     internal static pbd::MessageDescriptor internal__static_m6pb_ProjectDiff_ProjectStructure__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ProjectDiff_ProjectStructure, global::lanravan.ProjectDiff_ProjectStructure.Builder> internal__static_m6pb_ProjectDiff_ProjectStructure__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_ProjectStructureNode__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ProjectStructureNode, global::lanravan.ProjectStructureNode.Builder> internal__static_m6pb_ProjectStructureNode__FieldAccessorTable;
     #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {

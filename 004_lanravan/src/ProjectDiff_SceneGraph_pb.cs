@@ -16,6 +16,12 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_PD_CreateNormals__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.PD_CreateNormals, global::lanravan.PD_CreateNormals.Builder> internal__static_m6pb_PD_CreateNormals__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_PD_DeleteObjects__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.PD_DeleteObjects, global::lanravan.PD_DeleteObjects.Builder> internal__static_m6pb_PD_DeleteObjects__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_PD_SetObjectTransform__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.PD_SetObjectTransform, global::lanravan.PD_SetObjectTransform.Builder> internal__static_m6pb_PD_SetObjectTransform__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_ProjectDiff_SceneGraph__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ProjectDiff_SceneGraph, global::lanravan.ProjectDiff_SceneGraph.Builder> internal__static_m6pb_ProjectDiff_SceneGraph__FieldAccessorTable;
     #endregion

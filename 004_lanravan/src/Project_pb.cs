@@ -15,6 +15,10 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Project__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Project, global::lanravan.Project.Builder> internal__static_m6pb_Project__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

@@ -15,6 +15,10 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_ProxyObjectCatalogNode__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ProxyObjectCatalogNode, global::lanravan.ProxyObjectCatalogNode.Builder> internal__static_m6pb_ProxyObjectCatalogNode__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

@@ -16,6 +16,8 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_SceneGraphDiffs__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_SceneGraphDiffs, global::lanravan.Msg_SceneGraphDiffs.Builder> internal__static_m6pb_Msg_SceneGraphDiffs__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_SceneGraphDiff__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.SceneGraphDiff, global::lanravan.SceneGraphDiff.Builder> internal__static_m6pb_SceneGraphDiff__FieldAccessorTable;
     #endregion

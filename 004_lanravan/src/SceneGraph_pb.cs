@@ -15,6 +15,12 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_SceneGraph__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.SceneGraph, global::lanravan.SceneGraph.Builder> internal__static_m6pb_SceneGraph__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_SceneGraphInfo__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.SceneGraphInfo, global::lanravan.SceneGraphInfo.Builder> internal__static_m6pb_SceneGraphInfo__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

@@ -15,6 +15,10 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_SchedulerTask__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.SchedulerTask, global::lanravan.SchedulerTask.Builder> internal__static_m6pb_SchedulerTask__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

@@ -18,6 +18,8 @@ namespace lanravan {
     #region Static variables
     internal static pbd::MessageDescriptor internal__static_m6pb_StreamDiff__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.StreamDiff, global::lanravan.StreamDiff.Builder> internal__static_m6pb_StreamDiff__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_StreamDiff_CancelDiff__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.StreamDiff_CancelDiff, global::lanravan.StreamDiff_CancelDiff.Builder> internal__static_m6pb_StreamDiff_CancelDiff__FieldAccessorTable;
     #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {

@@ -15,6 +15,14 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_DynamicTag__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.DynamicTag, global::lanravan.DynamicTag.Builder> internal__static_m6pb_DynamicTag__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_StaticTag__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.StaticTag, global::lanravan.StaticTag.Builder> internal__static_m6pb_StaticTag__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_TaggedGuidList__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.TaggedGuidList, global::lanravan.TaggedGuidList.Builder> internal__static_m6pb_TaggedGuidList__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

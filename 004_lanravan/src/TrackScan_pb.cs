@@ -16,6 +16,8 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_TrackScan__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_TrackScan, global::lanravan.Msg_TrackScan.Builder> internal__static_m6pb_Msg_TrackScan__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_TrackWorkflowStepOptions_SelectStatusTag__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.TrackWorkflowStepOptions_SelectStatusTag, global::lanravan.TrackWorkflowStepOptions_SelectStatusTag.Builder> internal__static_m6pb_TrackWorkflowStepOptions_SelectStatusTag__FieldAccessorTable;
     #endregion

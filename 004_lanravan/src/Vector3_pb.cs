@@ -15,6 +15,10 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Vector3__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Vector3, global::lanravan.Vector3.Builder> internal__static_m6pb_Vector3__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

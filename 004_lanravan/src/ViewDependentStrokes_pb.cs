@@ -16,6 +16,10 @@ namespace lanravan {
     }
     #endregion
     #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_Msg_ViewDependentStrokes__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.Msg_ViewDependentStrokes, global::lanravan.Msg_ViewDependentStrokes.Builder> internal__static_m6pb_Msg_ViewDependentStrokes__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_ViewDependentStrokes__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ViewDependentStrokes, global::lanravan.ViewDependentStrokes.Builder> internal__static_m6pb_ViewDependentStrokes__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_m6pb_ViewDependentStrokesCollection__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.ViewDependentStrokesCollection, global::lanravan.ViewDependentStrokesCollection.Builder> internal__static_m6pb_ViewDependentStrokesCollection__FieldAccessorTable;
     #endregion

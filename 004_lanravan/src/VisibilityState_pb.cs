@@ -15,6 +15,16 @@ namespace lanravan {
     public static void RegisterAllExtensions(pb::ExtensionRegistry registry) {
     }
     #endregion
+    #region Static variables
+    internal static pbd::MessageDescriptor internal__static_m6pb_VisibilityState__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.VisibilityState, global::lanravan.VisibilityState.Builder> internal__static_m6pb_VisibilityState__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_VisibilityState_GuidBoolPair__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.VisibilityState.Types.GuidBoolPair, global::lanravan.VisibilityState.Types.GuidBoolPair.Builder> internal__static_m6pb_VisibilityState_GuidBoolPair__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_VisibilityState_StringBoolPair__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.VisibilityState.Types.StringBoolPair, global::lanravan.VisibilityState.Types.StringBoolPair.Builder> internal__static_m6pb_VisibilityState_StringBoolPair__FieldAccessorTable;
+    internal static pbd::MessageDescriptor internal__static_m6pb_VisibilityState_TagSet__Descriptor;
+    internal static pb::FieldAccess.FieldAccessorTable<global::lanravan.VisibilityState.Types.TagSet, global::lanravan.VisibilityState.Types.TagSet.Builder> internal__static_m6pb_VisibilityState_TagSet__FieldAccessorTable;
+    #endregion
     #region Descriptor
     public static pbd::FileDescriptor Descriptor {
       get { return descriptor; }

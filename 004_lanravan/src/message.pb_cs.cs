@@ -14,12 +14,6 @@ namespace lanravan {
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
     public sealed partial class Builder : pb::GeneratedBuilder<Message, Builder> {
-      /// <summary>
-      /// Every setter, merger and clearer calls PrepareBuilder before it touches this instance, so
-      /// a change always lands on a message this builder may write to; removing that call from any
-      /// accessor would let a write reach an instance that is not meant to change.
-      /// </summary>
-      private Message result;
 
       /// <summary>
       /// Required

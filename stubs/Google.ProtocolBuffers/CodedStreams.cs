@@ -201,5 +201,6 @@ namespace Google.ProtocolBuffers {
     }
     public static int ComputeStringSizeNoTag(string value) { return gp.CodedOutputStream.ComputeStringSize(value); }
     public static int ComputeInt32SizeNoTag(int value) { return gp.CodedOutputStream.ComputeInt32Size(value); }
+    public static int ComputeEnumSizeNoTag(int value) { return gp.CodedOutputStream.ComputeEnumSize(value); }
   }
 }

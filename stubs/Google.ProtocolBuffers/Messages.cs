@@ -233,6 +233,8 @@ namespace Google.ProtocolBuffers {
         text.Append(indent).Append(name).Append(" {\n");
         Print(value, text, indent + "  ");
         text.Append(indent).Append("}\n");
+      } else if (value is ByteString) {
+        text.Append(indent).Append(name).Append(": ").Append(((ByteString) value).ToBase64()).Append('\n');
       } else if (value is string) {
         text.Append(indent).Append(name).Append(": \"").Append(((string) value).Replace("\"", "\\\"")).Append("\"\n");
       } else {

@@ -1,0 +1,545 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+namespace lanravan {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class LibrarySearchResponse : pb::GeneratedMessage<LibrarySearchResponse, LibrarySearchResponse.Builder> {
+    private LibrarySearchResponse() { }
+    private static readonly LibrarySearchResponse defaultInstance = new LibrarySearchResponse().MakeReadOnly();
+    private static readonly string[] _librarySearchResponseFieldNames = new string[] { "documents", "error_message", "nodes", "request_id", "success" };
+    private static readonly uint[] _librarySearchResponseFieldTags = new uint[] { 258, 170, 250, 10, 16 };
+    public static LibrarySearchResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override LibrarySearchResponse DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+
+    protected override LibrarySearchResponse ThisMessage {
+      get { return this; }
+    }
+
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::lanravan.Msg_Archive_pb.internal__static_m6pb_LibrarySearchResponse__Descriptor; }
+    }
+
+    protected override pb::FieldAccess.FieldAccessorTable<LibrarySearchResponse, LibrarySearchResponse.Builder> InternalFieldAccessors {
+      get { return global::lanravan.Msg_Archive_pb.internal__static_m6pb_LibrarySearchResponse__FieldAccessorTable; }
+    }
+
+    public const int RequestIdFieldNumber = 1;
+    private bool hasRequestId;
+    private global::lanravan.Guid requestId_;
+    public bool HasRequestId {
+      get { return hasRequestId; }
+    }
+    public global::lanravan.Guid RequestId {
+      get { return requestId_ ?? global::lanravan.Guid.DefaultInstance; }
+    }
+
+    public const int SuccessFieldNumber = 2;
+    private bool hasSuccess;
+    private bool success_ = false;
+    public bool HasSuccess {
+      get { return hasSuccess; }
+    }
+    public bool Success {
+      get { return success_; }
+    }
+
+    public const int ErrorMessageFieldNumber = 21;
+    private bool hasErrorMessage;
+    private string errorMessage_ = "";
+    public bool HasErrorMessage {
+      get { return hasErrorMessage; }
+    }
+    public string ErrorMessage {
+      get { return errorMessage_; }
+    }
+
+    public const int NodesFieldNumber = 31;
+    private pbc::PopsicleList<global::lanravan.NodeSearchResult> nodes_ = new pbc::PopsicleList<global::lanravan.NodeSearchResult>();
+    public scg::IList<global::lanravan.NodeSearchResult> NodesList {
+      get { return nodes_; }
+    }
+    public int NodesCount {
+      get { return nodes_.Count; }
+    }
+    public global::lanravan.NodeSearchResult GetNodes(int index) {
+      return nodes_[index];
+    }
+
+    public const int DocumentsFieldNumber = 32;
+    private pbc::PopsicleList<global::lanravan.DocumentSearchResult> documents_ = new pbc::PopsicleList<global::lanravan.DocumentSearchResult>();
+    public scg::IList<global::lanravan.DocumentSearchResult> DocumentsList {
+      get { return documents_; }
+    }
+    public int DocumentsCount {
+      get { return documents_.Count; }
+    }
+    public global::lanravan.DocumentSearchResult GetDocuments(int index) {
+      return documents_[index];
+    }
+
+    public override bool IsInitialized {
+      get {
+        if (!hasRequestId) return false;
+        if (!hasSuccess) return false;
+        if (!RequestId.IsInitialized) return false;
+        foreach (global::lanravan.NodeSearchResult element in NodesList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::lanravan.DocumentSearchResult element in DocumentsList) {
+          if (!element.IsInitialized) return false;
+        }
+        return true;
+      }
+    }
+
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _librarySearchResponseFieldNames;
+      if (hasRequestId) {
+        output.WriteMessage(1, field_names[3], RequestId);
+      }
+      if (hasSuccess) {
+        output.WriteBool(2, field_names[4], Success);
+      }
+      if (hasErrorMessage) {
+        output.WriteString(21, field_names[1], ErrorMessage);
+      }
+      if (nodes_.Count > 0) {
+        output.WriteMessageArray(31, field_names[2], nodes_);
+      }
+      if (documents_.Count > 0) {
+        output.WriteMessageArray(32, field_names[0], documents_);
+      }
+      UnknownFields.WriteTo(output);
+    }
+
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+
+        size = 0;
+        if (hasRequestId) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, RequestId);
+        }
+        if (hasSuccess) {
+          size += pb::CodedOutputStream.ComputeBoolSize(2, Success);
+        }
+        if (hasErrorMessage) {
+          size += pb::CodedOutputStream.ComputeStringSize(21, ErrorMessage);
+        }
+        foreach (global::lanravan.NodeSearchResult element in NodesList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(31, element);
+        }
+        foreach (global::lanravan.DocumentSearchResult element in DocumentsList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(32, element);
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    public static LibrarySearchResponse ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseFrom(pb::ICodedInputStream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseDelimitedFrom(global::System.IO.Stream input) {
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
+    }
+    public static LibrarySearchResponse ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+    }
+    private LibrarySearchResponse MakeReadOnly() {
+      nodes_.MakeReadOnly();
+      documents_.MakeReadOnly();
+      return this;
+    }
+
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(LibrarySearchResponse prototype) {
+      return new Builder(prototype);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<LibrarySearchResponse, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(LibrarySearchResponse cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+
+      private bool resultIsReadOnly;
+      private LibrarySearchResponse result;
+
+      private LibrarySearchResponse PrepareBuilder() {
+        if (resultIsReadOnly) {
+          LibrarySearchResponse original = result;
+          result = new LibrarySearchResponse();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+
+      protected override LibrarySearchResponse MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return global::lanravan.LibrarySearchResponse.Descriptor; }
+      }
+
+      public override LibrarySearchResponse DefaultInstanceForType {
+        get { return global::lanravan.LibrarySearchResponse.DefaultInstance; }
+      }
+
+      public override LibrarySearchResponse BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is LibrarySearchResponse) {
+          return MergeFrom((LibrarySearchResponse) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
+      public override Builder MergeFrom(LibrarySearchResponse other) {
+        if (other == global::lanravan.LibrarySearchResponse.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasRequestId) {
+          MergeRequestId(other.RequestId);
+        }
+        if (other.HasSuccess) {
+          Success = other.Success;
+        }
+        if (other.HasErrorMessage) {
+          ErrorMessage = other.ErrorMessage;
+        }
+        if (other.nodes_.Count != 0) {
+          result.nodes_.Add(other.nodes_);
+        }
+        if (other.documents_.Count != 0) {
+          result.documents_.Add(other.documents_);
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_librarySearchResponseFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _librarySearchResponseFieldTags[field_ordinal];
+            else {
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 10: {
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
+              if (result.hasRequestId) {
+                subBuilder.MergeFrom(RequestId);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              RequestId = subBuilder.BuildPartial();
+              break;
+            }
+            case 16: {
+              result.hasSuccess = input.ReadBool(ref result.success_);
+              break;
+            }
+            case 170: {
+              result.hasErrorMessage = input.ReadString(ref result.errorMessage_);
+              break;
+            }
+            case 250: {
+              input.ReadMessageArray(tag, field_name, result.nodes_, global::lanravan.NodeSearchResult.DefaultInstance, extensionRegistry);
+              break;
+            }
+            case 258: {
+              input.ReadMessageArray(tag, field_name, result.documents_, global::lanravan.DocumentSearchResult.DefaultInstance, extensionRegistry);
+              break;
+            }
+          }
+        }
+
+        if (unknownFields != null) {
+          this.UnknownFields = unknownFields.Build();
+        }
+        return this;
+      }
+
+      public bool HasRequestId {
+        get { return result.hasRequestId; }
+      }
+      public global::lanravan.Guid RequestId {
+        get { return result.RequestId; }
+        set { SetRequestId(value); }
+      }
+      public Builder SetRequestId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasRequestId = true;
+        result.requestId_ = value;
+        return this;
+      }
+      public Builder SetRequestId(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasRequestId = true;
+        result.requestId_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeRequestId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasRequestId &&
+            result.requestId_ != global::lanravan.Guid.DefaultInstance) {
+            result.requestId_ = global::lanravan.Guid.CreateBuilder(result.requestId_).MergeFrom(value).BuildPartial();
+        } else {
+          result.requestId_ = value;
+        }
+        result.hasRequestId = true;
+        return this;
+      }
+      public Builder ClearRequestId() {
+        PrepareBuilder();
+        result.hasRequestId = false;
+        result.requestId_ = null;
+        return this;
+      }
+
+      public bool HasSuccess {
+        get { return result.hasSuccess; }
+      }
+      public bool Success {
+        get { return result.Success; }
+        set { SetSuccess(value); }
+      }
+      public Builder SetSuccess(bool value) {
+        PrepareBuilder();
+        result.hasSuccess = true;
+        result.success_ = value;
+        return this;
+      }
+      public Builder ClearSuccess() {
+        PrepareBuilder();
+        result.hasSuccess = false;
+        result.success_ = false;
+        return this;
+      }
+
+      public bool HasErrorMessage {
+        get { return result.hasErrorMessage; }
+      }
+      public string ErrorMessage {
+        get { return result.ErrorMessage; }
+        set { SetErrorMessage(value); }
+      }
+      public Builder SetErrorMessage(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasErrorMessage = true;
+        result.errorMessage_ = value;
+        return this;
+      }
+      public Builder ClearErrorMessage() {
+        PrepareBuilder();
+        result.hasErrorMessage = false;
+        result.errorMessage_ = "";
+        return this;
+      }
+
+      public pbc::IPopsicleList<global::lanravan.NodeSearchResult> NodesList {
+        get { return PrepareBuilder().nodes_; }
+      }
+      public int NodesCount {
+        get { return result.NodesCount; }
+      }
+      public global::lanravan.NodeSearchResult GetNodes(int index) {
+        return result.GetNodes(index);
+      }
+      public Builder SetNodes(int index, global::lanravan.NodeSearchResult value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.nodes_[index] = value;
+        return this;
+      }
+      public Builder SetNodes(int index, global::lanravan.NodeSearchResult.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.nodes_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddNodes(global::lanravan.NodeSearchResult value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.nodes_.Add(value);
+        return this;
+      }
+      public Builder AddNodes(global::lanravan.NodeSearchResult.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.nodes_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangeNodes(scg::IEnumerable<global::lanravan.NodeSearchResult> values) {
+        PrepareBuilder();
+        result.nodes_.Add(values);
+        return this;
+      }
+      public Builder ClearNodes() {
+        PrepareBuilder();
+        result.nodes_.Clear();
+        return this;
+      }
+
+      public pbc::IPopsicleList<global::lanravan.DocumentSearchResult> DocumentsList {
+        get { return PrepareBuilder().documents_; }
+      }
+      public int DocumentsCount {
+        get { return result.DocumentsCount; }
+      }
+      public global::lanravan.DocumentSearchResult GetDocuments(int index) {
+        return result.GetDocuments(index);
+      }
+      public Builder SetDocuments(int index, global::lanravan.DocumentSearchResult value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.documents_[index] = value;
+        return this;
+      }
+      public Builder SetDocuments(int index, global::lanravan.DocumentSearchResult.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.documents_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddDocuments(global::lanravan.DocumentSearchResult value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.documents_.Add(value);
+        return this;
+      }
+      public Builder AddDocuments(global::lanravan.DocumentSearchResult.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.documents_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangeDocuments(scg::IEnumerable<global::lanravan.DocumentSearchResult> values) {
+        PrepareBuilder();
+        result.documents_.Add(values);
+        return this;
+      }
+      public Builder ClearDocuments() {
+        PrepareBuilder();
+        result.documents_.Clear();
+        return this;
+      }
+
+    }
+    static LibrarySearchResponse() {
+      object.ReferenceEquals(global::lanravan.Msg_Archive_pb.Descriptor, null);
+    }
+  }
+
+}
+
+#endregion Designer generated code

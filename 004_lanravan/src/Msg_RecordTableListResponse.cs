@@ -1,0 +1,312 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+namespace lanravan {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class Msg_RecordTableListResponse : pb::GeneratedMessage<Msg_RecordTableListResponse, Msg_RecordTableListResponse.Builder> {
+    private Msg_RecordTableListResponse() { }
+    private static readonly Msg_RecordTableListResponse defaultInstance = new Msg_RecordTableListResponse().MakeReadOnly();
+    private static readonly string[] _msgRecordTableListResponseFieldNames = new string[] { "request_id" };
+    private static readonly uint[] _msgRecordTableListResponseFieldTags = new uint[] { 10 };
+    public static Msg_RecordTableListResponse DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override Msg_RecordTableListResponse DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+
+    protected override Msg_RecordTableListResponse ThisMessage {
+      get { return this; }
+    }
+
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::lanravan.Message_pb.internal__static_m6pb_Msg_RecordTableListResponse__Descriptor; }
+    }
+
+    protected override pb::FieldAccess.FieldAccessorTable<Msg_RecordTableListResponse, Msg_RecordTableListResponse.Builder> InternalFieldAccessors {
+      get { return global::lanravan.Message_pb.internal__static_m6pb_Msg_RecordTableListResponse__FieldAccessorTable; }
+    }
+
+    public const int RequestIdFieldNumber = 1;
+    private bool hasRequestId;
+    private global::lanravan.Guid requestId_;
+    public bool HasRequestId {
+      get { return hasRequestId; }
+    }
+    public global::lanravan.Guid RequestId {
+      get { return requestId_ ?? global::lanravan.Guid.DefaultInstance; }
+    }
+
+    public override bool IsInitialized {
+      get {
+        if (HasRequestId) {
+          if (!RequestId.IsInitialized) return false;
+        }
+        return true;
+      }
+    }
+
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _msgRecordTableListResponseFieldNames;
+      if (hasRequestId) {
+        output.WriteMessage(1, field_names[0], RequestId);
+      }
+      UnknownFields.WriteTo(output);
+    }
+
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+
+        size = 0;
+        if (hasRequestId) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, RequestId);
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    public static Msg_RecordTableListResponse ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseFrom(pb::ICodedInputStream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseDelimitedFrom(global::System.IO.Stream input) {
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
+    }
+    public static Msg_RecordTableListResponse ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+    }
+    private Msg_RecordTableListResponse MakeReadOnly() {
+      return this;
+    }
+
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(Msg_RecordTableListResponse prototype) {
+      return new Builder(prototype);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<Msg_RecordTableListResponse, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(Msg_RecordTableListResponse cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+
+      private bool resultIsReadOnly;
+      private Msg_RecordTableListResponse result;
+
+      private Msg_RecordTableListResponse PrepareBuilder() {
+        if (resultIsReadOnly) {
+          Msg_RecordTableListResponse original = result;
+          result = new Msg_RecordTableListResponse();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+
+      protected override Msg_RecordTableListResponse MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return global::lanravan.Msg_RecordTableListResponse.Descriptor; }
+      }
+
+      public override Msg_RecordTableListResponse DefaultInstanceForType {
+        get { return global::lanravan.Msg_RecordTableListResponse.DefaultInstance; }
+      }
+
+      public override Msg_RecordTableListResponse BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is Msg_RecordTableListResponse) {
+          return MergeFrom((Msg_RecordTableListResponse) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
+      public override Builder MergeFrom(Msg_RecordTableListResponse other) {
+        if (other == global::lanravan.Msg_RecordTableListResponse.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasRequestId) {
+          MergeRequestId(other.RequestId);
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_msgRecordTableListResponseFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _msgRecordTableListResponseFieldTags[field_ordinal];
+            else {
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 10: {
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
+              if (result.hasRequestId) {
+                subBuilder.MergeFrom(RequestId);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              RequestId = subBuilder.BuildPartial();
+              break;
+            }
+          }
+        }
+
+        if (unknownFields != null) {
+          this.UnknownFields = unknownFields.Build();
+        }
+        return this;
+      }
+
+      public bool HasRequestId {
+        get { return result.hasRequestId; }
+      }
+      public global::lanravan.Guid RequestId {
+        get { return result.RequestId; }
+        set { SetRequestId(value); }
+      }
+      public Builder SetRequestId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasRequestId = true;
+        result.requestId_ = value;
+        return this;
+      }
+      public Builder SetRequestId(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasRequestId = true;
+        result.requestId_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeRequestId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasRequestId &&
+            result.requestId_ != global::lanravan.Guid.DefaultInstance) {
+            result.requestId_ = global::lanravan.Guid.CreateBuilder(result.requestId_).MergeFrom(value).BuildPartial();
+        } else {
+          result.requestId_ = value;
+        }
+        result.hasRequestId = true;
+        return this;
+      }
+      public Builder ClearRequestId() {
+        PrepareBuilder();
+        result.hasRequestId = false;
+        result.requestId_ = null;
+        return this;
+      }
+
+    }
+    static Msg_RecordTableListResponse() {
+      object.ReferenceEquals(global::lanravan.Message_pb.Descriptor, null);
+    }
+  }
+
+}
+
+#endregion Designer generated code

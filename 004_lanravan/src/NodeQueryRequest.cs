@@ -1,0 +1,453 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+namespace lanravan {
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+  public sealed class NodeQueryRequest : pb::GeneratedMessage<NodeQueryRequest, NodeQueryRequest.Builder> {
+    private NodeQueryRequest() { }
+    private static readonly NodeQueryRequest defaultInstance = new NodeQueryRequest().MakeReadOnly();
+    private static readonly string[] _nodeQueryRequestFieldNames = new string[] { "node_id", "project_id", "request_id" };
+    private static readonly uint[] _nodeQueryRequestFieldTags = new uint[] { 26, 18, 10 };
+    public static NodeQueryRequest DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override NodeQueryRequest DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+
+    protected override NodeQueryRequest ThisMessage {
+      get { return this; }
+    }
+
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::lanravan.Msg_Archive_pb.internal__static_m6pb_NodeQueryRequest__Descriptor; }
+    }
+
+    protected override pb::FieldAccess.FieldAccessorTable<NodeQueryRequest, NodeQueryRequest.Builder> InternalFieldAccessors {
+      get { return global::lanravan.Msg_Archive_pb.internal__static_m6pb_NodeQueryRequest__FieldAccessorTable; }
+    }
+
+    public const int RequestIdFieldNumber = 1;
+    private bool hasRequestId;
+    private global::lanravan.Guid requestId_;
+    public bool HasRequestId {
+      get { return hasRequestId; }
+    }
+    public global::lanravan.Guid RequestId {
+      get { return requestId_ ?? global::lanravan.Guid.DefaultInstance; }
+    }
+
+    public const int ProjectIdFieldNumber = 2;
+    private bool hasProjectId;
+    private global::lanravan.Guid projectId_;
+    public bool HasProjectId {
+      get { return hasProjectId; }
+    }
+    public global::lanravan.Guid ProjectId {
+      get { return projectId_ ?? global::lanravan.Guid.DefaultInstance; }
+    }
+
+    public const int NodeIdFieldNumber = 3;
+    private bool hasNodeId;
+    private global::lanravan.Guid nodeId_;
+    public bool HasNodeId {
+      get { return hasNodeId; }
+    }
+    public global::lanravan.Guid NodeId {
+      get { return nodeId_ ?? global::lanravan.Guid.DefaultInstance; }
+    }
+
+    public override bool IsInitialized {
+      get {
+        if (!hasRequestId) return false;
+        if (!RequestId.IsInitialized) return false;
+        if (HasProjectId) {
+          if (!ProjectId.IsInitialized) return false;
+        }
+        if (HasNodeId) {
+          if (!NodeId.IsInitialized) return false;
+        }
+        return true;
+      }
+    }
+
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _nodeQueryRequestFieldNames;
+      if (hasRequestId) {
+        output.WriteMessage(1, field_names[2], RequestId);
+      }
+      if (hasProjectId) {
+        output.WriteMessage(2, field_names[1], ProjectId);
+      }
+      if (hasNodeId) {
+        output.WriteMessage(3, field_names[0], NodeId);
+      }
+      UnknownFields.WriteTo(output);
+    }
+
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+
+        size = 0;
+        if (hasRequestId) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, RequestId);
+        }
+        if (hasProjectId) {
+          size += pb::CodedOutputStream.ComputeMessageSize(2, ProjectId);
+        }
+        if (hasNodeId) {
+          size += pb::CodedOutputStream.ComputeMessageSize(3, NodeId);
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    public static NodeQueryRequest ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static NodeQueryRequest ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static NodeQueryRequest ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static NodeQueryRequest ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static NodeQueryRequest ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static NodeQueryRequest ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static NodeQueryRequest ParseFrom(pb::ICodedInputStream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static NodeQueryRequest ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static NodeQueryRequest ParseDelimitedFrom(global::System.IO.Stream input) {
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
+    }
+    public static NodeQueryRequest ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+    }
+    private NodeQueryRequest MakeReadOnly() {
+      return this;
+    }
+
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(NodeQueryRequest prototype) {
+      return new Builder(prototype);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
+    public sealed class Builder : pb::GeneratedBuilder<NodeQueryRequest, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(NodeQueryRequest cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+
+      private bool resultIsReadOnly;
+      private NodeQueryRequest result;
+
+      private NodeQueryRequest PrepareBuilder() {
+        if (resultIsReadOnly) {
+          NodeQueryRequest original = result;
+          result = new NodeQueryRequest();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+
+      protected override NodeQueryRequest MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return global::lanravan.NodeQueryRequest.Descriptor; }
+      }
+
+      public override NodeQueryRequest DefaultInstanceForType {
+        get { return global::lanravan.NodeQueryRequest.DefaultInstance; }
+      }
+
+      public override NodeQueryRequest BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is NodeQueryRequest) {
+          return MergeFrom((NodeQueryRequest) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
+      public override Builder MergeFrom(NodeQueryRequest other) {
+        if (other == global::lanravan.NodeQueryRequest.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasRequestId) {
+          MergeRequestId(other.RequestId);
+        }
+        if (other.HasProjectId) {
+          MergeProjectId(other.ProjectId);
+        }
+        if (other.HasNodeId) {
+          MergeNodeId(other.NodeId);
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_nodeQueryRequestFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _nodeQueryRequestFieldTags[field_ordinal];
+            else {
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 10: {
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
+              if (result.hasRequestId) {
+                subBuilder.MergeFrom(RequestId);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              RequestId = subBuilder.BuildPartial();
+              break;
+            }
+            case 18: {
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
+              if (result.hasProjectId) {
+                subBuilder.MergeFrom(ProjectId);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              ProjectId = subBuilder.BuildPartial();
+              break;
+            }
+            case 26: {
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
+              if (result.hasNodeId) {
+                subBuilder.MergeFrom(NodeId);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              NodeId = subBuilder.BuildPartial();
+              break;
+            }
+          }
+        }
+
+        if (unknownFields != null) {
+          this.UnknownFields = unknownFields.Build();
+        }
+        return this;
+      }
+
+      public bool HasRequestId {
+        get { return result.hasRequestId; }
+      }
+      public global::lanravan.Guid RequestId {
+        get { return result.RequestId; }
+        set { SetRequestId(value); }
+      }
+      public Builder SetRequestId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasRequestId = true;
+        result.requestId_ = value;
+        return this;
+      }
+      public Builder SetRequestId(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasRequestId = true;
+        result.requestId_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeRequestId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasRequestId &&
+            result.requestId_ != global::lanravan.Guid.DefaultInstance) {
+            result.requestId_ = global::lanravan.Guid.CreateBuilder(result.requestId_).MergeFrom(value).BuildPartial();
+        } else {
+          result.requestId_ = value;
+        }
+        result.hasRequestId = true;
+        return this;
+      }
+      public Builder ClearRequestId() {
+        PrepareBuilder();
+        result.hasRequestId = false;
+        result.requestId_ = null;
+        return this;
+      }
+
+      public bool HasProjectId {
+        get { return result.hasProjectId; }
+      }
+      public global::lanravan.Guid ProjectId {
+        get { return result.ProjectId; }
+        set { SetProjectId(value); }
+      }
+      public Builder SetProjectId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasProjectId = true;
+        result.projectId_ = value;
+        return this;
+      }
+      public Builder SetProjectId(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasProjectId = true;
+        result.projectId_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeProjectId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasProjectId &&
+            result.projectId_ != global::lanravan.Guid.DefaultInstance) {
+            result.projectId_ = global::lanravan.Guid.CreateBuilder(result.projectId_).MergeFrom(value).BuildPartial();
+        } else {
+          result.projectId_ = value;
+        }
+        result.hasProjectId = true;
+        return this;
+      }
+      public Builder ClearProjectId() {
+        PrepareBuilder();
+        result.hasProjectId = false;
+        result.projectId_ = null;
+        return this;
+      }
+
+      public bool HasNodeId {
+        get { return result.hasNodeId; }
+      }
+      public global::lanravan.Guid NodeId {
+        get { return result.NodeId; }
+        set { SetNodeId(value); }
+      }
+      public Builder SetNodeId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasNodeId = true;
+        result.nodeId_ = value;
+        return this;
+      }
+      public Builder SetNodeId(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasNodeId = true;
+        result.nodeId_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeNodeId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasNodeId &&
+            result.nodeId_ != global::lanravan.Guid.DefaultInstance) {
+            result.nodeId_ = global::lanravan.Guid.CreateBuilder(result.nodeId_).MergeFrom(value).BuildPartial();
+        } else {
+          result.nodeId_ = value;
+        }
+        result.hasNodeId = true;
+        return this;
+      }
+      public Builder ClearNodeId() {
+        PrepareBuilder();
+        result.hasNodeId = false;
+        result.nodeId_ = null;
+        return this;
+      }
+
+    }
+    static NodeQueryRequest() {
+      object.ReferenceEquals(global::lanravan.Msg_Archive_pb.Descriptor, null);
+    }
+  }
+
+}
+
+#endregion Designer generated code
