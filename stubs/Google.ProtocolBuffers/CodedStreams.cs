@@ -57,7 +57,6 @@ namespace Google.ProtocolBuffers {
     internal CodedInputStream(gp.CodedInputStream input) { this.input = input; }
 
     public static CodedInputStream CreateInstance(byte[] data) { return new CodedInputStream(new gp.CodedInputStream(data)); }
-    public static CodedInputStream CreateInstance(Stream data) { return new CodedInputStream(new gp.CodedInputStream(data, true)); }
 
     /// <summary>Reads a varint length prefix straight from a stream, as written by WriteDelimitedTo.</summary>
     internal static uint ReadRawVarint32(Stream input) {

@@ -11,15 +11,11 @@ namespace Google.ProtocolBuffers.Descriptors {
   public sealed class FileDescriptor {
     public delegate ExtensionRegistry InternalDescriptorAssigner(FileDescriptor descriptor);
 
-    private FileDescriptor(string name, IList<MessageDescriptor> messageTypes, IList<EnumDescriptor> enumTypes) {
-      Name = name;
+    private FileDescriptor(IList<MessageDescriptor> messageTypes) {
       MessageTypes = messageTypes;
-      EnumTypes = enumTypes;
     }
 
-    public string Name { get; private set; }
     public IList<MessageDescriptor> MessageTypes { get; private set; }
-    public IList<EnumDescriptor> EnumTypes { get; private set; }
 
     /// <summary>
     /// Builds the file's descriptor from its serialized schema and hands it to the holder's assigner.
@@ -28,46 +24,23 @@ namespace Google.ProtocolBuffers.Descriptors {
     public static FileDescriptor InternalBuildGeneratedFileFrom(byte[] descriptorData,
         FileDescriptor[] dependencies, InternalDescriptorAssigner descriptorAssigner) {
       gpr.FileDescriptorProto proto = gpr.FileDescriptorProto.Parser.ParseFrom(descriptorData);
-      string prefix = string.IsNullOrEmpty(proto.Package) ? "" : proto.Package + ".";
-      FileDescriptor file = new FileDescriptor(proto.Name, MessageDescriptor.FromProtos(proto.MessageType, prefix),
-          EnumDescriptor.FromProtos(proto.EnumType, prefix));
+      FileDescriptor file = new FileDescriptor(MessageDescriptor.FromProtos(proto.MessageType));
       descriptorAssigner(file);
       return file;
     }
 
-    internal static FileDescriptor CreateEmpty(string name) {
-      return new FileDescriptor(name, new MessageDescriptor[0], new EnumDescriptor[0]);
+    internal static FileDescriptor CreateEmpty() {
+      return new FileDescriptor(new MessageDescriptor[0]);
     }
   }
 
   public sealed class MessageDescriptor {
-    public string Name { get; private set; }
-    public string FullName { get; private set; }
     public IList<MessageDescriptor> NestedTypes { get; private set; }
-    public IList<EnumDescriptor> EnumTypes { get; private set; }
 
-    internal static IList<MessageDescriptor> FromProtos(IEnumerable<gpr.DescriptorProto> protos, string prefix) {
+    internal static IList<MessageDescriptor> FromProtos(IEnumerable<gpr.DescriptorProto> protos) {
       List<MessageDescriptor> list = new List<MessageDescriptor>();
       foreach (gpr.DescriptorProto proto in protos) {
-        list.Add(new MessageDescriptor {
-          Name = proto.Name,
-          FullName = prefix + proto.Name,
-          NestedTypes = FromProtos(proto.NestedType, prefix + proto.Name + "."),
-          EnumTypes = EnumDescriptor.FromProtos(proto.EnumType, prefix + proto.Name + "."),
-        });
-      }
-      return list.AsReadOnly();
-    }
-  }
-
-  public sealed class EnumDescriptor {
-    public string Name { get; private set; }
-    public string FullName { get; private set; }
-
-    internal static IList<EnumDescriptor> FromProtos(IEnumerable<gpr.EnumDescriptorProto> protos, string prefix) {
-      List<EnumDescriptor> list = new List<EnumDescriptor>();
-      foreach (gpr.EnumDescriptorProto proto in protos) {
-        list.Add(new EnumDescriptor { Name = proto.Name, FullName = prefix + proto.Name });
+        list.Add(new MessageDescriptor { NestedTypes = FromProtos(proto.NestedType) });
       }
       return list.AsReadOnly();
     }
@@ -75,15 +48,10 @@ namespace Google.ProtocolBuffers.Descriptors {
 }
 
 namespace Google.ProtocolBuffers.FieldAccess {
-  /// <summary>Binds a message type to its descriptor and the property names of its fields, in schema order.</summary>
+  /// <summary>Built by every schema holder; the generated code serializes on its own, so nothing reads it.</summary>
   public sealed class FieldAccessorTable<TMessage, TBuilder> {
     public FieldAccessorTable(Descriptors.MessageDescriptor descriptor, string[] propertyNames) {
-      Descriptor = descriptor;
-      PropertyNames = propertyNames;
     }
-
-    public Descriptors.MessageDescriptor Descriptor { get; private set; }
-    public string[] PropertyNames { get; private set; }
   }
 }
 
@@ -92,7 +60,7 @@ namespace Google.ProtocolBuffers.DescriptorProtos {
   /// descriptor types, which this runtime does not read.</summary>
   public static class CSharpOptions {
     private static readonly Descriptors.FileDescriptor descriptor =
-        Descriptors.FileDescriptor.CreateEmpty("google/protobuf/csharp_options.proto");
+        Descriptors.FileDescriptor.CreateEmpty();
 
     public static Descriptors.FileDescriptor Descriptor { get { return descriptor; } }
 

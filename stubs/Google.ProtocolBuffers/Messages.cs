@@ -234,7 +234,7 @@ namespace Google.ProtocolBuffers {
         Print(value, text, indent + "  ");
         text.Append(indent).Append("}\n");
       } else if (value is ByteString) {
-        text.Append(indent).Append(name).Append(": ").Append(((ByteString) value).ToBase64()).Append('\n');
+        text.Append(indent).Append(name).Append(": ").Append(Convert.ToBase64String(((ByteString) value).Bytes)).Append('\n');
       } else if (value is string) {
         text.Append(indent).Append(name).Append(": \"").Append(((string) value).Replace("\"", "\\\"")).Append("\"\n");
       } else {

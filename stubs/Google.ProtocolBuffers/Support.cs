@@ -24,16 +24,10 @@ namespace Google.ProtocolBuffers {
       return new ByteString(copy);
     }
 
-    public static ByteString CopyFromUtf8(string text) { return new ByteString(Encoding.UTF8.GetBytes(text)); }
-
     public int Length { get { return bytes.Length; } }
-    public bool IsEmpty { get { return bytes.Length == 0; } }
-    public byte this[int index] { get { return bytes[index]; } }
 
     public byte[] ToByteArray() { return (byte[]) bytes.Clone(); }
-    public string ToStringUtf8() { return Encoding.UTF8.GetString(bytes); }
-    public string ToBase64() { return Convert.ToBase64String(bytes); }
-    public override string ToString() { return ToStringUtf8(); }
+    public override string ToString() { return Encoding.UTF8.GetString(bytes); }
 
     internal byte[] Bytes { get { return bytes; } }
 

@@ -94,7 +94,7 @@ namespace VEO.Tests
 
             FileChunk parsed = FileChunk.ParseFrom(chunk.ToByteArray());
 
-            Assert.Equal("chunk", parsed.ChunkBytes.ToStringUtf8());
+            Assert.Equal("chunk", parsed.ChunkBytes.ToString());
             Assert.Equal(3u, parsed.ChunkIndexREMOVEME);
             Assert.Equal(transfer, lanravan.Guid.Convert(parsed.TransferIdREMOVEME));
             Assert.True(parsed.IsLastREMOVEME);
