@@ -15,6 +15,7 @@ namespace Google.ProtocolBuffers {
     bool IsInitialized { get; }
     int SerializedSize { get; }
     void WriteTo(ICodedOutputStream output);
+    byte[] ToByteArray();
     IBuilderLite WeakCreateBuilderForType();
   }
 
