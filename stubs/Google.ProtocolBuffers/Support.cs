@@ -60,7 +60,6 @@ namespace Google.ProtocolBuffers {
 
     private UnknownFieldSet(List<KeyValuePair<uint, object>> fields) { this.fields = fields; }
 
-    public static Builder CreateBuilder() { return new Builder(); }
     public static Builder CreateBuilder(UnknownFieldSet original) { return new Builder().MergeFrom(original); }
 
     public int SerializedSize {
@@ -173,13 +172,6 @@ namespace Google.ProtocolBuffers {
   public static class ThrowHelper {
     public static void ThrowIfNull(object value, string name) {
       if (value == null) throw new ArgumentNullException(name);
-    }
-
-    public static void ThrowIfNull<T>(IEnumerable<T> sequence, string name) where T : class {
-      if (sequence == null) throw new ArgumentNullException(name);
-      foreach (T item in sequence) {
-        if (item == null) throw new ArgumentNullException(name);
-      }
     }
   }
 

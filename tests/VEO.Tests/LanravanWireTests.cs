@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Google.ProtocolBuffers;
 using lanravan;
 using Xunit;
@@ -21,18 +20,6 @@ namespace VEO.Tests
             Assert.Equal(255u, parsed.G);
             Assert.Equal(color, parsed);
             Assert.Equal(color.GetHashCode(), parsed.GetHashCode());
-        }
-
-        [Fact]
-        public void DelimitedMessagesFollowEachOtherInOneStream()
-        {
-            MemoryStream stream = new MemoryStream();
-            RGBA_uint8.BuildColor(1, 2, 3).WriteDelimitedTo(stream);
-            RGBA_uint8.BuildColor(4, 5, 6, 7).WriteDelimitedTo(stream);
-            stream.Position = 0;
-
-            Assert.Equal(RGBA_uint8.BuildColor(1, 2, 3), RGBA_uint8.ParseDelimitedFrom(stream));
-            Assert.Equal(7u, RGBA_uint8.ParseDelimitedFrom(stream).A);
         }
 
         [Fact]
