@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using Google.ProtocolBuffers;
-using lanravan = lanravan;
 using log4net;
 using System.Reflection;
 using System.Runtime.Serialization;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using Google.ProtocolBuffers;
 using log4net;
-using lanravan = lanravan;
 
 namespace CyreDor
 {

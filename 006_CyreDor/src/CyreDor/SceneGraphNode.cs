@@ -1,5 +1,4 @@
 using System;
-using lanravan = lanravan;
 
 namespace CyreDor
 {

@@ -1,4 +1,3 @@
-using lanravan = lanravan;
 
 namespace CyreDor.Filter
 {

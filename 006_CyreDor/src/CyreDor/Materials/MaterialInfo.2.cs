@@ -1,6 +1,5 @@
 using System;
 
-using lanravan = lanravan;
 
 namespace CyreDor.Materials
 {

@@ -1,5 +1,4 @@
 using CyreDor;
-using lanravan = lanravan;
 
 namespace CyreDor.Materials
 {

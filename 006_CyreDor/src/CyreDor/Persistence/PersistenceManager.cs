@@ -5,7 +5,6 @@ using CyreDor.ObjectProperties;
 
 using Google.ProtocolBuffers;
 
-using lanravan = lanravan;
 
 namespace CyreDor.Persistence
 {

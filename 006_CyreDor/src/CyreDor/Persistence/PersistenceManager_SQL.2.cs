@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using log4net;
 using log4net.Appender;
 using log4net.Layout;

@@ -7,7 +7,6 @@ using System.IO.Compression;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Reflection;
-using System.Data.SQLite;
 using System.Text;
 
 using Google.ProtocolBuffers;

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Data;
-using CyreDor.Exceptions;
 using MySql.Data.MySqlClient;
 using CyreDor.Utility;
 

@@ -2,7 +2,6 @@ using System;
 using Google.ProtocolBuffers;
 
 using CyreDor;
-using CyreDor.Math;
 
 namespace CyreDor.Utility 
 {
