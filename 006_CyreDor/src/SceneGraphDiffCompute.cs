@@ -9,6 +9,8 @@ using lanravan;
 
 using Field = lanravan.Field;
 using Guid = System.Guid;
+using SceneGraphNode = CyreDor.SceneGraphNode;
+using ObjectProperties = CyreDor.ObjectProperties;
 
 /// <summary>
 /// Builds the diff list that turns the first scene tree into the second. Every diff is keyed by

@@ -103,13 +103,13 @@ namespace CyreDor
 
             switch (pb.NodeType)
             {
-                case lanravan.SceneGraphNode.Types.NodeType.SCENEGRAPHROOT:
+                case lanravan.SceneGraphNode.Types.NodeType.ROOT_NODE:
                     node = new SceneGraphRootNode();
                     break;
-                case lanravan.SceneGraphNode.Types.NodeType.MESH:
+                case lanravan.SceneGraphNode.Types.NodeType.MESH_NODE:
                     node = new MeshNode();
                     break;
-                case lanravan.SceneGraphNode.Types.NodeType.LINK:
+                case lanravan.SceneGraphNode.Types.NodeType.LINK_NODE:
                     node = new LinkNode();
                     break;
                 default:
@@ -238,12 +238,12 @@ namespace CyreDor
             }
 
             if (this.parent.NodeType ==
-                lanravan.SceneGraphNode.Types.NodeType.SCENEGRAPHROOT)
+                lanravan.SceneGraphNode.Types.NodeType.ROOT_NODE)
             {
                 _serializedParent_Scene = (SceneGraphRootNode)this.parent;
             }
             else if (this.parent.NodeType ==
-                lanravan.SceneGraphNode.Types.NodeType.MESH)
+                lanravan.SceneGraphNode.Types.NodeType.MESH_NODE)
             {
                 _serializedParent_PolyMesh = (MeshNode)this.parent;
             }
@@ -543,7 +543,7 @@ namespace CyreDor
             this.children.Add(child);
             // A nested root is only registered when this node is already attached under a root;
             // adding a subtree later does not register roots inside it.
-            if (child.NodeType == lanravan.SceneGraphNode.Types.NodeType.SCENEGRAPHROOT)
+            if (child.NodeType == lanravan.SceneGraphNode.Types.NodeType.ROOT_NODE)
             {
                 SceneGraphRootNode root = GetRoot();
 
@@ -556,7 +556,7 @@ namespace CyreDor
 
         private void finalizeMeshNodes(SceneGraphNode node)
         {
-            if (node.NodeType == lanravan.SceneGraphNode.Types.NodeType.MESH)
+            if (node.NodeType == lanravan.SceneGraphNode.Types.NodeType.MESH_NODE)
             {
                 (node as MeshNode).DoFinalize();
             }
@@ -578,7 +578,7 @@ namespace CyreDor
             this.children.RemoveAt(i);
             finalizeMeshNodes(node);
 
-            if (node.NodeType == lanravan.SceneGraphNode.Types.NodeType.SCENEGRAPHROOT)
+            if (node.NodeType == lanravan.SceneGraphNode.Types.NodeType.ROOT_NODE)
             {
                 SceneGraphRootNode root = GetRoot();
 

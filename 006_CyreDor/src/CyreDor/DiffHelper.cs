@@ -276,7 +276,7 @@ namespace CyreDor
         /// <param name="valueGuids"></param>
         public static List<SceneGraphDiff> AddTags(string tagName, Dictionary<String, List<Guid>> valueGuids)
         {
-            return makeTagDiffs(SceneGraphDiff.Types.DiffType.MODIFY_ROOT_ADD, tagName, valueGuids);
+            return makeTagDiffs(SceneGraphDiff.Types.DiffType.ADD_TAGS, tagName, valueGuids);
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace CyreDor
         /// <param name="valueGuids"></param>
         public static List<SceneGraphDiff> RemoveTags(string tagName, Dictionary<String, List<Guid>> valueGuids)
         {
-            return makeTagDiffs(SceneGraphDiff.Types.DiffType.MODIFY_ROOT_REMOVE, tagName, valueGuids);
+            return makeTagDiffs(SceneGraphDiff.Types.DiffType.REMOVE_TAGS, tagName, valueGuids);
         }
 
         /// <summary>

@@ -45,14 +45,14 @@ namespace CyreDor
 
         public override lanravan.SceneGraphNode.Types.NodeType NodeType
         {
-            get { return lanravan.SceneGraphNode.Types.NodeType.LINK; }
+            get { return lanravan.SceneGraphNode.Types.NodeType.LINK_NODE; }
         }
 
         public override void FromProtoBuf(lanravan.SceneGraphNode pb, 
             bool includeChildren)
         {
             if (pb.NodeType !=
-                                lanravan.SceneGraphNode.Types.NodeType.LINK)
+                                lanravan.SceneGraphNode.Types.NodeType.LINK_NODE)
             {
                 throw new Exception("lanravan.SceneGraphNode is a not a LinkNode");
             }
@@ -78,7 +78,7 @@ namespace CyreDor
             copyToProtoBuf(nodeBuilder);
 
             nodeBuilder.NodeType = 
-                lanravan.SceneGraphNode.Types.NodeType.LINK;
+                lanravan.SceneGraphNode.Types.NodeType.LINK_NODE;
 
             lanravan.LinkInfo.Builder infoBuilder = 
                 lanravan.LinkInfo.CreateBuilder();

@@ -23,7 +23,7 @@ namespace CyreDor
 			: base(name)
 
 		{
-			physicalType = lanravan.SceneGraphNode.Types.PhysicalType.RIGID;
+			physicalType = lanravan.SceneGraphNode.Types.PhysicalType.UNKNOWN;
 		}
 
 		~MeshNode()
@@ -64,7 +64,7 @@ namespace CyreDor
 
 		public override lanravan.SceneGraphNode.Types.NodeType NodeType
 		{
-			get { return lanravan.SceneGraphNode.Types.NodeType.MESH; }
+			get { return lanravan.SceneGraphNode.Types.NodeType.MESH_NODE; }
 		}
 
 		public byte[] Serialize()
@@ -81,7 +81,7 @@ namespace CyreDor
 
 		public override void FromProtoBuf(lanravan.SceneGraphNode pb, bool includeChildren)
 		{
-			if (pb.NodeType != lanravan.SceneGraphNode.Types.NodeType.MESH)
+			if (pb.NodeType != lanravan.SceneGraphNode.Types.NodeType.MESH_NODE)
 			{
 				throw new Exception("lanravan.SceneGraphNode is a not a MeshNode");
 			}
@@ -102,7 +102,7 @@ namespace CyreDor
 		{
 			var pb = lanravan.SceneGraphNode.CreateBuilder();
 			copyToProtoBuf(pb);
-			pb.NodeType = lanravan.SceneGraphNode.Types.NodeType.MESH;
+			pb.NodeType = lanravan.SceneGraphNode.Types.NodeType.MESH_NODE;
 			pb.PhysicalType = PhysicalType;
 			// An empty guid is left unset so that FromProtoBuf reads it back as Empty.
 			if (MeshDataGuid.Equals(System.Guid.Empty) == false)
@@ -139,7 +139,7 @@ namespace CyreDor
 
 			// Compares the node type before the cast so a different node kind fails with a message
 			// instead of an invalid cast.
-			if (other.NodeType == lanravan.SceneGraphNode.Types.NodeType.MESH)
+			if (other.NodeType == lanravan.SceneGraphNode.Types.NodeType.MESH_NODE)
 			{
 				MeshNode otherMl = (MeshNode)other;
 				if (this.MeshDataGuid != otherMl.MeshDataGuid)

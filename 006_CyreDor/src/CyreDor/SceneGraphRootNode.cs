@@ -377,7 +377,7 @@ namespace CyreDor
             SceneGraphNode_pb.Builder builder = SceneGraphNode_pb.CreateBuilder();
             copyToProtoBuf(builder);
             builder.NodeType = SceneGraphNode_pb.Types.NodeType.ROOT_NODE;
-            builder.PhysicalType = SceneGraphNode_pb.Types.PhysicalType.PHYS_N_A;
+            builder.PhysicalType = SceneGraphNode_pb.Types.PhysicalType.NotApplicable;
             builder.SceneGraphRootData = ToSceneGraphRootData();
             if (includeChildren)
                 protorizeChildren(builder);

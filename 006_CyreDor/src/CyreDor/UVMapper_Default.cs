@@ -2,6 +2,7 @@ using System;
 using CyreDor.Materials;
 using lanravan;
 using SceneGraphNode_Proto = lanravan.SceneGraphNode;
+using PhotorealLook = CyreDor.Materials.PhotorealLook;
 
 namespace CyreDor
 {
@@ -27,7 +28,7 @@ namespace CyreDor
         {
             // Only mesh nodes get UVs. Every other node is passed over, and traversal always
             // continues.
-            if (node.NodeType == SceneGraphNode_Proto.Types.NodeType.MESHNODE)
+            if (node.NodeType == SceneGraphNode_Proto.Types.NodeType.MESH_NODE)
             {
                 CyreDor.Materials.MaterialInfo mi = materialInfoProvider.GetMaterialInfo( materialMap.GetMaterial(node) );
                 if (mi.RequiresUVs)

@@ -25,7 +25,7 @@ namespace CyreDor.Materials
 			MeshNode modelNode;
 			// Nodes of any type other than MESH, and meshes without MeshData, are left untouched
 			// and get no UVs.
-			if (node.NodeType == Lanravan.SceneGraphNode.Types.NodeType.MESH) modelNode = node as MeshNode;
+			if (node.NodeType == Lanravan.SceneGraphNode.Types.NodeType.MESH_NODE) modelNode = node as MeshNode;
 			else return;
 
 			MeshData data = modelNode.MeshData;

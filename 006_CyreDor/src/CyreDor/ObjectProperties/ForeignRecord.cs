@@ -3,7 +3,7 @@ using System.Text;
 using lanravan;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
-using ExcelRALDEVANAddIn;
+using Guid = System.Guid;
 using log4net;
 using Google.ProtocolBuffers;
 

@@ -1595,7 +1595,7 @@ namespace CyreDor.ObjectProperties
             projectDiff.ProjectDiffId = M6ProtoB.Guid.Convert(Guid.NewGuid());
             
             M6ProtoB.ProjectDiff_RecordTable.Builder diff_recordtable = M6ProtoB.ProjectDiff_RecordTable.CreateBuilder();
-            diff_recordtable.DiffType = M6ProtoB.ProjectDiff_RecordTable.Types.RecordTableDiffType.RECORDTABLE_DIFFTYPE_NEW;
+            diff_recordtable.DiffType = M6ProtoB.ProjectDiff_RecordTable.Types.RecordTableDiffType.INSERT_ROWS;
             diff_recordtable.TableId = M6ProtoB.Guid.Convert(record.GetRecordMetadataId());
 
             diff_recordtable.TableDefinition = record.GetRecordMetadata(); 
@@ -1654,7 +1654,7 @@ namespace CyreDor.ObjectProperties
 
             M6ProtoB.ProjectDiff_RecordTable.Builder diff_recordtable = M6ProtoB.ProjectDiff_RecordTable.CreateBuilder();
 
-            diff_recordtable.DiffType = M6ProtoB.ProjectDiff_RecordTable.Types.RecordTableDiffType.RECORDTABLE_DIFFTYPE_UPDATED;
+            diff_recordtable.DiffType = M6ProtoB.ProjectDiff_RecordTable.Types.RecordTableDiffType.REPLACE_ROWS;
 
             diff_recordtable.TableId = M6ProtoB.Guid.Convert(recordAfter.GetRecordMetadataId());
 
@@ -1742,7 +1742,7 @@ namespace CyreDor.ObjectProperties
 
             M6ProtoB.ProjectDiff_RecordTable.Builder diff_recordtable = M6ProtoB.ProjectDiff_RecordTable.CreateBuilder();
             
-            diff_recordtable.DiffType = M6ProtoB.ProjectDiff_RecordTable.Types.RecordTableDiffType.RECORDTABLE_DIFFTYPE_DELETED;
+            diff_recordtable.DiffType = M6ProtoB.ProjectDiff_RecordTable.Types.RecordTableDiffType.DELETE_ROWS;
             
             diff_recordtable.TableId = M6ProtoB.Guid.Convert(recordTypeId);
 

@@ -50,7 +50,7 @@ namespace CyreDor.Utility
             {
                 sceneCount++;
             } 
-            else if (node.NodeType == SceneGraphNode_Proto.Types.NodeType.MESHNODE) 
+            else if (node.NodeType == SceneGraphNode_Proto.Types.NodeType.MESH_NODE) 
             {
                 meshCount++;
                 // The cast relies on every MESHNODE-typed node being a MeshNode instance; anything

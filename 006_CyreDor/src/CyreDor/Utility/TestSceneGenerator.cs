@@ -59,7 +59,7 @@ namespace CyreDor.Utility
             // The elevation is 10 units per level: Level-3 sits at 30.
             rootNode.SetLevelElevation(level.Name, levelNum*10);
 			
-			level.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.LEVELCONTAINER;
+			level.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Group_Level;
 			
 			//----- structure
 			int i;
@@ -71,7 +71,7 @@ namespace CyreDor.Utility
 					MeshNode footer = ShapeGenerator.CreateCube("footer-" + i, 1.0, 1.0, 20);
                     __processNodeGuid(squishGuids, footer, level.Name);
 
-					footer.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.STRUCTURALFOUNDATION;
+					footer.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Foundation;
 					rootNode.AddTagToNode(levelTag, footer.Guid);
 					rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "concrete"), footer.Guid);
 					level.AddChild(footer);
@@ -83,7 +83,7 @@ namespace CyreDor.Utility
 				MeshNode beam = ShapeGenerator.CreateCube("Beam-" + i, 1.0, 1.0, 10);
                 __processNodeGuid(squishGuids, beam, level.Name);
 
-				beam.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.STRUCTUREBEAM;
+				beam.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.StructuralFraming;
 				rootNode.AddTagToNode(levelTag, beam.Guid);
 				rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "iron"), beam.Guid);
 				level.AddChild(beam);
@@ -94,7 +94,7 @@ namespace CyreDor.Utility
 				MeshNode col = ShapeGenerator.CreateCube("Column-" + i, 1.0, 10, 1.0);
                 __processNodeGuid(squishGuids, col, level.Name);
 
-				col.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.STRUCTURECOLUMN;
+				col.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Column_Structural;
 				rootNode.AddTagToNode(levelTag, col.Guid);
 				rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "iron"), col.Guid);
 				level.AddChild(col);
@@ -104,7 +104,7 @@ namespace CyreDor.Utility
 			MeshNode slab = ShapeGenerator.CreateCube("Slab-" + levelNum, 1.0, 8, 8.0);
             __processNodeGuid(squishGuids, slab, level.Name);
 
-			slab.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.STRUCTUREFLOOR;
+			slab.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Floor_Structural;
 			rootNode.AddTagToNode(levelTag, slab.Guid);
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "concrete"), slab.Guid);
 			level.AddChild(slab);
@@ -115,7 +115,7 @@ namespace CyreDor.Utility
             __processNodeGuid(squishGuids, roomA, level.Name);
 
 			rootNode.AddTagToNode(levelTag, roomA.Guid);
-			roomA.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.ROOM;
+			roomA.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Group_Room;
 			
 			// Wall-A1 is 40 long while the rest of room A is 8. Room C's walls are 80.
 			MeshNode wall  = createTestWall("Wall-A1", true, 40, rootNode, squishGuids, level.Name);
@@ -132,7 +132,7 @@ namespace CyreDor.Utility
 			MeshNode window = ShapeGenerator.CreateCube("window-1", 2.0, 2.0, 0.25);
             __processNodeGuid(squishGuids, window, level.Name);
 
-			window.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.WINDOW;
+			window.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Window;
 			rootNode.AddTagToNode(levelTag, window.Guid);
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "glass"), window.Guid);
 			roomA.AddChild(window);
@@ -143,7 +143,7 @@ namespace CyreDor.Utility
 			MeshNode lgt = ShapeGenerator.CreateCube("lighting fixture-1", 0.25, 0.25, 0.25);
             __processNodeGuid(squishGuids, lgt, level.Name);
 
-			lgt.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.ACLIGHTING;
+			lgt.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.LightingFixture;
 			rootNode.AddTagToNode(levelTag, lgt.Guid);
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "halogen"), lgt.Guid);
 			roomA.AddChild(lgt);
@@ -151,7 +151,7 @@ namespace CyreDor.Utility
 			MeshNode toilet = ShapeGenerator.CreateCube("toilet-1", 0.25, 0.25, 0.25);
             __processNodeGuid(squishGuids, toilet, level.Name);
 
-			toilet.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.TOILET;
+			toilet.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.PlumbingFixture;
 			rootNode.AddTagToNode(levelTag, toilet.Guid);
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "porcelain"), toilet.Guid);
 			roomA.AddChild(toilet);
@@ -159,7 +159,7 @@ namespace CyreDor.Utility
 			MeshNode radiator = ShapeGenerator.CreateCube("radiator-1", 0.25, 0.25, 0.25);
             __processNodeGuid(squishGuids, radiator, level.Name);
 
-			radiator.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.RADIATOR;
+			radiator.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Mechanical;
 			rootNode.AddTagToNode(levelTag, radiator.Guid);
 			// The radiator has no material tag.
 			roomA.AddChild(radiator);
@@ -167,7 +167,7 @@ namespace CyreDor.Utility
 			MeshNode desk = ShapeGenerator.CreateCube("desk-1", 0.25, 0.25, 0.25);
             __processNodeGuid(squishGuids, desk, level.Name);
 
-			desk.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.FURNITURE;
+			desk.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Furniture;
 			rootNode.AddTagToNode(levelTag, desk.Guid);
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "wood"), desk.Guid);
 			roomA.AddChild(desk);
@@ -180,7 +180,7 @@ namespace CyreDor.Utility
             __processNodeGuid(squishGuids, roomB, level.Name);
 
 			rootNode.AddTagToNode(levelTag, roomB.Guid);
-			roomB.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.ROOM;
+			roomB.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Group_Room;
 			
 			wall  = createTestWall("Wall-B1", true, 8, rootNode, squishGuids, level.Name);
 			roomB.AddChild(wall);
@@ -194,7 +194,7 @@ namespace CyreDor.Utility
 			window = ShapeGenerator.CreateCube("window-2", 2.0, 2.0, 0.25);
             __processNodeGuid(squishGuids, window, level.Name);
 
-			window.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.WINDOW;
+			window.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Window;
 			rootNode.AddTagToNode(levelTag, window.Guid);
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "glass"), window.Guid);
 			roomB.AddChild(window);
@@ -212,7 +212,7 @@ namespace CyreDor.Utility
                 __processNodeGuid(squishGuids, roomC, level.Name);
 
 				rootNode.AddTagToNode(levelTag, roomC.Guid);
-				roomC.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.ROOM;
+				roomC.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Group_Room;
 				
 				wall  = createTestWall("Wall-C1", true, 80, rootNode, squishGuids, level.Name);
 				roomC.AddChild(wall);
@@ -226,7 +226,7 @@ namespace CyreDor.Utility
 				window = ShapeGenerator.CreateCube("window-3", 2.0, 2.0, 0.25);
                 __processNodeGuid(squishGuids, window, level.Name);
 
-                window.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.WINDOW;
+                window.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Window;
 				rootNode.AddTagToNode(levelTag, window.Guid);
 				rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "glass"), window.Guid);
 				roomC.AddChild(window);
@@ -243,7 +243,7 @@ namespace CyreDor.Utility
             __processNodeGuid(squishGuids, stairs, level.Name);
 
 			rootNode.AddTagToNode(levelTag, stairs.Guid);
-			stairs.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.STAIRS;
+			stairs.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Stairs;
 			
 			level.AddChild(stairs);
 			
@@ -253,7 +253,7 @@ namespace CyreDor.Utility
             __processNodeGuid(squishGuids, railing, level.Name);
 
 			rootNode.AddTagToNode(levelTag, railing.Guid);
-			railing.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.RAILINGS;
+			railing.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Railings;
 			
 			level.AddChild(railing);
 			
@@ -262,7 +262,7 @@ namespace CyreDor.Utility
             __processNodeGuid(squishGuids, railing, level.Name);
 
 			rootNode.AddTagToNode(levelTag, railing.Guid);
-			railing.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.RAILINGS;
+			railing.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Railings;
 			
 			level.AddChild(railing);
 			
@@ -287,7 +287,7 @@ namespace CyreDor.Utility
 			MeshNode wall  = ShapeGenerator.CreateCube(name, length, 10, 0.5);
             __processNodeGuid(squishGuids, wall, levelName);
 
-			wall.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.WALL;
+			wall.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Wall;
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_LEVEL, levelName), wall.Guid);
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_MATERIALNAME_CAD, "plaster"), wall.Guid);
 			
@@ -300,7 +300,7 @@ namespace CyreDor.Utility
 			MeshNode parent  = ShapeGenerator.CreateCube(name, length, 10, 0.5);
             __processNodeGuid(squishGuids, parent, levelName);
 
-			parent.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.WALL;
+			parent.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Wall;
 			
 			
 			// One bay per 4 units of length plus one, truncated: a length of 20 gives 6 bays, so
@@ -322,7 +322,7 @@ namespace CyreDor.Utility
                     // is level-prefixed.
                     __processNodeGuid(squishGuids, mullion, null);
 
-					mullion.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.CURTAINWALLMULLION;
+					mullion.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.CurtainWall_Mullion;
 
                     parent.AddChild(mullion);
 				}
@@ -334,7 +334,7 @@ namespace CyreDor.Utility
 					MeshNode pane  = ShapeGenerator.CreateCube(parent.Name + ".panel-" + p+(i*numPanes), 5, 5, 0.1);
                     __processNodeGuid(squishGuids, pane, null);
 
-					pane.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.CURTAINWALLPANEL;
+					pane.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.CurtainWall_Panel;
 
                     parent.AddChild(pane);
 				}
@@ -357,7 +357,7 @@ namespace CyreDor.Utility
 			MeshNode door  = new MeshNode(name);
             __processNodeGuid(squishGuids, door, levelName);
 
-			door.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.DOOR;
+			door.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Door;
 			rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_LEVEL, levelName), door.Guid);
 			
 			//Do not apply revit unique ids to these meshes
@@ -414,7 +414,7 @@ namespace CyreDor.Utility
                 node.Guid = DeterministicGuidGenerator.MakeGuidFromName(node.Name);
 
                 //Determine if further manipulation of a mesh guid is required
-                if (node.NodeType == lanravan.SceneGraphNode.Types.NodeType.MESH )
+                if (node.NodeType == lanravan.SceneGraphNode.Types.NodeType.MESH_NODE )
                 {
                     MeshNode mesh = node as MeshNode;
                     MeshData md = mesh.MeshData;
