@@ -158,6 +158,11 @@ namespace CyreDor.Persistence
 		{
 			return "CREATE TABLE IF NOT EXISTS ProxyObjectCatalog (id CHAR(38) PRIMARY KEY, protobuf_bytes MEDIUMBLOB)";
 		}
+		// The proxy objects themselves: one SceneGraph per scene id and version
+		public static string CreateTable_ProxyObject()
+		{
+			return "CREATE TABLE IF NOT EXISTS ProxyObject (id CHAR(38), version CHAR(38), byte_size INTEGER NOT NULL DEFAULT 0, protobuf_bytes MEDIUMBLOB, PRIMARY KEY(id, version))";
+		}
 		// This is used for syncing Stash data
 		public static string CreateTable_Stash()
 		{

@@ -250,7 +250,7 @@ namespace CyreDor.Persistence
         /// <summary>
         /// Wrapper for loading a single node from the PersistenceManager
         /// </summary>
-        public SceneGraphNode LoadSceneGraphNode(Guid sceneId,
+        public lanravan.SceneGraphNode LoadSceneGraphNode(Guid sceneId,
                                                  Guid sceneVersion,
                                                  Guid nodeId,
                                                  bool includeChildren)
@@ -265,7 +265,7 @@ namespace CyreDor.Persistence
                 byte[] nodeBytes = new byte[byteSize];
 
                 if (PersistenceManagerInterop.getLoadedSceneGraphNode(this.pmPtr, nodeBytes))
-                    return SceneGraphNode.ParseFrom(nodeBytes);
+                    return lanravan.SceneGraphNode.ParseFrom(nodeBytes);
             }
 
             return null;

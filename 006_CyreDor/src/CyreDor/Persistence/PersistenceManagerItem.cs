@@ -58,7 +58,7 @@ namespace CyreDor.Persistence
 			itemBuilder.Id = lanravan.Guid.Convert(id);
 			// ApplyToVersion is written only for record deltas and is written even when it is
 			// Empty.
-			if (lanravan.PersistenceManagerItem.Types.ItemType.RECORD_DELTA == type)
+			if (lanravan.PersistenceManagerItem.Types.ItemType.PROJECT_DIFF_LIST == type)
 			{
 				itemBuilder.ApplyToVersion = lanravan.Guid.Convert(applyToVersion);
 			}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using MySql.Data.MySqlClient;
 using log4net;
 using lanravan;
+using Guid = System.Guid;
 
 namespace CyreDor.Persistence
 {

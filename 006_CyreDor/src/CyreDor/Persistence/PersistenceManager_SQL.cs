@@ -18,7 +18,7 @@ using CyreDor.ObjectProperties;
 
 namespace CyreDor.Persistence
 {
-    public class PersistenceManager_SQL : PersistenceManager, IDisposable
+    public partial class PersistenceManager_SQL : PersistenceManager, IDisposable
     {
         // Fields
         private string cacheDirectory;
@@ -1802,6 +1802,11 @@ namespace CyreDor.Persistence
                 return false;
             }
 
+            if (!this.execQuery(FirmDirectoryDatabase.CreateTable_AccessGroups(), db))
+            {
+                return false;
+            }
+
             if (!this.execQuery(FirmDirectoryDatabase.CreateTable_AccessGroupInfo(), db))
             {
                 return false;
@@ -1835,6 +1840,11 @@ namespace CyreDor.Persistence
 
             // create proxy library
             if (!this.execQuery(FirmDirectoryDatabase.CreateTable_ProxyObjectCatalog(), db))
+            {
+                return false;
+            }
+
+            if (!this.execQuery(FirmDirectoryDatabase.CreateTable_ProxyObject(), db))
             {
                 return false;
             }
@@ -3043,7 +3053,7 @@ namespace CyreDor.Persistence
             }
 
             // record the current schema version
-            if (!this.setCurrentSchemaVersion(db, 63, true))
+            if (!this.setCurrentSchemaVersion(db, 60, true))
             {
                 return false;
             }

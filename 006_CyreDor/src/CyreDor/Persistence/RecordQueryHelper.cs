@@ -26,7 +26,7 @@ namespace CyreDor.Persistence {
          fld.ValueString = matchStr;
          par.Field = fld.Build();
          par.FieldType = fmd;
-         par.EvalType = QueryParticle.Types.EvalType.MATCH;
+         par.EvalType = QueryParticle.Types.EvalType.EQUALS;
          return par;
       }
 
@@ -41,7 +41,7 @@ namespace CyreDor.Persistence {
          fld.ValueString = matchStr;
          par.Field = fld.Build();
          par.FieldType = fmd;
-         par.EvalType = QueryParticle.Types.EvalType.NOT_MATCH;
+         par.EvalType = QueryParticle.Types.EvalType.NOT_EQUALS;
          return par;
       }
 
@@ -52,7 +52,7 @@ namespace CyreDor.Persistence {
          fld.ValueInt = matchInt;
          par.Field = fld.Build();
          par.FieldType = fmd;
-         par.EvalType = QueryParticle.Types.EvalType.MATCH;
+         par.EvalType = QueryParticle.Types.EvalType.EQUALS;
          return par;
       }
 
@@ -63,7 +63,7 @@ namespace CyreDor.Persistence {
          fld.ValueInt = matchInt;
          par.Field = fld.Build();
          par.FieldType = fmd;
-         par.EvalType = QueryParticle.Types.EvalType.NOT_MATCH;
+         par.EvalType = QueryParticle.Types.EvalType.NOT_EQUALS;
          return par;
       }
 
@@ -73,7 +73,7 @@ namespace CyreDor.Persistence {
          fld.ValueGuid = lanravan.Guid.Convert(matchGuid);
          par.Field = fld.Build();
          par.FieldType = fmd;
-         par.EvalType = QueryParticle.Types.EvalType.MATCH;
+         par.EvalType = QueryParticle.Types.EvalType.EQUALS;
          return par;
       }
 
@@ -82,7 +82,7 @@ namespace CyreDor.Persistence {
          Field.Builder fld = Field.CreateBuilder();
          par.Field = fld.Build();
          par.FieldType = fmd;
-         par.EvalType = QueryParticle.Types.EvalType.MATCH;
+         par.EvalType = QueryParticle.Types.EvalType.EQUALS;
          return par;
       }
 
@@ -91,7 +91,7 @@ namespace CyreDor.Persistence {
          Field.Builder fld = Field.CreateBuilder();
          par.Field = fld.Build();
          par.FieldType = fmd;
-         par.EvalType = QueryParticle.Types.EvalType.NOT_MATCH;
+         par.EvalType = QueryParticle.Types.EvalType.NOT_EQUALS;
          return par;
       }
 
@@ -206,9 +206,9 @@ namespace CyreDor.Persistence {
       public static  QueryParticle.Builder CreateFieldInListQueryParticle(FieldValues inList,
             FieldMetadata fmd) {
          QueryParticle.Builder qpb = QueryParticle.CreateBuilder();
-         qpb.ParticleType = QueryParticle.Types.ParticleType.FIELD;
+         qpb.ParticleType = QueryParticle.Types.ParticleType.EVAL;
          qpb.FieldType = fmd;
-         qpb.EvalType = QueryParticle.Types.EvalType.IN_LIST;
+         qpb.EvalType = QueryParticle.Types.EvalType.IN_CLAUSE;
          qpb.RightInList = inList;
          return qpb;
       }
