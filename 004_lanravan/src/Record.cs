@@ -1205,6 +1205,7 @@ namespace lanravan {
     public static partial class Types {
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.4.1.473")]
       public enum FieldValueStorageType {
+        NOT_SET = 0,
         INT = 1,
         LONG = 2,
         FLOAT = 3,
