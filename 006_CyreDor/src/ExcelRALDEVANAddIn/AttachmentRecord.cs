@@ -1,7 +1,6 @@
 using System;
 using lanravan;
 using Google.ProtocolBuffers;
-using M6pbLib;
 using CyreDor.ObjectProperties;
 
 namespace ExcelRALDEVANAddIn
@@ -130,7 +129,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 // The generated id is read-only in the UI; every other attachment field is
                 // editable.
@@ -141,7 +140,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_KEY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_KEY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_KEY);
                 uidBuilder.ReadOnly = false;
@@ -150,7 +149,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_CONTEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_CONTEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_CONTEXT);
                 uidBuilder.ReadOnly = false;
@@ -159,7 +158,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_NAME);
                 uidBuilder.ReadOnly = false;
@@ -168,7 +167,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_DOC_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_DOC_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_DOC_ID);
                 uidBuilder.ReadOnly = false;
@@ -177,7 +176,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_DOC_REV.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_DOC_REV.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_DOC_REV);
                 uidBuilder.ReadOnly = false;
@@ -190,21 +189,21 @@ namespace ExcelRALDEVANAddIn
             if (b.HasRecordTableInfo)
                 rtBuilder.MergeFrom(b.RecordTableInfo);
             // Marks the table as document links rather than a general table.
-            rtBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.LINK_TO_DOCUMENT;
+            rtBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.ATTACHMENT_LIST;
             rtBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
             
             // Default sort is Context, then Key, both ascending. The order of these two
             // AddDefaultResultOrder calls sets which comes first.
             ResultOrder.Builder ordBuilder = ResultOrder.CreateBuilder();
             ordBuilder.Column = FMD_CONTEXT;
-            ordBuilder.Order = ResultOrder.Types.Order.ASCENDING;
+            ordBuilder.Order = ResultOrder.Types.Order.ASC;
             rtBuilder.AddDefaultResultOrder(ordBuilder);
             
             // A fresh builder is needed; reusing the previous one would change the order entry
             // already added.
             ordBuilder = ResultOrder.CreateBuilder();
             ordBuilder.Column = FMD_KEY;
-            ordBuilder.Order = ResultOrder.Types.Order.ASCENDING;
+            ordBuilder.Order = ResultOrder.Types.Order.ASC;
             rtBuilder.AddDefaultResultOrder(ordBuilder);
             
             // Listed under both the "admin" and "links" groups.

@@ -77,7 +77,7 @@ namespace ExcelRALDEVANAddIn
             // The category id is set here because it is the instance-id field. The template id is
             // left unset, so callers must fill it before the composite key is complete.
             Field.Builder f_categoryId = Field.CreateBuilder();
-            f_categoryId.ValueGuid = Guid.NewGuid().Convert();
+            f_categoryId.ValueGuid = lanravan.Guid.Convert(Guid.NewGuid());
             this.SetField(FMD_CATEGORY_ID, f_categoryId);
         }
 
@@ -108,7 +108,7 @@ namespace ExcelRALDEVANAddIn
             // The instance is built before the type check, so a mismatched record still costs one
             // constructor call, including a new random guid.
             ChecklistQuestionCategoryRecord newInstance = new ChecklistQuestionCategoryRecord();
-            Guid subType = r.TypeId.Convert();
+            Guid subType = lanravan.Guid.Convert(r.TypeId);
             // A record of any other type id yields null without logging, so callers must check the
             // result.
             if (subType != RecordMetadataId)
@@ -135,7 +135,7 @@ namespace ExcelRALDEVANAddIn
         {
             // Initialize the RecordMetadata
             RecordMetadata_Proto.Builder rmd = RecordMetadata_Proto.CreateBuilder();
-            rmd.Id = RecordMetadataId.Convert();
+            rmd.Id = lanravan.Guid.Convert(RecordMetadataId);
             rmd.RecordTypeName = "Checklist Question Category";
             // Field indices count up from 0 in declaration order: template 0, category 1, name 2,
             // parent 3, sort order 4, modified by 5, modified date 6. Reordering these calls
@@ -160,7 +160,7 @@ namespace ExcelRALDEVANAddIn
             FMD_MODIFIED_BY = setupField(RecordMetadataId, a++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
             rmd.AddFieldMetadata(FMD_MODIFIED_BY);
 
-            FMD_MODIFIED_DATE = setupField(RecordMetadataId, a++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata_Proto.Types.FieldValueStorageType.DATETIME);
+            FMD_MODIFIED_DATE = setupField(RecordMetadataId, a++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata_Proto.Types.FieldValueStorageType.TIMESTAMP);
             rmd.AddFieldMetadata(FMD_MODIFIED_DATE);
 
             // index spec
@@ -178,14 +178,14 @@ namespace ExcelRALDEVANAddIn
 
             FieldUIDescriptor.Builder dummyFUD = null;
 
-            if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NONE)
+            if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NOT_SET)
             {
                 dummyFUD = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_TEMPLATE_ID);
                 dummyFUD.ReadOnly = false;
                 defaultRUD.AddFieldUiDescriptor(dummyFUD);
             }
 
-            if (FMD_CATEGORY_ID.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NONE)
+            if (FMD_CATEGORY_ID.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NOT_SET)
             {
                 dummyFUD = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_CATEGORY_ID);
                 // The category id is generated in the constructor and forms part of the primary
@@ -194,21 +194,21 @@ namespace ExcelRALDEVANAddIn
                 defaultRUD.AddFieldUiDescriptor(dummyFUD);
             }
 
-            if (FMD_CATEGORY_NAME.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NONE)
+            if (FMD_CATEGORY_NAME.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NOT_SET)
             {
                 dummyFUD = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_CATEGORY_NAME);
                 dummyFUD.ReadOnly = false;
                 defaultRUD.AddFieldUiDescriptor(dummyFUD);
             }
 
-            if (FMD_PARENT_CATEGORY_ID.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NONE)
+            if (FMD_PARENT_CATEGORY_ID.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NOT_SET)
             {
                 dummyFUD = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_PARENT_CATEGORY_ID);
                 dummyFUD.ReadOnly = false;
                 defaultRUD.AddFieldUiDescriptor(dummyFUD);
             }
 
-            if (FMD_SORT_ORDER.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NONE)
+            if (FMD_SORT_ORDER.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NOT_SET)
             {
                 dummyFUD = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_SORT_ORDER);
                 dummyFUD.ReadOnly = false;
@@ -217,16 +217,16 @@ namespace ExcelRALDEVANAddIn
 
             // We want the "modified user id" column to show a readable user name instead of a guid
             // if possible, so use the Name service
-            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NONE)
+            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NOT_SET)
             {
                 dummyFUD = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_MODIFIED_BY);
                 dummyFUD.ReadOnly = true;
                 dummyFUD.UseGuidToNameService = true;
-                dummyFUD.GuidSubtype = FieldUIDescriptor_Proto.Types.GuidSubtype.USER;
+                dummyFUD.GuidSubtype = FieldUIDescriptor_Proto.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 defaultRUD.AddFieldUiDescriptor(dummyFUD);
             }
 
-            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NONE)
+            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata_Proto.Types.FieldValueStorageType.NOT_SET)
             {
                 dummyFUD = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_MODIFIED_DATE);
                 dummyFUD.ReadOnly = true;
@@ -247,7 +247,7 @@ namespace ExcelRALDEVANAddIn
                 // the override values... you have to manually merge in each field. Sigh.
                 rti.MergeFrom(rmd.RecordTableInfo);
             }
-            rti.RecordTableTypeHint = RecordTableInfo_Proto.Types.RecordTableTypeHint.IS_ROW_VALUE;
+            rti.RecordTableTypeHint = RecordTableInfo_Proto.Types.RecordTableTypeHint.CHECKLIST_QUESTION_CATEGORY;
             // Composite primary key of template id then category id. The same category id may
             // appear under different templates.
             rti.AddPrimaryKey(FMD_TEMPLATE_ID.Index);
@@ -256,7 +256,7 @@ namespace ExcelRALDEVANAddIn
             // By default, sort result sets to show items grouped by template
             ResultOrder.Builder ro_templateIdAscending = ResultOrder.CreateBuilder();
             ro_templateIdAscending.Column = FMD_TEMPLATE_ID;
-            ro_templateIdAscending.Order = ResultOrder_Proto.Types.Order.ASCENDING;
+            ro_templateIdAscending.Order = ResultOrder_Proto.Types.Order.ASC;
             rti.AddDefaultResultOrder(ro_templateIdAscending);
 
             // By default, sort result sets to show items in order
@@ -264,7 +264,7 @@ namespace ExcelRALDEVANAddIn
             // The sort order is applied second, so categories are ordered within each template
             // group, and by template first overall.
             ro_sortOrderAscending.Column = FMD_SORT_ORDER;
-            ro_sortOrderAscending.Order = ResultOrder_Proto.Types.Order.ASCENDING;
+            ro_sortOrderAscending.Order = ResultOrder_Proto.Types.Order.ASC;
             rti.AddDefaultResultOrder(ro_sortOrderAscending);
 
             // Group under the "Checklists" category

@@ -1,7 +1,6 @@
 using System;
 using lanravan;
 using Google.ProtocolBuffers;
-using M6pbLib;
 using CyreDor.ObjectProperties;
 
 namespace ExcelRALDEVANAddIn
@@ -158,11 +157,11 @@ namespace ExcelRALDEVANAddIn
             // Instance Id is index 0 and is also the primary key and the instance-id field below.
             FMD_INSTANCE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID );
             b.AddFieldMetadata(FMD_INSTANCE_ID);
-            FMD_CREATED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_CREATED_DATE", "Created", FieldMetadata.Types.FieldValueStorageType.DATE_TIME );
+            FMD_CREATED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_CREATED_DATE", "Created", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP );
             b.AddFieldMetadata(FMD_CREATED_DATE);
             FMD_CREATED_BY = setupField(RecordMetadataId, fieldIndex++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.GUID );
             b.AddFieldMetadata(FMD_CREATED_BY);
-            FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_LAST_MODIFIED_DATE", "Last Modified", FieldMetadata.Types.FieldValueStorageType.DATE_TIME );
+            FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_LAST_MODIFIED_DATE", "Last Modified", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP );
             b.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
             FMD_LAST_MODIFIED_BY = setupField(RecordMetadataId, fieldIndex++, "FMD_LAST_MODIFIED_BY", "Last Modified By", FieldMetadata.Types.FieldValueStorageType.GUID );
             b.AddFieldMetadata(FMD_LAST_MODIFIED_BY);
@@ -176,14 +175,14 @@ namespace ExcelRALDEVANAddIn
             b.AddFieldMetadata(FMD_SPATIAL_NODE_LOCATION);
             FMD_PERMIT_NUM = setupField(RecordMetadataId, fieldIndex++, "FMD_PERMIT_NUM", "Permit #", FieldMetadata.Types.FieldValueStorageType.STRING );
             b.AddFieldMetadata(FMD_PERMIT_NUM);
-            FMD_TIME_IN = setupField(RecordMetadataId, fieldIndex++, "FMD_TIME_IN", "Time In", FieldMetadata.Types.FieldValueStorageType.DATE_TIME );
+            FMD_TIME_IN = setupField(RecordMetadataId, fieldIndex++, "FMD_TIME_IN", "Time In", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP );
             b.AddFieldMetadata(FMD_TIME_IN);
-            FMD_TIME_OUT = setupField(RecordMetadataId, fieldIndex++, "FMD_TIME_OUT", "Time Out", FieldMetadata.Types.FieldValueStorageType.DATE_TIME );
+            FMD_TIME_OUT = setupField(RecordMetadataId, fieldIndex++, "FMD_TIME_OUT", "Time Out", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP );
             b.AddFieldMetadata(FMD_TIME_OUT);
             FMD_WEATHER = setupField(RecordMetadataId, fieldIndex++, "FMD_WEATHER", "Weather", FieldMetadata.Types.FieldValueStorageType.STRING );
             b.AddFieldMetadata(FMD_WEATHER);
             // TEXT rather than STRING, unlike the other text fields, for the free-form log.
-            FMD_LOG_TEXT = setupField(RecordMetadataId, fieldIndex++, "FMD_LOG_TEXT", "Log", FieldMetadata.Types.FieldValueStorageType.TEXT );
+            FMD_LOG_TEXT = setupField(RecordMetadataId, fieldIndex++, "FMD_LOG_TEXT", "Log", FieldMetadata.Types.FieldValueStorageType.STRING );
             b.AddFieldMetadata(FMD_LOG_TEXT);
             // These indexes tell the record layer which fields hold identity and change tracking.
             // The modified-by slot points at Created By, not Last Modified By.
@@ -198,7 +197,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 // Shown but not editable: the id is generated, not typed in.
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_INSTANCE_ID);
@@ -208,7 +207,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_CREATED_DATE);
                 uidBuilder.ReadOnly = true;
@@ -217,19 +216,19 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_CREATED_BY);
                 uidBuilder.ReadOnly = true;
                 // Stored as a user GUID, shown as a name through the GUID-to-name lookup.
                 uidBuilder.UseGuidToNameService = true;
-                uidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                uidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 uxBuilder.AddFieldUiDescriptor(uidBuilder);
             }
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_LAST_MODIFIED_DATE);
                 uidBuilder.ReadOnly = true;
@@ -238,18 +237,18 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_LAST_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_LAST_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_LAST_MODIFIED_BY);
                 uidBuilder.ReadOnly = true;
                 uidBuilder.UseGuidToNameService = true;
-                uidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                uidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 uxBuilder.AddFieldUiDescriptor(uidBuilder);
             }
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 // From here on the user-entered fields are editable.
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_LOCATION);
@@ -259,7 +258,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_SPATIAL_HIERARCHY);
                 uidBuilder.ReadOnly = false;
@@ -268,7 +267,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_SPATIAL_NODE_LOCATION);
                 uidBuilder.ReadOnly = false;
@@ -277,7 +276,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_PERMIT_NUM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_PERMIT_NUM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_PERMIT_NUM);
                 uidBuilder.ReadOnly = false;
@@ -286,7 +285,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_TIME_IN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_TIME_IN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_TIME_IN);
                 uidBuilder.ReadOnly = false;
@@ -295,7 +294,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_TIME_OUT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_TIME_OUT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_TIME_OUT);
                 uidBuilder.ReadOnly = false;
@@ -304,7 +303,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_WEATHER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_WEATHER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_WEATHER);
                 uidBuilder.ReadOnly = false;
@@ -313,7 +312,7 @@ namespace ExcelRALDEVANAddIn
             
             // Only add if this field is not an attachment. Attachments have their own
             // record type and do not need to be included in the record's UID.
-            if (FMD_LOG_TEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ATTACH)
+            if (FMD_LOG_TEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 uidBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndex++, FMD_LOG_TEXT);
                 uidBuilder.ReadOnly = false;
@@ -328,14 +327,14 @@ namespace ExcelRALDEVANAddIn
             // replacing it.
             if (b.HasRecordTableInfo)
                 rtBuilder.MergeFrom(b.RecordTableInfo);
-            rtBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.GENERAL;
+            rtBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.DAILY_INSPECTION_REPORT;
             // Primary key is the instance id, so each record is unique by its generated GUID.
             rtBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
             
             ResultOrder.Builder ordBuilder = ResultOrder.CreateBuilder();
             // Lists show the most recent visit first, by Time In.
             ordBuilder.Column = FMD_TIME_IN;
-            ordBuilder.Order = ResultOrder.Types.Order.DESCENDING;
+            ordBuilder.Order = ResultOrder.Types.Order.DESC;
             rtBuilder.AddDefaultResultOrder(ordBuilder);
             
             // Places this record type under the "Issues" group.

@@ -59,19 +59,19 @@ namespace ExcelRALDEVANAddIn
             //
             int ruiFieldIndex = 0;
             FieldUIDescriptor.Builder fieldUiBuilder = null;
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_INSTANCE_ID);
                 fieldUiBuilder.ReadOnly = true;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_INSPECTION_TYPE_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_INSPECTION_TYPE_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_INSPECTION_TYPE_CATEGORY);
                 fieldUiBuilder.ReadOnly = false;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_INSPECTION_TYPE_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_INSPECTION_TYPE_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_INSPECTION_TYPE_NAME);
                 fieldUiBuilder.ReadOnly = false;
@@ -91,7 +91,7 @@ namespace ExcelRALDEVANAddIn
             }
             // Tables of this type are managed per project, unlike Workflow Step, whose tables are
             // managed by their parent.
-            recordTableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.AT_PROJECT_UUID_MANAGED;
+            recordTableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.INSPECTION_TYPE_LIST;
             recordTableInfoBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
             ResultOrder.Builder resultOrder = ResultOrder.CreateBuilder();
             // Default sort is category, then name, both ascending.

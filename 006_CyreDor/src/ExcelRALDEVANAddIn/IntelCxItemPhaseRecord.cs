@@ -154,7 +154,7 @@ namespace ExcelRALDEVANAddIn {
             // Duration is stored as INT64, unlike the date fields, which are TIMESTAMP.
             FMD_DURATION =
                 setupField(RecordMetadataId, idx++, "FMD_DURATION", "Duration",
-                        FieldMetadata.Types.FieldValueStorageType.INT64);
+                        FieldMetadata.Types.FieldValueStorageType.LONG);
             recordMetadataBuilder.AddFieldMetadata(FMD_DURATION);
 
             FMD_DEADLINE =
@@ -170,7 +170,7 @@ namespace ExcelRALDEVANAddIn {
 
             FMD_NOTE =
                setupField(RecordMetadataId, idx++, "FMD_NOTE", "Note",
-                       FieldMetadata.Types.FieldValueStorageType.LONG_TEXT);
+                       FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
             recordMetadataBuilder.AddFieldMetadata(FMD_NOTE);
 
             // Responsible team and person are stored as GUIDs. The signee team and user below are
@@ -266,61 +266,61 @@ namespace ExcelRALDEVANAddIn {
             // Each block below adds a UI descriptor only when the field is not stored as
             // PICK_LIST. A field switched to PICK_LIST would get no descriptor here, and every
             // later field's UI index would drop by one.
-            if (FMD_PHASE_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_PHASE_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_PHASE_NAME);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_DESCRIPTION);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_STATUS);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_SCHEDULED_DATE_BASELINE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_SCHEDULED_DATE_BASELINE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_SCHEDULED_DATE_BASELINE);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_SCHEDULED_DATE_FORECAST.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_SCHEDULED_DATE_FORECAST.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_SCHEDULED_DATE_FORECAST);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_DATE_COMPLETED.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_DATE_COMPLETED.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_DATE_COMPLETED);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_DURATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_DURATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_DURATION);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_DEADLINE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_DEADLINE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_DEADLINE);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_PERCENT_COMPLETE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_PERCENT_COMPLETE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_PERCENT_COMPLETE);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_NOTE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_NOTE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_NOTE);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
@@ -328,35 +328,35 @@ namespace ExcelRALDEVANAddIn {
 
             // Team and person GUIDs go through the GUID-to-name service, so the user sees a team
             // or user name instead of a raw GUID.
-            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_RESPONSIBLE_TEAM);
                 fieldUIDescriptor.ReadOnly = false;
                 fieldUIDescriptor.UseGuidToNameService = true;
-                fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_TEAM_NAME;
+                fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_RESPONSIBLE_PERSON);
                 fieldUIDescriptor.ReadOnly = false;
                 fieldUIDescriptor.UseGuidToNameService = true;
-                fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_USER_NAME;
+                fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_SIGNEE_TEAM_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_SIGNEE_TEAM_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_SIGNEE_TEAM_NAME);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_SIGNEE_USER_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_SIGNEE_USER_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_SIGNEE_USER_NAME);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_ORDINAL);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
@@ -365,13 +365,13 @@ namespace ExcelRALDEVANAddIn {
             // Instance id, parent instance id, modified by and modified date are shown read-only.
             // The first keys the record and links it to its parent, and the last two are the
             // fields registered as modification tracking.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_INSTANCE_ID);
                 fieldUIDescriptor.ReadOnly = true;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_PARENT_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_PARENT_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_PARENT_INSTANCE_ID);
                 fieldUIDescriptor.ReadOnly = true;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
@@ -379,39 +379,39 @@ namespace ExcelRALDEVANAddIn {
 
             // Modified By is read-only but still resolved to a user name through the GUID-to-name
             // service.
-            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_MODIFIED_BY);
                 fieldUIDescriptor.ReadOnly = true;
                 fieldUIDescriptor.UseGuidToNameService = true;
-                fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_USER_NAME;
+                fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_MODIFIED_DATE);
                 fieldUIDescriptor.ReadOnly = true;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_EXT_ID_1.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_EXT_ID_1.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_EXT_ID_1);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_EXT_ID_2.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_EXT_ID_2.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_EXT_ID_2);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_EXT_PREDECESSOR_IDS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_EXT_PREDECESSOR_IDS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_EXT_PREDECESSOR_IDS);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
             }
 
-            if (FMD_INACTIVE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PICK_LIST) {
+            if (FMD_INACTIVE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
                 fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, idx2++, FMD_INACTIVE);
                 fieldUIDescriptor.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
@@ -429,7 +429,7 @@ namespace ExcelRALDEVANAddIn {
                 rti.MergeFrom(recordMetadataBuilder.RecordTableInfo);
             // DATABASE_PERSONAL_DELETE_FLAG is the table type hint passed to the table layer for
             // this record type.
-            rti.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.DATABASE_PERSONAL_DELETE_FLAG;
+            rti.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.CX_ITEM_PHASE_LIST;
             // The instance id alone is the primary key. Uniqueness therefore rests on the GUID set
             // in the constructor or copied in Create.
             rti.AddPrimaryKey(FMD_INSTANCE_ID.Index);

@@ -30,41 +30,41 @@ namespace ExcelRALDEVANAddIn {
 			rmdb.Id = lanravan.Guid.Convert(RecordMetadataId);
 			rmdb.RecordTypeName = "Trigger";
 			int fmdIndex = 0;
-			FMD_TRIGGER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_TRIGGER_ID", "Trigger Id",   FieldMetadata.Types.FieldValueStorageType.INT32);
+			FMD_TRIGGER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_TRIGGER_ID", "Trigger Id",   FieldMetadata.Types.FieldValueStorageType.INT);
 			rmdb.AddFieldMetadata(FMD_TRIGGER_ID);
 			FMD_NAME = setupField(RecordMetadataId, fmdIndex++, "FMD_NAME", "Name",   FieldMetadata.Types.FieldValueStorageType.STRING);
 			rmdb.AddFieldMetadata(FMD_NAME);
 			FMD_DESCRIPTION = setupField(RecordMetadataId, fmdIndex++, "FMD_DESCRIPTION", "Description",   FieldMetadata.Types.FieldValueStorageType.STRING);
 			rmdb.AddFieldMetadata(FMD_DESCRIPTION);
-			FMD_USER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_USER_ID", "User Id",   FieldMetadata.Types.FieldValueStorageType.INT32);
+			FMD_USER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_USER_ID", "User Id",   FieldMetadata.Types.FieldValueStorageType.INT);
 			rmdb.AddFieldMetadata(FMD_USER_ID);
-			FMD_BYTES = setupField(RecordMetadataId, fmdIndex++, "FMD_BYTES", "Query Protobuf Bytes",   FieldMetadata.Types.FieldValueStorageType.PROTOBUF);
+			FMD_BYTES = setupField(RecordMetadataId, fmdIndex++, "FMD_BYTES", "Query Protobuf Bytes",   FieldMetadata.Types.FieldValueStorageType.BYTES);
 			rmdb.AddFieldMetadata(FMD_BYTES);
 			rmdb.SetFieldIndexInstanceId(FMD_TRIGGER_ID.Index); // unique
 			RecordUIDescriptor.Builder rudb = RecordUIDescriptor.CreateBuilder();
 			int ruidIndex = 0;
 			FieldUIDescriptor.Builder fuidb = null;
-			if(FMD_TRIGGER_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_TRIGGER_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_TRIGGER_ID);
 				fuidb.ReadOnly = false;
 				rudb.AddFieldUiDescriptor(fuidb);
 			}
-			if(FMD_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_NAME);
 				fuidb.ReadOnly = false;
 				rudb.AddFieldUiDescriptor(fuidb);
 			}
-			if(FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_DESCRIPTION);
 				fuidb.ReadOnly = false;
 				rudb.AddFieldUiDescriptor(fuidb);
 			}
-			if(FMD_USER_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_USER_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_USER_ID);
 				fuidb.ReadOnly = false;
 				rudb.AddFieldUiDescriptor(fuidb);
 			}
-			if(FMD_BYTES.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_BYTES.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_BYTES);
 				fuidb.ReadOnly = false;
 				rudb.AddFieldUiDescriptor(fuidb);
@@ -75,11 +75,11 @@ namespace ExcelRALDEVANAddIn {
 			if(rmdb.HasRecordTableInfo){
 				rtib.MergeFrom(rmdb.RecordTableInfo);
 			}
-			rtib.RecordTableTypeHint   = RecordTableInfo.Types.RecordTableTypeHint.CONFIGURATION;
+			rtib.RecordTableTypeHint   = RecordTableInfo.Types.RecordTableTypeHint.TRIGGER;
 			rtib.AddPrimaryKey(FMD_TRIGGER_ID.Index); 
 			ResultOrder.Builder robc0c0c = ResultOrder.CreateBuilder();
 			robc0c0c.Column = FMD_NAME;
-			robc0c0c.Order = ResultOrder.Types.Order.ASCENDING;
+			robc0c0c.Order = ResultOrder.Types.Order.ASC;
 			rtib.AddDefaultResultOrder(robc0c0c);
 			rtib.AddGroupName("admin");
 			rtib.AddGroupName("other");

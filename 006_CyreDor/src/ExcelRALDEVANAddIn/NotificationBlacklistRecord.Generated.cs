@@ -29,9 +29,9 @@ namespace ExcelRALDEVANAddIn {
 			rmdb.Id = lanravan.Guid.Convert(RecordMetadataId);
 			rmdb.RecordTypeName = "Notification Blacklist";
 			int fmdIndex = 0;
-			FMD_INSTANCE_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_INSTANCE_ID", "Instance Id",   FieldMetadata.Types.FieldValueStorageType.INT32);
+			FMD_INSTANCE_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_INSTANCE_ID", "Instance Id",   FieldMetadata.Types.FieldValueStorageType.INT);
 			rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
-			FMD_USER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_USER_ID", "User Id",   FieldMetadata.Types.FieldValueStorageType.INT32);
+			FMD_USER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_USER_ID", "User Id",   FieldMetadata.Types.FieldValueStorageType.INT);
 			rmdb.AddFieldMetadata(FMD_USER_ID);
 			FMD_NOTIFICATION_NAME = setupField(RecordMetadataId, fmdIndex++, "FMD_NOTIFICATION_NAME", "Notification Name",   FieldMetadata.Types.FieldValueStorageType.STRING);
 			rmdb.AddFieldMetadata(FMD_NOTIFICATION_NAME);
@@ -41,24 +41,24 @@ namespace ExcelRALDEVANAddIn {
 			RecordUIDescriptor.Builder rudb = RecordUIDescriptor.CreateBuilder();
 			int ruidIndex = 0;
 			FieldUIDescriptor.Builder fuidb = null;
-			if(FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_INSTANCE_ID);
 				fuidb.ReadOnly = true;
 				rudb.AddFieldUiDescriptor(fuidb);
 			}
-			if(FMD_USER_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_USER_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_USER_ID);
 				fuidb.ReadOnly = false;
 				fuidb.UseGuidToNameService = true;
-				fuidb.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+				fuidb.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 				rudb.AddFieldUiDescriptor(fuidb);
 			}
-			if(FMD_NOTIFICATION_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_NOTIFICATION_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_NOTIFICATION_NAME);
 				fuidb.ReadOnly = false;
 				rudb.AddFieldUiDescriptor(fuidb);
 			}
-			if(FMD_BLACKLIST_OVERRIDE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.PROTOBUF) {
+			if(FMD_BLACKLIST_OVERRIDE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
 				fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidIndex++, FMD_BLACKLIST_OVERRIDE);
 				fuidb.ReadOnly = false;
 				rudb.AddFieldUiDescriptor(fuidb);
@@ -69,11 +69,11 @@ namespace ExcelRALDEVANAddIn {
 			if(rmdb.HasRecordTableInfo){
 				rtib.MergeFrom(rmdb.RecordTableInfo);
 			}
-			rtib.RecordTableTypeHint   = RecordTableInfo.Types.RecordTableTypeHint.CONFIGURATION_USER;
+			rtib.RecordTableTypeHint   = RecordTableInfo.Types.RecordTableTypeHint.OTHER;
 			rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index); 
 			ResultOrder.Builder ro70ce82 = ResultOrder.CreateBuilder();
 			ro70ce82.Column = FMD_USER_ID;
-			ro70ce82.Order = ResultOrder.Types.Order.ASCENDING;
+			ro70ce82.Order = ResultOrder.Types.Order.ASC;
 			rtib.AddDefaultResultOrder(ro70ce82);
 			rtib.AddGroupName("admin");
 			rtib.AddGroupName("other");

@@ -95,17 +95,17 @@ namespace ExcelRALDEVANAddIn
             int ordinal = 0;
             // The ordinals are QUERY_ID 0, TABLE_ID 1, NAME 2, DESCRIPTION 3, BYTES 4. Only append
             // after FMD_BYTES.
-            FMD_QUERY_ID = setupField(RecordMetadataId, ordinal++, "FMD_QUERY_ID", "Query Id", FieldMetadata.Types.FieldValueStorageType.UUIDVALUE);
+            FMD_QUERY_ID = setupField(RecordMetadataId, ordinal++, "FMD_QUERY_ID", "Query Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmdBuilder.AddFieldMetadata(FMD_QUERY_ID);
-            FMD_TABLE_ID = setupField(RecordMetadataId, ordinal++, "FMD_TABLE_ID", "Table Id", FieldMetadata.Types.FieldValueStorageType.UUIDVALUE);
+            FMD_TABLE_ID = setupField(RecordMetadataId, ordinal++, "FMD_TABLE_ID", "Table Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmdBuilder.AddFieldMetadata(FMD_TABLE_ID);
-            FMD_NAME = setupField(RecordMetadataId, ordinal++, "FMD_NAME", "Name", FieldMetadata.Types.FieldValueStorageType.STRINGVALUE);
+            FMD_NAME = setupField(RecordMetadataId, ordinal++, "FMD_NAME", "Name", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_NAME);
-            FMD_DESCRIPTION = setupField(RecordMetadataId, ordinal++, "FMD_DESCRIPTION", "Description", FieldMetadata.Types.FieldValueStorageType.STRINGVALUE);
+            FMD_DESCRIPTION = setupField(RecordMetadataId, ordinal++, "FMD_DESCRIPTION", "Description", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_DESCRIPTION);
             // The stored query is kept as a blob. Because of the blob check below, it has no UI
             // descriptor and does not show as a grid column.
-            FMD_BYTES = setupField(RecordMetadataId, ordinal++, "FMD_BYTES", "Query Protobuf Bytes", FieldMetadata.Types.FieldValueStorageType.BLOBVALUE);
+            FMD_BYTES = setupField(RecordMetadataId, ordinal++, "FMD_BYTES", "Query Protobuf Bytes", FieldMetadata.Types.FieldValueStorageType.BYTES);
             rmdBuilder.AddFieldMetadata(FMD_BYTES);
 
             // Only the instance id index is set. No modified-by or timestamp index is given for
@@ -118,7 +118,7 @@ namespace ExcelRALDEVANAddIn
 
             int field_index = 0;
             FieldUIDescriptor.Builder fuiBuilder = null;
-            if (FMD_QUERY_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_QUERY_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -126,7 +126,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_TABLE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_TABLE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -134,7 +134,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -142,7 +142,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -152,7 +152,7 @@ namespace ExcelRALDEVANAddIn
             }
             // FMD_BYTES is a blob, so this branch never runs, and the UI descriptor list ends with
             // four entries.
-            if (FMD_BYTES.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_BYTES.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -167,18 +167,18 @@ namespace ExcelRALDEVANAddIn
             if (rmdBuilder.HasRecordTableInfo)
                 rtiBuilder.MergeFrom(rmdBuilder.RecordTableInfo);
             // Not sure this hint works for specialized record type in web app. Does it matter?
-            rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.SAVEDQUERY;
+            rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.SAVED_QUERY;
             // The query id is the only primary key column.
             rtiBuilder.AddPrimaryKey(FMD_QUERY_ID.Index);
             ResultOrder.Builder roBuilder = ResultOrder.CreateBuilder();
             // The default sort is by table id first, then by name within each table. Both are
             // ascending.
             roBuilder.Column = FMD_TABLE_ID;
-            roBuilder.Order = ResultOrder.Types.Order.ASCENDING;
+            roBuilder.Order = ResultOrder.Types.Order.ASC;
             rtiBuilder.AddDefaultResultOrder(roBuilder);
             ResultOrder.Builder roBuilder1 = ResultOrder.CreateBuilder();
             roBuilder1.Column = FMD_NAME;
-            roBuilder1.Order = ResultOrder.Types.Order.ASCENDING;
+            roBuilder1.Order = ResultOrder.Types.Order.ASC;
             rtiBuilder.AddDefaultResultOrder(roBuilder1);
             // The saved query table is listed under both the "admin" and the "other" groups.
             rtiBuilder.AddGroupName("admin");

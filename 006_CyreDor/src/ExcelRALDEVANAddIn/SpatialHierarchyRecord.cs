@@ -2,6 +2,7 @@ using CyreDor.ObjectProperties;
 using System;
 using System.Text;
 using lanravan;
+using Guid = System.Guid;
 using System.Runtime.InteropServices;
 using Google.ProtocolBuffers;
 
@@ -104,7 +105,7 @@ namespace ExcelRALDEVANAddIn {
       FMD_DESCRIPTION = setupField(RecordMetadataId, fieldIndex++, "FMD_DESCRIPTION", "Description", FieldMetadata.Types.FieldValueStorageType.STRING);
 			rmdb.AddFieldMetadata(FMD_DESCRIPTION);
 
-      FMD_PROTOBUF_BYTES = setupField(RecordMetadataId, fieldIndex++, "FMD_PROTOBUF_BYTES", "Protobuf Bytes", FieldMetadata.Types.FieldValueStorageType.BYTES_PROTOCOL_BUFFER);
+      FMD_PROTOBUF_BYTES = setupField(RecordMetadataId, fieldIndex++, "FMD_PROTOBUF_BYTES", "Protobuf Bytes", FieldMetadata.Types.FieldValueStorageType.BYTES);
 			rmdb.AddFieldMetadata(FMD_PROTOBUF_BYTES);
 
       FMD_INSTANCE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
@@ -127,40 +128,40 @@ namespace ExcelRALDEVANAddIn {
 
       // Protocol buffer blob fields never get a grid column, so column indices stay contiguous;
       // here that excludes only FMD_PROTOBUF_BYTES.
-      if(FMD_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES_PROTOCOL_BUFFER){
+      if(FMD_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES){
         fuidb = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_NAME);
 				fuidb.ReadOnly = false;
 				ruidb.AddFieldUiDescriptor(fuidb);
 			}
 
-      if(FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES_PROTOCOL_BUFFER){
+      if(FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES){
         fuidb = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_DESCRIPTION);
 				fuidb.ReadOnly = false;
 				ruidb.AddFieldUiDescriptor(fuidb);
 			}
 
-      if(FMD_PROTOBUF_BYTES.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES_PROTOCOL_BUFFER) {
+      if(FMD_PROTOBUF_BYTES.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES) {
         fuidb = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_PROTOBUF_BYTES);
 				fuidb.ReadOnly = false;
 				ruidb.AddFieldUiDescriptor(fuidb);
 			}
 
-      if(FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES_PROTOCOL_BUFFER){
+      if(FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES){
         fuidb = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_INSTANCE_ID);
 				fuidb.ReadOnly = true;
 				ruidb.AddFieldUiDescriptor(fuidb);
 			}
 
-      if(FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES_PROTOCOL_BUFFER){
+      if(FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES){
         fuidb = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_MODIFIED_BY);
 				fuidb.ReadOnly = true;
         // The column shows a user name resolved from the stored Guid instead of the raw id.
         fuidb.UseGuidToNameService = true;
-        fuidb.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.OBJECT_TREE_INSTANCE_ID;
+        fuidb.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 				ruidb.AddFieldUiDescriptor(fuidb);
 			}
 
-      if(FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES_PROTOCOL_BUFFER){
+      if(FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES){
         fuidb = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_MODIFIED_DATE);
 				fuidb.ReadOnly = false;
 				ruidb.AddFieldUiDescriptor(fuidb);
@@ -176,7 +177,7 @@ namespace ExcelRALDEVANAddIn {
 				rtib.MergeFrom(rmdb.RecordTableInfo);
 			}
 
-      rtib.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.CUSTOM;
+      rtib.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.SPATIAL_HIERARCHY_LIST;
       rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);
       ResultOrder.Builder rob = ResultOrder.CreateBuilder();
       // Rows are sorted by name, ascending, by default.

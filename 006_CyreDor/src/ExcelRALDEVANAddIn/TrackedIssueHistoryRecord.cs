@@ -122,35 +122,35 @@ namespace ExcelRALDEVANAddIn
             // The ordinals run from 0 to 14, in this order. Inserting or reordering a field shifts
             // every later index and breaks Create for stored records. New fields go after
             // FMD_DUE_DATE.
-            FMD_INSTANCE_ID = setupField(RecordMetadataId, ordinal++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.UUIDVALUE);
+            FMD_INSTANCE_ID = setupField(RecordMetadataId, ordinal++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmdBuilder.AddFieldMetadata(FMD_INSTANCE_ID);
-            FMD_PARENT_INSTANCE_ID = setupField(RecordMetadataId, ordinal++, "FMD_PARENT_INSTANCE_ID", "Parent Instance Id", FieldMetadata.Types.FieldValueStorageType.UUIDVALUE);
+            FMD_PARENT_INSTANCE_ID = setupField(RecordMetadataId, ordinal++, "FMD_PARENT_INSTANCE_ID", "Parent Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmdBuilder.AddFieldMetadata(FMD_PARENT_INSTANCE_ID);
-            FMD_SPIID = setupField(RecordMetadataId, ordinal++, "FMD_SPIID", "Id", FieldMetadata.Types.FieldValueStorageType.STRINGVALUE);
+            FMD_SPIID = setupField(RecordMetadataId, ordinal++, "FMD_SPIID", "Id", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_SPIID);
-            FMD_SUMMARY = setupField(RecordMetadataId, ordinal++, "FMD_SUMMARY", "Summary", FieldMetadata.Types.FieldValueStorageType.STRINGVALUE);
+            FMD_SUMMARY = setupField(RecordMetadataId, ordinal++, "FMD_SUMMARY", "Summary", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_SUMMARY);
-            FMD_STATUS = setupField(RecordMetadataId, ordinal++, "FMD_STATUS", "Status", FieldMetadata.Types.FieldValueStorageType.STRINGVALUE);
+            FMD_STATUS = setupField(RecordMetadataId, ordinal++, "FMD_STATUS", "Status", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_STATUS);
-            FMD_CREATED_BY = setupField(RecordMetadataId, ordinal++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.UUIDVALUE);
+            FMD_CREATED_BY = setupField(RecordMetadataId, ordinal++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmdBuilder.AddFieldMetadata(FMD_CREATED_BY);
-            FMD_CREATED_DATE = setupField(RecordMetadataId, ordinal++, "FMD_CREATED_DATE", "Created", FieldMetadata.Types.FieldValueStorageType.DATETIMEVALUE);
+            FMD_CREATED_DATE = setupField(RecordMetadataId, ordinal++, "FMD_CREATED_DATE", "Created", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             rmdBuilder.AddFieldMetadata(FMD_CREATED_DATE);
-            FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, ordinal++, "FMD_LAST_MODIFIED_DATE", "Last Modified", FieldMetadata.Types.FieldValueStorageType.DATETIMEVALUE);
+            FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, ordinal++, "FMD_LAST_MODIFIED_DATE", "Last Modified", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             rmdBuilder.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
-            FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, ordinal++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", FieldMetadata.Types.FieldValueStorageType.UUIDVALUE);
+            FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, ordinal++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmdBuilder.AddFieldMetadata(FMD_RESPONSIBLE_TEAM);
-            FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, ordinal++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", FieldMetadata.Types.FieldValueStorageType.UUIDVALUE);
+            FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, ordinal++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmdBuilder.AddFieldMetadata(FMD_RESPONSIBLE_PERSON);
-            FMD_SCHEDULED_TIME = setupField(RecordMetadataId, ordinal++, "FMD_SCHEDULED_TIME", "Scheduled Time", FieldMetadata.Types.FieldValueStorageType.DATETIMEVALUE);
+            FMD_SCHEDULED_TIME = setupField(RecordMetadataId, ordinal++, "FMD_SCHEDULED_TIME", "Scheduled Time", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             rmdBuilder.AddFieldMetadata(FMD_SCHEDULED_TIME);
-            FMD_NOTE = setupField(RecordMetadataId, ordinal++, "FMD_NOTE", "Note", FieldMetadata.Types.FieldValueStorageType.STRINGVALUE);
+            FMD_NOTE = setupField(RecordMetadataId, ordinal++, "FMD_NOTE", "Note", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_NOTE);
-            FMD_SIGNEE_TEAM_NAME = setupField(RecordMetadataId, ordinal++, "FMD_SIGNEE_TEAM_NAME", "Signee Team Name", FieldMetadata.Types.FieldValueStorageType.STRINGVALUE);
+            FMD_SIGNEE_TEAM_NAME = setupField(RecordMetadataId, ordinal++, "FMD_SIGNEE_TEAM_NAME", "Signee Team Name", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_SIGNEE_TEAM_NAME);
-            FMD_SIGNEE_USER_NAME = setupField(RecordMetadataId, ordinal++, "FMD_SIGNEE_USER_NAME", "Signee User Name", FieldMetadata.Types.FieldValueStorageType.STRINGVALUE);
+            FMD_SIGNEE_USER_NAME = setupField(RecordMetadataId, ordinal++, "FMD_SIGNEE_USER_NAME", "Signee User Name", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_SIGNEE_USER_NAME);
-            FMD_DUE_DATE = setupField(RecordMetadataId, ordinal++, "FMD_DUE_DATE", "Due Date", FieldMetadata.Types.FieldValueStorageType.DATETIMEVALUE);
+            FMD_DUE_DATE = setupField(RecordMetadataId, ordinal++, "FMD_DUE_DATE", "Due Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             rmdBuilder.AddFieldMetadata(FMD_DUE_DATE);
 
             // The service reads instance id, modifier and modified time through these indexes. The
@@ -169,7 +169,7 @@ namespace ExcelRALDEVANAddIn
             FieldUIDescriptor.Builder fuiBuilder = null;
             // A blob field gets no UI descriptor at all. The comment below gives the failure seen
             // in the API translation layer when one was added.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -179,7 +179,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = true;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_PARENT_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_PARENT_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -187,7 +187,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = true;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -195,7 +195,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = true;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_SUMMARY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_SUMMARY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -203,7 +203,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -211,7 +211,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -220,10 +220,10 @@ namespace ExcelRALDEVANAddIn
                 // The USER subtype picks the user lookup.
                 fuiBuilder.ReadOnly = true;// MOOT
                 fuiBuilder.UseGuidToNameService = true;
-                fuiBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fuiBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -231,7 +231,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = true;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }            
-            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -239,7 +239,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }            
-            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -248,10 +248,10 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.UseGuidToNameService = true;
                 // Team ids are resolved through the same name service, but with the GROUP subtype
                 // instead of USER.
-                fuiBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GROUP;
+                fuiBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -260,10 +260,10 @@ namespace ExcelRALDEVANAddIn
                 // The responsible person is editable, but its value is still a user UUID shown
                 // through the name lookup.
                 fuiBuilder.UseGuidToNameService = true;
-                fuiBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fuiBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_SCHEDULED_TIME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_SCHEDULED_TIME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -271,7 +271,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }            
-            if (FMD_NOTE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_NOTE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -279,7 +279,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_SIGNEE_TEAM_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_SIGNEE_TEAM_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -287,7 +287,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }
-            if (FMD_SIGNEE_USER_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_SIGNEE_USER_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -295,7 +295,7 @@ namespace ExcelRALDEVANAddIn
                 fuiBuilder.ReadOnly = false;
                 ruiBuilder.AddFieldUiDescriptor(fuiBuilder);
             }       
-            if (FMD_DUE_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOBVALUE)
+            if (FMD_DUE_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
                 // cvc-complex-type.2.4.a: Invalid content was found starting with element 'VALID_TIMESERIES_SEASON'. One of '{VALID_TIMESERIES_SEASON}' is expected.
                 // Not sure what this means...but it fails in api translation layer
             {
@@ -315,7 +315,7 @@ namespace ExcelRALDEVANAddIn
             // created builder this branch finds none.
             if (rmdBuilder.HasRecordTableInfo)
                 rtiBuilder.MergeFrom(rmdBuilder.RecordTableInfo);
-            rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.RECORD;
+            rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.TRACKED_ISSUE_HISTORY_LIST;
             // The instance id is the only primary key column. Its uniqueness comes from the
             // NewGuid in the constructor.
             rtiBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
@@ -325,7 +325,7 @@ namespace ExcelRALDEVANAddIn
             // FMD_LAST_MODIFIED_DATE.
             roBuilder.Column = FMD_CREATED_DATE;
             // Not sure what best choice is
-            roBuilder.Order = ResultOrder.Types.Order.DESCENDING;
+            roBuilder.Order = ResultOrder.Types.Order.DESC;
             rtiBuilder.AddDefaultResultOrder(roBuilder);
             // The group name decides where this record type is listed. A history table appears
             // under "Tracked Issues" only.

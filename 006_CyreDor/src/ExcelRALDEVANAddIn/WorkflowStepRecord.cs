@@ -62,7 +62,7 @@ namespace ExcelRALDEVANAddIn
             metaBuilder.AddFieldMetadata(FMD_ROLE);
             FMD_FUTURE_STATE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_FUTURE_STATE_ID", "Future State Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             metaBuilder.AddFieldMetadata(FMD_FUTURE_STATE_ID);
-            FMD_ORDINAL = setupField(RecordMetadataId, fieldIndex++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.INT32);
+            FMD_ORDINAL = setupField(RecordMetadataId, fieldIndex++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.INT);
             metaBuilder.AddFieldMetadata(FMD_ORDINAL);
             FMD_DESCRIPTION = setupField(RecordMetadataId, fieldIndex++, "FMD_DESCRIPTION", "Description", FieldMetadata.Types.FieldValueStorageType.STRING);
             metaBuilder.AddFieldMetadata(FMD_DESCRIPTION);
@@ -90,49 +90,49 @@ namespace ExcelRALDEVANAddIn
             // Every field here is STRING, GUID, INT32 or TIMESTAMP, so every check passes;
             // ruiFieldIndex grows only when a descriptor is added, so attachment fields would
             // leave no gap.
-            if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_CATEGORY);
                 fieldUiBuilder.ReadOnly = false;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_CONTEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_CONTEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_CONTEXT);
                 fieldUiBuilder.ReadOnly = false;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_CURRENT_STATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_CURRENT_STATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_CURRENT_STATE_ID);
                 fieldUiBuilder.ReadOnly = false;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_ROLE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_ROLE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_ROLE);
                 fieldUiBuilder.ReadOnly = false;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_FUTURE_STATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_FUTURE_STATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_FUTURE_STATE_ID);
                 fieldUiBuilder.ReadOnly = false;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_ORDINAL);
                 fieldUiBuilder.ReadOnly = false;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_DESCRIPTION);
                 fieldUiBuilder.ReadOnly = false;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_INSTANCE_ID);
                 // Instance id, modified-by and modified-date are shown but not editable, since the
@@ -140,17 +140,17 @@ namespace ExcelRALDEVANAddIn
                 fieldUiBuilder.ReadOnly = true;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_MODIFIED_BY);
                 fieldUiBuilder.ReadOnly = true;
                 // Modified-by holds a user Guid, so it is shown as a resolved name instead of the
                 // raw Guid.
                 fieldUiBuilder.UseGuidToNameService = true;
-                fieldUiBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER_ID;
+                fieldUiBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 recordUiDescriptorBuilder.AddFieldUiDescriptor(fieldUiBuilder);
             }
-            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.FILE_ATTACHMENT)
+            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUiBuilder = setupFieldUIDescriptor(RecordMetadataId, ruiFieldIndex++, FMD_MODIFIED_DATE);
                 fieldUiBuilder.ReadOnly = true;
@@ -170,7 +170,7 @@ namespace ExcelRALDEVANAddIn
             {
                 recordTableInfoBuilder.MergeFrom(metaBuilder.RecordTableInfo);
             }
-            recordTableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.AUTHORED_BY_PARENT_MANAGED;
+            recordTableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.WORKFLOW_STEP_LIST;
             // The primary key is the instance id, which every new record fills with a fresh Guid
             // in its constructor.
             recordTableInfoBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);

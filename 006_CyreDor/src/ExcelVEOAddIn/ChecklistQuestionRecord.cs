@@ -51,22 +51,22 @@ namespace ExcelVEOAddIn
 			FMD_QUESTION_ID = setupField(RecordMetadataId, idx++, "FMD_QUESTION_ID", "Question Id", FieldMetadata.Types.FieldValueStorageType.STRING);
 			recordMetadataBuilder.AddFieldMetadata(FMD_QUESTION_ID);
 
-			FMD_QUESTION_TEXT = setupField(RecordMetadataId, idx++, "FMD_QUESTION_TEXT", "Question Text", FieldMetadata.Types.FieldValueStorageType.TEXT);
+			FMD_QUESTION_TEXT = setupField(RecordMetadataId, idx++, "FMD_QUESTION_TEXT", "Question Text", FieldMetadata.Types.FieldValueStorageType.STRING);
 			recordMetadataBuilder.AddFieldMetadata(FMD_QUESTION_TEXT);
 
-			FMD_QUESTION_TYPE = setupField(RecordMetadataId, idx++, "FMD_QUESTION_TYPE", "Question Type", FieldMetadata.Types.FieldValueStorageType.TEXT);
+			FMD_QUESTION_TYPE = setupField(RecordMetadataId, idx++, "FMD_QUESTION_TYPE", "Question Type", FieldMetadata.Types.FieldValueStorageType.STRING);
 			recordMetadataBuilder.AddFieldMetadata(FMD_QUESTION_TYPE);
 
-			FMD_INPUT_RANGE = setupField(RecordMetadataId, idx++, "FMD_INPUT_RANGE", "Input Range", FieldMetadata.Types.FieldValueStorageType.TEXT);
+			FMD_INPUT_RANGE = setupField(RecordMetadataId, idx++, "FMD_INPUT_RANGE", "Input Range", FieldMetadata.Types.FieldValueStorageType.STRING);
 			recordMetadataBuilder.AddFieldMetadata(FMD_INPUT_RANGE);
 
-			FMD_RESOLUTION_CRITERIA = setupField(RecordMetadataId, idx++, "FMD_RESOLUTION_CRITERIA", "Resolution Criteria", FieldMetadata.Types.FieldValueStorageType.TEXT);
+			FMD_RESOLUTION_CRITERIA = setupField(RecordMetadataId, idx++, "FMD_RESOLUTION_CRITERIA", "Resolution Criteria", FieldMetadata.Types.FieldValueStorageType.STRING);
 			recordMetadataBuilder.AddFieldMetadata(FMD_RESOLUTION_CRITERIA);
 
 			FMD_CATEGORY_ID = setupField(RecordMetadataId, idx++, "FMD_CATEGORY_ID", "Category Id", FieldMetadata.Types.FieldValueStorageType.STRING);
 			recordMetadataBuilder.AddFieldMetadata(FMD_CATEGORY_ID);
 
-			FMD_SORT_ORDER = setupField(RecordMetadataId, idx++, "FMD_SORT_ORDER", "Sort Order", FieldMetadata.Types.FieldValueStorageType.INT32);
+			FMD_SORT_ORDER = setupField(RecordMetadataId, idx++, "FMD_SORT_ORDER", "Sort Order", FieldMetadata.Types.FieldValueStorageType.INT);
 			recordMetadataBuilder.AddFieldMetadata(FMD_SORT_ORDER);
 
 			FMD_MODIFIED_BY = setupField(RecordMetadataId, idx++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.STRING);
@@ -88,14 +88,14 @@ namespace ExcelVEOAddIn
 			idx = 0;
 			FieldUIDescriptor.Builder fuid;
 
-			if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_TEMPLATE_ID);
 				fuid.ReadOnly = false;
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_QUESTION_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_QUESTION_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_QUESTION_ID);
 				// The question id is generated per record, so the UI keeps it read-only.
@@ -103,60 +103,60 @@ namespace ExcelVEOAddIn
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_QUESTION_TEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_QUESTION_TEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_QUESTION_TEXT);
 				fuid.ReadOnly = false;
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_QUESTION_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_QUESTION_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_QUESTION_TYPE);
 				fuid.ReadOnly = false;
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_INPUT_RANGE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_INPUT_RANGE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_INPUT_RANGE);
 				fuid.ReadOnly = false;
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_RESOLUTION_CRITERIA.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_RESOLUTION_CRITERIA.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_RESOLUTION_CRITERIA);
 				fuid.ReadOnly = false;
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_CATEGORY_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_CATEGORY_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_CATEGORY_ID);
 				fuid.ReadOnly = false;
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_SORT_ORDER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_SORT_ORDER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_SORT_ORDER);
 				fuid.ReadOnly = false;
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_MODIFIED_BY);
 				// Modified-by holds a user guid, shown through the guid-to-name service instead of
 				// as a raw guid.
 				fuid.ReadOnly = true;
 				fuid.UseGuidToNameService = true;
-				fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.userGuid;
+				fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 				defaultRUIDBuilder.AddFieldUiDescriptor(fuid);
 			}
 
-			if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NULL)
+			if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fuid = setupFieldUIDescriptor(RecordMetadataId, idx++, FMD_MODIFIED_DATE);
 				fuid.ReadOnly = true;
@@ -177,7 +177,7 @@ namespace ExcelVEOAddIn
 				rtiBuilder.MergeFrom(recordMetadataBuilder.RecordTableInfo);
 			}
 
-			rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.ThreeLevelRelationTableType;
+			rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.CHECKLIST_QUESTION;
 			// Template id plus question id form the key, matching the three-level relation table
 			// hint.
 			rtiBuilder.AddPrimaryKey(FMD_TEMPLATE_ID.Index);
@@ -186,12 +186,12 @@ namespace ExcelVEOAddIn
 			// Default listing sorts by template first, then by sort order within a template.
 			var ro = ResultOrder.CreateBuilder();
 			ro.Column = FMD_TEMPLATE_ID;
-			ro.Order = ResultOrder.Types.Order.ORDER_ASC;
+			ro.Order = ResultOrder.Types.Order.ASC;
 			rtiBuilder.AddDefaultResultOrder(ro);
 
 			ro = ResultOrder.CreateBuilder();
 			ro.Column = FMD_SORT_ORDER;
-			ro.Order = ResultOrder.Types.Order.ORDER_ASC;
+			ro.Order = ResultOrder.Types.Order.ASC;
 			rtiBuilder.AddDefaultResultOrder(ro);
 
 			rtiBuilder.AddGroupName("Checklists");

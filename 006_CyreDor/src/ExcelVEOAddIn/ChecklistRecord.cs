@@ -187,10 +187,10 @@ namespace ExcelVEOAddIn
 			FMD_CREATED_BY = setupField(RecordMetadataId, nextIndex++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.GUID);
 			b.AddFieldMetadata(FMD_CREATED_BY);
 
-			FMD_CREATED_AT = setupField(RecordMetadataId, nextIndex++, "FMD_CREATED_AT", "Created At", FieldMetadata.Types.FieldValueStorageType.DATE_TIME);
+			FMD_CREATED_AT = setupField(RecordMetadataId, nextIndex++, "FMD_CREATED_AT", "Created At", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
 			b.AddFieldMetadata(FMD_CREATED_AT);
 
-			FMD_LAST_MODIFIED = setupField(RecordMetadataId, nextIndex++, "FMD_LAST_MODIFIED", "Last Modified", FieldMetadata.Types.FieldValueStorageType.DATE_TIME);
+			FMD_LAST_MODIFIED = setupField(RecordMetadataId, nextIndex++, "FMD_LAST_MODIFIED", "Last Modified", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
 			b.AddFieldMetadata(FMD_LAST_MODIFIED);
 
 			FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, nextIndex++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", FieldMetadata.Types.FieldValueStorageType.GUID);
@@ -234,14 +234,14 @@ namespace ExcelVEOAddIn
 			int columnIndex = 0;
 			FieldUIDescriptor.Builder fud = null;
 
-			if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_TEMPLATE_ID);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
 			
-			if (FMD_CHECKLIST_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_CHECKLIST_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_CHECKLIST_ID);
 				// The checklist id is the only column marked read-only, since it identifies the
@@ -250,93 +250,93 @@ namespace ExcelVEOAddIn
 				rb.AddFieldUiDescriptor(fud);
 			}
 			
-			if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_DESCRIPTION);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_PRIORITY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_PRIORITY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_PRIORITY);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_STATUS);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_CREATED_BY);
 				fud.ReadOnly = false;
 				// Guid-valued person and team fields are shown through the name lookup service;
 				// the subtype chooses a user lookup or a group lookup.
 				fud.UseGuidToNameService = true;
-				fud.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER_ID;
+				fud.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_CREATED_AT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_CREATED_AT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_CREATED_AT);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_LAST_MODIFIED.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_LAST_MODIFIED.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_LAST_MODIFIED);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_RESPONSIBLE_TEAM);
 				fud.ReadOnly = false;
 				fud.UseGuidToNameService = true;
-				fud.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GROUP_ID;
+				fud.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_RESPONSIBLE_PERSON);
 				fud.ReadOnly = false;
 				fud.UseGuidToNameService = true;
-				fud.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER_ID;
+				fud.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_LOCATION);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_READ_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_READ_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_READ_ACCESS_GROUP);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_WRITE_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_WRITE_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_WRITE_ACCESS_GROUP);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-			if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_SPIID);
 				fud.ReadOnly = false;
 				rb.AddFieldUiDescriptor(fud);
 			}
-            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_SPATIAL_HIERARCHY);
                 fud.ReadOnly = false;
                 rb.AddFieldUiDescriptor(fud);
             }
-			if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.INVALID)
+			if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
 			{
 				fud = setupFieldUIDescriptor(RecordMetadataId, columnIndex++, FMD_SPATIAL_NODE_LOCATION);
 				fud.ReadOnly = false;
@@ -355,7 +355,7 @@ namespace ExcelVEOAddIn
 			{
 				tableInfo.MergeFrom(b.RecordTableInfo);
 			}
-			tableInfo.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.TABLE_PER_RECORD_TYPE_HINT;
+			tableInfo.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.CHECKLIST;
 			// The primary key is the pair (template id, checklist id), so the same checklist id
 			// may appear under different templates.
 			tableInfo.AddPrimaryKey(FMD_TEMPLATE_ID.Index);
@@ -365,12 +365,12 @@ namespace ExcelVEOAddIn
 			// ascending.
 			ResultOrder.Builder c1 = ResultOrder.CreateBuilder();
 			c1.Column = FMD_TEMPLATE_ID;
-			c1.Order = ResultOrder.Types.Order.ASCENDING;
+			c1.Order = ResultOrder.Types.Order.ASC;
 			tableInfo.AddDefaultResultOrder(c1);
 		
 			ResultOrder.Builder c2 = ResultOrder.CreateBuilder();
 			c2.Column = FMD_CHECKLIST_ID;
-			c2.Order = ResultOrder.Types.Order.ASCENDING;
+			c2.Order = ResultOrder.Types.Order.ASC;
 			tableInfo.AddDefaultResultOrder(c2);
 			
 			tableInfo.AddGroupName("Checklists");

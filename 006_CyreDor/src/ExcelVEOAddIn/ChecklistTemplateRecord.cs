@@ -56,7 +56,7 @@ builder.AddFieldMetadata (FMD_WRITE_ACCESS_GROUP);
 
 FMD_MODIFIED_BY = setupField(RecordMetadataId, index++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.GUID);
 builder.AddFieldMetadata (FMD_MODIFIED_BY);
-FMD_MODIFIED_DATE = setupField(RecordMetadataId, index++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.DATE_TIME);
+FMD_MODIFIED_DATE = setupField(RecordMetadataId, index++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
 builder.AddFieldMetadata (FMD_MODIFIED_DATE);
 
 
@@ -72,36 +72,36 @@ RecordUIDescriptor.Builder recordUid = RecordUIDescriptor.CreateBuilder ();
 index = 0;
 FieldUIDescriptor.Builder fuid = null;
 
-if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_TEMPLATE_ID);
 // Template id is generated in the constructor, so it is not editable in the UI.
 fuid.ReadOnly = (true);
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_TEMPLATE_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_TEMPLATE_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_TEMPLATE_NAME);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_CATEGORY);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_READ_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_READ_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_READ_ACCESS_GROUP);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_WRITE_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_WRITE_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_WRITE_ACCESS_GROUP);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_MODIFIED_BY);
 fuid.ReadOnly = (true);
 // Shows the modifier as a user name instead of a GUID.
 fuid.UseGuidToNameService = (true);
-fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_USER;
+fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 recordUid.AddFieldUiDescriptor(fuid);
 }
-if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_MODIFIED_DATE);
 fuid.ReadOnly = (true);
 recordUid.AddFieldUiDescriptor(fuid);}
@@ -118,12 +118,12 @@ builder.DefaultRuid = DefaultRUID;
 RecordTableInfo.Builder tableInfo = RecordTableInfo.CreateBuilder ();
 // Keeps any existing table info and overrides only the settings that follow.
 if (builder.HasRecordTableInfo) tableInfo.MergeFrom(builder.RecordTableInfo);
-tableInfo.RecordTableTypeHint = (RecordTableInfo.Types.RecordTableTypeHint.BLOB_RECORDINSTANCES_AUTO_COLUMNS);
+tableInfo.RecordTableTypeHint = (RecordTableInfo.Types.RecordTableTypeHint.CHECKLIST_TEMPLATE);
 tableInfo.AddPrimaryKey (FMD_TEMPLATE_ID.Index);
 ResultOrder.Builder order = ResultOrder.CreateBuilder ();
 // Default listing sorts by template name, descending.
 order.Column = (FMD_TEMPLATE_NAME);
-order.Order = (ResultOrder.Types.Order.DESCENDING);
+order.Order = (ResultOrder.Types.Order.DESC);
 tableInfo.AddDefaultResultOrder (order);
 tableInfo.AddGroupName ("Checklists");
 

@@ -34,7 +34,7 @@ namespace ExcelVEOAddIn
             rmb.AddFieldMetadata(FMD_INSTANCE_ID);
             FMD_USER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_USER_ID", "User Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmb.AddFieldMetadata(FMD_USER_ID);
-            FMD_CREATED_DATE = setupField(RecordMetadataId, fmdIndex++, "FMD_CREATED_DATE", "Created", FieldMetadata.Types.FieldValueStorageType.INT64R);
+            FMD_CREATED_DATE = setupField(RecordMetadataId, fmdIndex++, "FMD_CREATED_DATE", "Created", FieldMetadata.Types.FieldValueStorageType.LONG);
             rmb.AddFieldMetadata(FMD_CREATED_DATE);
             FMD_COMMENT = setupField(RecordMetadataId, fmdIndex++, "FMD_COMMENT", "Comment", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmb.AddFieldMetadata(FMD_COMMENT);
@@ -52,7 +52,7 @@ namespace ExcelVEOAddIn
             int uiIndex = 0;
             FieldUIDescriptor.Builder fuid = null;
 
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_INSTANCE_ID);
                 fuid.ReadOnly = true;
@@ -60,23 +60,23 @@ namespace ExcelVEOAddIn
             }
 
             // The user is editable but shown as a user name resolved from its Guid.
-            if (FMD_USER_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_USER_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_USER_ID);
                 fuid.ReadOnly = false;
                 fuid.UseGuidToNameService = true;
-                fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_CREATED_DATE);
                 fuid.ReadOnly = true;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_COMMENT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_COMMENT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_COMMENT);
                 fuid.ReadOnly = false;
@@ -97,7 +97,7 @@ namespace ExcelVEOAddIn
             }
 
             // Comments hang off another item as a one-to-many relation.
-            recInfoB.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.ONE_TO_MANY_RELATION;
+            recInfoB.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.COMMENT_LIST;
             recInfoB.AddPrimaryKey(FMD_INSTANCE_ID.Index);
 
             // Listed oldest first by created date.

@@ -66,7 +66,7 @@ namespace ExcelVEOAddIn
             FMD_CREATED_BY = setupField(RecordMetadataId, fmdIndex++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmb.AddFieldMetadata(FMD_CREATED_BY);
             
-            FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fmdIndex++, "FMD_LAST_MODIFIED_DATE", "Last Modified", FieldMetadata.Types.FieldValueStorageType.INT64R);
+            FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fmdIndex++, "FMD_LAST_MODIFIED_DATE", "Last Modified", FieldMetadata.Types.FieldValueStorageType.LONG);
             rmb.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
 
             // The framework takes the instance id, modifying user and timestamp from these
@@ -84,49 +84,49 @@ namespace ExcelVEOAddIn
             FieldUIDescriptor.Builder fuid = null;
 
             // Form rows are numbered in the same order as the fields, giving 11 rows, 0 to 10.
-            if (FMD_CONNECTION_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_CONNECTION_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_CONNECTION_NAME);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_CONNECTION_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_CONNECTION_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_CONNECTION_TYPE);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_CONNECTION_SUBTYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_CONNECTION_SUBTYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_CONNECTION_SUBTYPE);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_FROM_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_FROM_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_FROM_ID);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_FROM_POC_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_FROM_POC_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_FROM_POC_ID);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_TO_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_TO_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_TO_ID);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_TO_POC_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_TO_POC_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_TO_POC_ID);
                 fuid.ReadOnly = false;
@@ -134,16 +134,16 @@ namespace ExcelVEOAddIn
             }
 
             // Shown as a read-only group name resolved from its Guid rather than the raw id.
-            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_RESPONSIBLE_TEAM);
                 fuid.ReadOnly = true;
                 fuid.UseGuidToNameService = true;
-                fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GROUP;
+                fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_INSTANCE_ID);
                 fuid.ReadOnly = true;
@@ -151,17 +151,17 @@ namespace ExcelVEOAddIn
             }
 
             // Created By is read only and shown as a user name resolved from its Guid.
-            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_CREATED_BY);
                 fuid.ReadOnly = true;
                 fuid.UseGuidToNameService = true;
-                fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 b.AddFieldUiDescriptor(fuid);
             }
 
             // Unlike the comment creation date, this timestamp is left editable on the form.
-            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_LAST_MODIFIED_DATE);
                 fuid.ReadOnly = false;
@@ -182,7 +182,7 @@ namespace ExcelVEOAddIn
             }
             
             //Needed so we could have  getConnectowedelement query such that child connections of an item are parameterized returned on load of the FindViewForm. The SelectionForm view is not affected.
-            recInfoB.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.MANY_TO_MANY_RELATION;
+            recInfoB.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.ASSET_CONNECTION_LIST;
             // The instance id is the sole primary key, so two connections between the same pair of
             // assets are allowed.
             recInfoB.AddPrimaryKey(FMD_INSTANCE_ID.Index);

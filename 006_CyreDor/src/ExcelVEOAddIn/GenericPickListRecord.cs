@@ -31,15 +31,15 @@ namespace ExcelVEOAddIn
       // primary-key rule below, and Create copies fields by these positions.
       int fieldIndex = 0;
 
-      FMD_INSTANCE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.VALUE_GUID_FIELD);
+      FMD_INSTANCE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
       recordBuilder.AddFieldMetadata(FMD_INSTANCE_ID);
-      FMD_CATEGORY = setupField(RecordMetadataId, fieldIndex++, "FMD_CATEGORY", "Category", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+      FMD_CATEGORY = setupField(RecordMetadataId, fieldIndex++, "FMD_CATEGORY", "Category", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
       recordBuilder.AddFieldMetadata(FMD_CATEGORY);
-      FMD_LIST_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_LIST_NAME", "List Name", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+      FMD_LIST_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_LIST_NAME", "List Name", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
       recordBuilder.AddFieldMetadata(FMD_LIST_NAME);
-      FMD_ITEM_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_ITEM_NAME", "Item Name", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+      FMD_ITEM_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_ITEM_NAME", "Item Name", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
       recordBuilder.AddFieldMetadata(FMD_ITEM_NAME);
-      FMD_ORDINAL = setupField(RecordMetadataId, fieldIndex++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.VALUE_INT64_FIELD);
+      FMD_ORDINAL = setupField(RecordMetadataId, fieldIndex++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.LONG);
       recordBuilder.AddFieldMetadata(FMD_ORDINAL);
 
       // Only the instance id index is set. No modified-by or timestamp field is mapped for pick
@@ -56,31 +56,31 @@ namespace ExcelVEOAddIn
         FieldUIDescriptor.Builder fieldUIDescriptor;
         // A descriptor is added only for fields whose storage type is not null. Only the instance
         // id is read-only; all pick-list content is editable.
-        if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_INSTANCE_ID);
           fieldUIDescriptor.ReadOnly = true;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_CATEGORY);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_LIST_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_LIST_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_LIST_NAME);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_ITEM_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_ITEM_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_ITEM_NAME);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_ORDINAL);
           fieldUIDescriptor.ReadOnly = false;
@@ -97,13 +97,13 @@ namespace ExcelVEOAddIn
         tableInfoBuilder.MergeFrom(recordBuilder.RecordTableInfo);
       // Configurable table hint, unlike the read-only inspection table, so admins can edit
       // pick-list entries.
-      tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.RECORD_TABLE_CONFIGURABLE;
+      tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.GENERIC_PICK_LIST;
       tableInfoBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
       // Sort is category, then list name, then ordinal, all ascending. Items within one list
       // therefore appear in ordinal order, for example ordinals 1, 2, 10 rather than by item name.
-      tableInfoBuilder.AddDefaultResultOrder(ResultOrder.CreateBuilder().SetColumn(GenericPickListRecord.FMD_CATEGORY).SetOrder(ResultOrder.Types.Order.ORDER_ASCENDING).Build());
-      tableInfoBuilder.AddDefaultResultOrder(ResultOrder.CreateBuilder().SetColumn(GenericPickListRecord.FMD_LIST_NAME).SetOrder(ResultOrder.Types.Order.ORDER_ASCENDING).Build());
-      tableInfoBuilder.AddDefaultResultOrder(ResultOrder.CreateBuilder().SetColumn(GenericPickListRecord.FMD_ORDINAL).SetOrder(ResultOrder.Types.Order.ORDER_ASCENDING).Build());
+      tableInfoBuilder.AddDefaultResultOrder(ResultOrder.CreateBuilder().SetColumn(GenericPickListRecord.FMD_CATEGORY).SetOrder(ResultOrder.Types.Order.ASC).Build());
+      tableInfoBuilder.AddDefaultResultOrder(ResultOrder.CreateBuilder().SetColumn(GenericPickListRecord.FMD_LIST_NAME).SetOrder(ResultOrder.Types.Order.ASC).Build());
+      tableInfoBuilder.AddDefaultResultOrder(ResultOrder.CreateBuilder().SetColumn(GenericPickListRecord.FMD_ORDINAL).SetOrder(ResultOrder.Types.Order.ASC).Build());
       // Both group names are added, so the table shows under admin and config.
       tableInfoBuilder.AddGroupName("admin");
       tableInfoBuilder.AddGroupName("config");

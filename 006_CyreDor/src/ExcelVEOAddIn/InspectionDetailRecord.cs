@@ -40,33 +40,33 @@ namespace ExcelVEOAddIn
       // records map to fields when Create copies them by position.
       int fieldIndex = 0;
 
-      FMD_INSTANCE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.VALUE_GUID_FIELD);
+      FMD_INSTANCE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
       recordBuilder.AddFieldMetadata(FMD_INSTANCE_ID);
-      FMD_PARENT_INSTANCE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_PARENT_INSTANCE_ID", "Parent Instance Id", FieldMetadata.Types.FieldValueStorageType.VALUE_GUID_FIELD);
+      FMD_PARENT_INSTANCE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_PARENT_INSTANCE_ID", "Parent Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
       recordBuilder.AddFieldMetadata(FMD_PARENT_INSTANCE_ID);
-    FMD_SPIID = setupField(RecordMetadataId, fieldIndex++, "FMD_SPIID", "Id", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+    FMD_SPIID = setupField(RecordMetadataId, fieldIndex++, "FMD_SPIID", "Id", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
     recordBuilder.AddFieldMetadata(FMD_SPIID);
-      FMD_SUMMARY = setupField(RecordMetadataId, fieldIndex++, "FMD_SUMMARY", "Summary", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+      FMD_SUMMARY = setupField(RecordMetadataId, fieldIndex++, "FMD_SUMMARY", "Summary", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
       recordBuilder.AddFieldMetadata(FMD_SUMMARY);
-      FMD_STATUS = setupField(RecordMetadataId, fieldIndex++, "FMD_STATUS", "Status", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+      FMD_STATUS = setupField(RecordMetadataId, fieldIndex++, "FMD_STATUS", "Status", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
       recordBuilder.AddFieldMetadata(FMD_STATUS);
-      FMD_CREATED_BY = setupField(RecordMetadataId, fieldIndex++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.VALUE_GUID_FIELD);
+      FMD_CREATED_BY = setupField(RecordMetadataId, fieldIndex++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.GUID);
       recordBuilder.AddFieldMetadata(FMD_CREATED_BY);
-      FMD_CREATED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_CREATED_DATE", "Created", FieldMetadata.Types.FieldValueStorageType.VALUE_DATE_TIME_FIELD);
+      FMD_CREATED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_CREATED_DATE", "Created", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
       recordBuilder.AddFieldMetadata(FMD_CREATED_DATE);
-      FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_LAST_MODIFIED_DATE", "Last Modified", FieldMetadata.Types.FieldValueStorageType.VALUE_DATE_TIME_FIELD);
+      FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_LAST_MODIFIED_DATE", "Last Modified", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
       recordBuilder.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
-      FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, fieldIndex++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", FieldMetadata.Types.FieldValueStorageType.VALUE_GUID_FIELD);
+      FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, fieldIndex++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", FieldMetadata.Types.FieldValueStorageType.GUID);
       recordBuilder.AddFieldMetadata(FMD_RESPONSIBLE_TEAM);
-      FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, fieldIndex++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", FieldMetadata.Types.FieldValueStorageType.VALUE_GUID_FIELD);
+      FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, fieldIndex++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", FieldMetadata.Types.FieldValueStorageType.GUID);
       recordBuilder.AddFieldMetadata(FMD_RESPONSIBLE_PERSON);
-      FMD_SCHEDULED_TIME = setupField(RecordMetadataId, fieldIndex++, "FMD_SCHEDULED_TIME", "Scheduled Time", FieldMetadata.Types.FieldValueStorageType.VALUE_DATE_TIME_FIELD);
+      FMD_SCHEDULED_TIME = setupField(RecordMetadataId, fieldIndex++, "FMD_SCHEDULED_TIME", "Scheduled Time", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
       recordBuilder.AddFieldMetadata(FMD_SCHEDULED_TIME);
-      FMD_NOTE = setupField(RecordMetadataId, fieldIndex++, "FMD_NOTE", "Note", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+      FMD_NOTE = setupField(RecordMetadataId, fieldIndex++, "FMD_NOTE", "Note", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
       recordBuilder.AddFieldMetadata(FMD_NOTE);
-      FMD_SIGNEE_TEAM_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_SIGNEE_TEAM_NAME", "Signee Team Name", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+      FMD_SIGNEE_TEAM_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_SIGNEE_TEAM_NAME", "Signee Team Name", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
       recordBuilder.AddFieldMetadata(FMD_SIGNEE_TEAM_NAME);
-      FMD_SIGNEE_USER_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_SIGNEE_USER_NAME", "Signee User Name", FieldMetadata.Types.FieldValueStorageType.VALUE_LONG_STRING_FIELD);
+      FMD_SIGNEE_USER_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_SIGNEE_USER_NAME", "Signee User Name", FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
       recordBuilder.AddFieldMetadata(FMD_SIGNEE_USER_NAME);
 
       // The table-row rule below requires the instance id to be the first field, which holds only
@@ -90,7 +90,7 @@ namespace ExcelVEOAddIn
         // Each field gets a UI descriptor only if its storage type is not VALUE_NULL_FIELD;
         // fieldCount advances only when one is added, so descriptor positions stay contiguous even
         // if a field is skipped.
-        if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_INSTANCE_ID);
           // Identity fields are read-only in the UI; the instance id is generated in the
@@ -98,89 +98,89 @@ namespace ExcelVEOAddIn
           fieldUIDescriptor.ReadOnly = true;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_PARENT_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_PARENT_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_PARENT_INSTANCE_ID);
           fieldUIDescriptor.ReadOnly = true;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_SPIID);
           fieldUIDescriptor.ReadOnly = true;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_SUMMARY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_SUMMARY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_SUMMARY);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_STATUS);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_CREATED_BY);
           fieldUIDescriptor.ReadOnly = true;
           // Created By holds a user Guid; the guid-to-name service shows a readable name instead
           // of the raw Guid.
           fieldUIDescriptor.UseGuidToNameService = true;
-          fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER;
+          fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_CREATED_DATE);
           fieldUIDescriptor.ReadOnly = true;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_LAST_MODIFIED_DATE);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_RESPONSIBLE_TEAM);
           fieldUIDescriptor.ReadOnly = false;
           fieldUIDescriptor.UseGuidToNameService = true;
           // Team subtype here, unlike the user subtype on Created By and Responsible Person, so
           // the lookup resolves team names.
-          fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM;
+          fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_RESPONSIBLE_PERSON);
           fieldUIDescriptor.ReadOnly = false;
           fieldUIDescriptor.UseGuidToNameService = true;
-          fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER;
+          fieldUIDescriptor.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_SCHEDULED_TIME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_SCHEDULED_TIME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_SCHEDULED_TIME);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_NOTE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_NOTE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_NOTE);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_SIGNEE_TEAM_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_SIGNEE_TEAM_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_SIGNEE_TEAM_NAME);
           fieldUIDescriptor.ReadOnly = false;
           ruidBuilder.AddFieldUiDescriptor(fieldUIDescriptor);
         }
-        if (FMD_SIGNEE_USER_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.VALUE_NULL_FIELD)
+        if (FMD_SIGNEE_USER_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
         {
           fieldUIDescriptor = setupFieldUIDescriptor(RecordMetadataId, fieldCount++, FMD_SIGNEE_USER_NAME);
           fieldUIDescriptor.ReadOnly = false;
@@ -198,10 +198,10 @@ namespace ExcelVEOAddIn
       if (recordBuilder.HasRecordTableInfo)
         tableInfoBuilder.MergeFrom(recordBuilder.RecordTableInfo);
       // Read-only table hint: inspection rows are shown in the table but not edited there.
-      tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.RECORD_TABLE_READONLY;
+      tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.INSPECTION_DETAIL_LIST;
       tableInfoBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
       // Newest inspections come first by default, ordered by creation date descending.
-      tableInfoBuilder.AddDefaultResultOrder(ResultOrder.CreateBuilder().SetColumn(FMD_CREATED_DATE).SetOrder(ResultOrder.Types.Order.ORDER_DESCENDING).Build());
+      tableInfoBuilder.AddDefaultResultOrder(ResultOrder.CreateBuilder().SetColumn(FMD_CREATED_DATE).SetOrder(ResultOrder.Types.Order.DESC).Build());
       tableInfoBuilder.AddGroupName("Inspections");
       recordBuilder.SetRecordTableInfo(tableInfoBuilder);
 

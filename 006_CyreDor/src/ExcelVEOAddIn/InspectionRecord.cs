@@ -161,17 +161,17 @@ namespace ExcelVEOAddIn
             int fieldIndexCounter = 0;
             FMD_INSTANCE_ID = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             recordMBuilder.AddFieldMetadata(FMD_INSTANCE_ID);
-            FMD_SPIID = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPIID", "Id", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_SPIID = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPIID", "Id", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_SPIID);
             FMD_SUBCONTRACTOR = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUBCONTRACTOR", "Subcontractor", FieldMetadata.Types.FieldValueStorageType.GUID);
             recordMBuilder.AddFieldMetadata(FMD_SUBCONTRACTOR);
             FMD_SUBCONTRACTOR_CONTACT = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUBCONTRACTOR_CONTACT", "Subcontractor Contact", FieldMetadata.Types.FieldValueStorageType.GUID);
             recordMBuilder.AddFieldMetadata(FMD_SUBCONTRACTOR_CONTACT);
-            FMD_INSPECTION_TYPE = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_INSPECTION_TYPE", "Inspection Type", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_INSPECTION_TYPE = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_INSPECTION_TYPE", "Inspection Type", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_INSPECTION_TYPE);
-            FMD_STATUS = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_STATUS", "Status", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_STATUS = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_STATUS", "Status", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_STATUS);
-            FMD_LOCATION = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_LOCATION", "Location", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_LOCATION = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_LOCATION", "Location", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_LOCATION);
             FMD_SPATIAL_HIERARCHY = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPATIAL_HIERARCHY", "Spatial Hierarchy", FieldMetadata.Types.FieldValueStorageType.GUID);
             recordMBuilder.AddFieldMetadata(FMD_SPATIAL_HIERARCHY);
@@ -179,9 +179,9 @@ namespace ExcelVEOAddIn
             // storage type, so UI code must tell them apart by key or index, not by label.
             FMD_SPATIAL_NODE_LOCATION = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPATIAL_NODE_LOCATION", "Location", FieldMetadata.Types.FieldValueStorageType.GUID);
             recordMBuilder.AddFieldMetadata(FMD_SPATIAL_NODE_LOCATION);
-            FMD_PERMIT_NUM = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_PERMIT_NUM", "Permit #", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_PERMIT_NUM = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_PERMIT_NUM", "Permit #", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_PERMIT_NUM);
-            FMD_INCREMENT = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_INCREMENT", "Increment", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_INCREMENT = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_INCREMENT", "Increment", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_INCREMENT);
             FMD_CREATED_BY = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.GUID);
             recordMBuilder.AddFieldMetadata(FMD_CREATED_BY);
@@ -197,15 +197,15 @@ namespace ExcelVEOAddIn
             recordMBuilder.AddFieldMetadata(FMD_SCHEDULED_TIME);
             FMD_NOTE = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_NOTE", "Note", FieldMetadata.Types.FieldValueStorageType.STRING);
             recordMBuilder.AddFieldMetadata(FMD_NOTE);
-            FMD_DRAWING_NUM = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_DRAWING_NUM", "Drawing #", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_DRAWING_NUM = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_DRAWING_NUM", "Drawing #", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_DRAWING_NUM);
-            FMD_CSI_SPEC_SECTION = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CSI_SPEC_SECTION", "CSI Spec Section", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_CSI_SPEC_SECTION = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CSI_SPEC_SECTION", "CSI Spec Section", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_CSI_SPEC_SECTION);
             FMD_TIO_REF_NUM = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_TIO_REF_NUM", "TIO Ref #", FieldMetadata.Types.FieldValueStorageType.STRING);
             recordMBuilder.AddFieldMetadata(FMD_TIO_REF_NUM);
-            FMD_CHANGE_ORDER = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CHANGE_ORDER", "Change Order", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_CHANGE_ORDER = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CHANGE_ORDER", "Change Order", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_CHANGE_ORDER);
-            FMD_RFI = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RFI", "RFI", FieldMetadata.Types.FieldValueStorageType.SIGNED_INT);
+            FMD_RFI = Record.setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RFI", "RFI", FieldMetadata.Types.FieldValueStorageType.INT);
             recordMBuilder.AddFieldMetadata(FMD_RFI);
             // Marks which field indexes hold the instance id, the modifying user and the
             // modification time. Modified-by and modified-time point at the created fields, not at
@@ -220,7 +220,7 @@ namespace ExcelVEOAddIn
             FieldUIDescriptor.Builder fieldUIDBuilder = null;
             // Each block adds a UI descriptor only when the field stores a value. All types set
             // above are non-zero-byte, so every field currently gets one, in schema order.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_INSTANCE_ID);
                 // The instance id, SPIID, creator and creation date are read-only in the UI; only
@@ -228,145 +228,145 @@ namespace ExcelVEOAddIn
                 fieldUIDBuilder.ReadOnly = true;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_SPIID);
                 fieldUIDBuilder.ReadOnly = true;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_SUBCONTRACTOR.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_SUBCONTRACTOR.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_SUBCONTRACTOR);
                 fieldUIDBuilder.ReadOnly = false;
                 // PARTY and USER subtypes tell the name service what kind of entity the GUID
                 // refers to, so the grid shows a name rather than a raw GUID.
                 fieldUIDBuilder.UseGuidToNameService = true;
-                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PARTY;
+                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_SUBCONTRACTOR_CONTACT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_SUBCONTRACTOR_CONTACT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_SUBCONTRACTOR_CONTACT);
                 fieldUIDBuilder.ReadOnly = false;
                 fieldUIDBuilder.UseGuidToNameService = true;
-                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_INSPECTION_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_INSPECTION_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_INSPECTION_TYPE);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_STATUS);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_LOCATION);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_SPATIAL_HIERARCHY);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_SPATIAL_NODE_LOCATION);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_PERMIT_NUM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_PERMIT_NUM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_PERMIT_NUM);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_INCREMENT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_INCREMENT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_INCREMENT);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_CREATED_BY);
                 fieldUIDBuilder.ReadOnly = true;
                 fieldUIDBuilder.UseGuidToNameService = true;
-                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_CREATED_DATE);
                 fieldUIDBuilder.ReadOnly = true;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_LAST_MODIFIED_DATE);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_RESPONSIBLE_TEAM);
                 fieldUIDBuilder.ReadOnly = false;
                 fieldUIDBuilder.UseGuidToNameService = true;
-                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PARTY;
+                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_RESPONSIBLE_PERSON);
                 fieldUIDBuilder.ReadOnly = false;
                 fieldUIDBuilder.UseGuidToNameService = true;
-                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fieldUIDBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_SCHEDULED_TIME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_SCHEDULED_TIME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_SCHEDULED_TIME);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_NOTE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_NOTE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_NOTE);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_DRAWING_NUM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_DRAWING_NUM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_DRAWING_NUM);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_CSI_SPEC_SECTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_CSI_SPEC_SECTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_CSI_SPEC_SECTION);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_TIO_REF_NUM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_TIO_REF_NUM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_TIO_REF_NUM);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_CHANGE_ORDER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_CHANGE_ORDER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_CHANGE_ORDER);
                 fieldUIDBuilder.ReadOnly = false;
                 recordUIDBuilder.AddFieldUiDescriptor(fieldUIDBuilder);
             }
-            if (FMD_RFI.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.ZERO_BYTE)
+            if (FMD_RFI.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fieldUIDBuilder = setupFieldUIDescriptor(RecordMetadataId, uidIndexCounter++, FMD_RFI);
                 fieldUIDBuilder.ReadOnly = false;
@@ -385,7 +385,7 @@ namespace ExcelVEOAddIn
             }
             // EVENT hints the table type; rows are keyed by instance id, newest creation date
             // first, under the "Inspections" group.
-            tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.EVENT;
+            tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.INSPECTION_LIST;
             tableInfoBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
             ResultOrder.Builder resultOrder = ResultOrder.CreateBuilder();
             resultOrder.Column = FMD_CREATED_DATE;

@@ -204,9 +204,9 @@ namespace ExcelVEOAddIn
 			recordMetadataBuilder.AddFieldMetadata(FMD_CX_PHASE);
 			FMD_MODIFIED_BY = setupField(RecordMetadataId, fieldNum++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.GUID);
 			recordMetadataBuilder.AddFieldMetadata(FMD_MODIFIED_BY);
-			FMD_MODIFIED_DATE = setupField(RecordMetadataId, fieldNum++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.DATE_TIME);
+			FMD_MODIFIED_DATE = setupField(RecordMetadataId, fieldNum++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
 			recordMetadataBuilder.AddFieldMetadata(FMD_MODIFIED_DATE);
-			FMD_CREATED_AT = setupField(RecordMetadataId, fieldNum++, "FMD_CREATED_AT", "Created At", FieldMetadata.Types.FieldValueStorageType.DATE_TIME);
+			FMD_CREATED_AT = setupField(RecordMetadataId, fieldNum++, "FMD_CREATED_AT", "Created At", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
 			recordMetadataBuilder.AddFieldMetadata(FMD_CREATED_AT);
 			FMD_CREATED_BY = setupField(RecordMetadataId, fieldNum++, "FMD_CREATED_BY", "Created By", FieldMetadata.Types.FieldValueStorageType.GUID);
 			recordMetadataBuilder.AddFieldMetadata(FMD_CREATED_BY);
@@ -228,7 +228,7 @@ namespace ExcelVEOAddIn
 			// Each block follows the same steps: create the descriptor for the next position, set
 			// editability, add any GUID display options, then append it. The UI column order
 			// follows the order of these blocks.
-			if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_TEMPLATE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_TEMPLATE_ID);
 				fuidBuilder.ReadOnly = false;
@@ -236,7 +236,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CHECKLIST_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CHECKLIST_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CHECKLIST_ID);
 				// Read-only, because the value is generated when the record is constructed and is
@@ -247,7 +247,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_DESCRIPTION);
 				fuidBuilder.ReadOnly = false;
@@ -255,7 +255,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_PRIORITY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_PRIORITY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_PRIORITY);
 				fuidBuilder.ReadOnly = false;
@@ -263,7 +263,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_STATUS);
 				fuidBuilder.ReadOnly = false;
@@ -271,28 +271,28 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_RESPONSIBLE_TEAM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_RESPONSIBLE_TEAM);
 				fuidBuilder.ReadOnly = false;
 					// The stored value is a Guid. This asks the UI to show the resolved group name
 					// instead of the raw Guid.
 					fuidBuilder.UseGuidToNameService = true;
-					fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GROUP;
+					fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
 					defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_RESPONSIBLE_PERSON.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_RESPONSIBLE_PERSON);
 				fuidBuilder.ReadOnly = false;
 					// The Guid is resolved as a user, not a group, for display.
 					fuidBuilder.UseGuidToNameService = true;
-					fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+					fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 					defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_READ_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_READ_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_READ_ACCESS_GROUP);
 				fuidBuilder.ReadOnly = false;
@@ -300,7 +300,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_WRITE_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_WRITE_ACCESS_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_WRITE_ACCESS_GROUP);
 				fuidBuilder.ReadOnly = false;
@@ -308,7 +308,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_SPIID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_SPIID);
 				fuidBuilder.ReadOnly = false;
@@ -316,7 +316,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_SPATIAL_HIERARCHY);
 				fuidBuilder.ReadOnly = false;
@@ -324,7 +324,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_SPATIAL_NODE_LOCATION);
 				fuidBuilder.ReadOnly = false;
@@ -332,7 +332,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CATEGORY);
 				fuidBuilder.ReadOnly = false;
@@ -340,7 +340,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_WORKSPACE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_WORKSPACE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_WORKSPACE);
 				fuidBuilder.ReadOnly = false;
@@ -348,7 +348,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_MAJOR_DISCIPLINE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_MAJOR_DISCIPLINE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_MAJOR_DISCIPLINE);
 				fuidBuilder.ReadOnly = false;
@@ -356,7 +356,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CORE_UPN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CORE_UPN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CORE_UPN);
 				fuidBuilder.ReadOnly = false;
@@ -364,7 +364,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_DISCIPLINE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_DISCIPLINE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_DISCIPLINE);
 				fuidBuilder.ReadOnly = false;
@@ -372,7 +372,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_SUB_UPN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_SUB_UPN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_SUB_UPN);
 				fuidBuilder.ReadOnly = false;
@@ -380,7 +380,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CX_ITEM_NUMBER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CX_ITEM_NUMBER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CX_ITEM_NUMBER);
 				fuidBuilder.ReadOnly = false;
@@ -388,7 +388,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CX_ITEM_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CX_ITEM_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CX_ITEM_DESCRIPTION);
 				fuidBuilder.ReadOnly = false;
@@ -396,7 +396,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CAMPUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CAMPUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CAMPUS);
 				fuidBuilder.ReadOnly = false;
@@ -404,7 +404,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_BUILDING.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_BUILDING.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_BUILDING);
 				fuidBuilder.ReadOnly = false;
@@ -412,7 +412,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_LEVEL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_LEVEL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_LEVEL);
 				fuidBuilder.ReadOnly = false;
@@ -420,7 +420,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_ROOM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_ROOM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_ROOM);
 				fuidBuilder.ReadOnly = false;
@@ -428,7 +428,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_MILESTONE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_MILESTONE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_MILESTONE);
 				fuidBuilder.ReadOnly = false;
@@ -436,7 +436,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_PACKAGE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_PACKAGE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_PACKAGE);
 				fuidBuilder.ReadOnly = false;
@@ -444,7 +444,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_WBS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_WBS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_WBS);
 				fuidBuilder.ReadOnly = false;
@@ -452,7 +452,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CX_PHASE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CX_PHASE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CX_PHASE);
 				fuidBuilder.ReadOnly = false;
@@ -460,17 +460,17 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_MODIFIED_BY);
 				fuidBuilder.ReadOnly = false;
 					// Same user-name display as Responsible Person and Created By.
 					fuidBuilder.UseGuidToNameService = true;
-					fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+					fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 					defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_MODIFIED_DATE);
 				fuidBuilder.ReadOnly = false;
@@ -478,7 +478,7 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CREATED_AT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CREATED_AT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CREATED_AT);
 				fuidBuilder.ReadOnly = false;
@@ -486,12 +486,12 @@ namespace ExcelVEOAddIn
 				defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
-			if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BINARY)
+			if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
 			{ // BINARY values required special processing so we won't have a FUID for it.                                                                                  
 				fuidBuilder = setupFieldUIDescriptor(IntelChecklistRecord.RecordMetadataId, fieldNum++, FMD_CREATED_BY);
 				fuidBuilder.ReadOnly = false;
 					fuidBuilder.UseGuidToNameService = true;
-					fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+					fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 					defaultRuidBuilder.AddFieldUiDescriptor(fuidBuilder);
 			}
 
@@ -512,7 +512,7 @@ namespace ExcelVEOAddIn
 
 			// The hint asks for the table to be produced on demand as a view rather than kept
 			// materialised. The exact behaviour belongs to the consumer of this metadata.
-			rtinfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.ON_DEMAND_VIEW;																																					
+			rtinfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.INTEL_CHECKLIST;																																					
 			// The primary key is the pair (TEMPLATE_ID, CHECKLIST_ID), in that order. Two rows may
 			// share a template only if their checklist ids differ.
 			rtinfoBuilder.AddPrimaryKey(FMD_TEMPLATE_ID.Index);
@@ -522,11 +522,11 @@ namespace ExcelVEOAddIn
 			// as (A, c1), (A, c2), (B, c3).
 			ResultOrder.Builder resultOrder = ResultOrder.CreateBuilder();
 			resultOrder.Column = FMD_TEMPLATE_ID;
-			resultOrder.Order = ResultOrder.Types.Order.ASCENDING;															   																																
+			resultOrder.Order = ResultOrder.Types.Order.ASC;															   																																
 			rtinfoBuilder.AddDefaultResultOrder(resultOrder);
 			ResultOrder.Builder resultOrder1 = ResultOrder.CreateBuilder();
 			resultOrder1.Column = FMD_CHECKLIST_ID;
-			resultOrder1.Order = ResultOrder.Types.Order.ASCENDING;															   																																
+			resultOrder1.Order = ResultOrder.Types.Order.ASC;															   																																
 			rtinfoBuilder.AddDefaultResultOrder(resultOrder1);
 			// All records of this type appear under the "Checklists" group.
 			rtinfoBuilder.AddGroupName("Checklists");

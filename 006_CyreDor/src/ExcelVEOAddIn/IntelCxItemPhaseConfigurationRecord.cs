@@ -73,29 +73,29 @@ int index = 0;
 FMD_PHASE_NAME = setupField(RecordMetadataId, index++, "FMD_PHASE_NAME", "Phase", FieldMetadata.Types.FieldValueStorageType.STRING);
 builder.AddFieldMetadata (FMD_PHASE_NAME);
 
-FMD_USES_CHECKLISTS = setupField(RecordMetadataId, index++, "FMD_USES_CHECKLISTS", "Uses Checklists", FieldMetadata.Types.FieldValueStorageType.BOOLEAN);
+FMD_USES_CHECKLISTS = setupField(RecordMetadataId, index++, "FMD_USES_CHECKLISTS", "Uses Checklists", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_USES_CHECKLISTS);
 
-FMD_USES_NCR = setupField(RecordMetadataId, index++, "FMD_USES_NCR", "Uses NCR", FieldMetadata.Types.FieldValueStorageType.BOOLEAN);
+FMD_USES_NCR = setupField(RecordMetadataId, index++, "FMD_USES_NCR", "Uses NCR", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_USES_NCR);
 
-FMD_USES_COR = setupField(RecordMetadataId, index++, "FMD_USES_COR", "Uses COR", FieldMetadata.Types.FieldValueStorageType.BOOLEAN);
+FMD_USES_COR = setupField(RecordMetadataId, index++, "FMD_USES_COR", "Uses COR", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_USES_COR);
 
-FMD_USES_DWN = setupField(RecordMetadataId, index++, "FMD_USES_DWN", "Uses DWN", FieldMetadata.Types.FieldValueStorageType.BOOLEAN);
+FMD_USES_DWN = setupField(RecordMetadataId, index++, "FMD_USES_DWN", "Uses DWN", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_USES_DWN);
 
-FMD_IS_MINOR_CHECKPOINT = setupField(RecordMetadataId, index++, "FMD_IS_MINOR_CHECKPOINT", "Is Minor Checkpoint", FieldMetadata.Types.FieldValueStorageType.BOOLEAN);
+FMD_IS_MINOR_CHECKPOINT = setupField(RecordMetadataId, index++, "FMD_IS_MINOR_CHECKPOINT", "Is Minor Checkpoint", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_IS_MINOR_CHECKPOINT);
 
-FMD_IS_MAJOR_CHECKPOINT = setupField(RecordMetadataId, index++, "FMD_IS_MAJOR_CHECKPOINT", "Is Major Checkpoint", FieldMetadata.Types.FieldValueStorageType.BOOLEAN);
+FMD_IS_MAJOR_CHECKPOINT = setupField(RecordMetadataId, index++, "FMD_IS_MAJOR_CHECKPOINT", "Is Major Checkpoint", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_IS_MAJOR_CHECKPOINT);
 
-FMD_IS_PARALLEL = setupField(RecordMetadataId, index++, "FMD_IS_PARALLEL", "Is Parallel", FieldMetadata.Types.FieldValueStorageType.BOOLEAN);
+FMD_IS_PARALLEL = setupField(RecordMetadataId, index++, "FMD_IS_PARALLEL", "Is Parallel", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_IS_PARALLEL);
 
 // Ordinal is declared with BOOLEAN storage, yet it is also the column for the default sort order.
-FMD_ORDINAL = setupField(RecordMetadataId, index++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.BOOLEAN);
+FMD_ORDINAL = setupField(RecordMetadataId, index++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_ORDINAL);
 
 FMD_RESPONSIBLE_GROUP = setupField(RecordMetadataId, index++, "FMD_RESPONSIBLE_GROUP", "Responsible Group", FieldMetadata.Types.FieldValueStorageType.STRING);
@@ -106,7 +106,7 @@ builder.AddFieldMetadata (FMD_INSTANCE_ID);
 
 FMD_MODIFIED_BY = setupField(RecordMetadataId, index++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.GUID);
 builder.AddFieldMetadata (FMD_MODIFIED_BY);
-FMD_MODIFIED_DATE = setupField(RecordMetadataId, index++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.DATE_TIME);
+FMD_MODIFIED_DATE = setupField(RecordMetadataId, index++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
 builder.AddFieldMetadata (FMD_MODIFIED_DATE);
 
 
@@ -125,61 +125,61 @@ RecordUIDescriptor.Builder recordUid = RecordUIDescriptor.CreateBuilder ();
 index = 0;
 FieldUIDescriptor.Builder fuid = null;
 
-if (FMD_PHASE_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_PHASE_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_PHASE_NAME);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_USES_CHECKLISTS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_USES_CHECKLISTS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_USES_CHECKLISTS);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_USES_NCR.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_USES_NCR.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_USES_NCR);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_USES_COR.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_USES_COR.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_USES_COR);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_USES_DWN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_USES_DWN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_USES_DWN);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_IS_MINOR_CHECKPOINT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_IS_MINOR_CHECKPOINT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_IS_MINOR_CHECKPOINT);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_IS_MAJOR_CHECKPOINT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_IS_MAJOR_CHECKPOINT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_IS_MAJOR_CHECKPOINT);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_IS_PARALLEL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_IS_PARALLEL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_IS_PARALLEL);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_ORDINAL);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_RESPONSIBLE_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_RESPONSIBLE_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_RESPONSIBLE_GROUP);
 fuid.ReadOnly = false;
 recordUid.AddFieldUiDescriptor(fuid);}
 // Instance id and the audit fields are read-only in the UI because the code sets them itself: the
 // constructor creates the id, and the other two are named as the modifier and timestamp fields.
-if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_INSTANCE_ID);
 fuid.ReadOnly = (true);
 recordUid.AddFieldUiDescriptor(fuid);}
-if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_MODIFIED_BY);
 fuid.ReadOnly = (true);
 // Shows the modifier GUID as a user name instead of a raw GUID.
 fuid.UseGuidToNameService = (true);
-fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_USER;
+fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
 recordUid.AddFieldUiDescriptor(fuid);
 }
-if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.GROUP) {
+if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET) {
 fuid = setupFieldUIDescriptor(RecordMetadataId, index++, FMD_MODIFIED_DATE);
 fuid.ReadOnly = (true);
 recordUid.AddFieldUiDescriptor(fuid);}
@@ -196,13 +196,13 @@ builder.DefaultRuid = DefaultRUID;
 RecordTableInfo.Builder tableInfo = RecordTableInfo.CreateBuilder ();
 // Keeps any table info already on the builder and only overrides the settings below.
 if (builder.HasRecordTableInfo) tableInfo.MergeFrom(builder.RecordTableInfo);
-tableInfo.RecordTableTypeHint = (RecordTableInfo.Types.RecordTableTypeHint.RAGGEDBITSEQUENCEBLOB_RECORDINSTANCES_AUTO_COLUMNS);
+tableInfo.RecordTableTypeHint = (RecordTableInfo.Types.RecordTableTypeHint.CX_ITEM_PHASE_CONFIGURATION_LIST);
 // Primary key is the instance id, which every new instance fills with a fresh GUID.
 tableInfo.AddPrimaryKey (FMD_INSTANCE_ID.Index);
 ResultOrder.Builder order = ResultOrder.CreateBuilder ();
 // Default listing sorts by Ordinal, highest first.
 order.Column = (FMD_ORDINAL);
-order.Order = (ResultOrder.Types.Order.DESCENDING);
+order.Order = (ResultOrder.Types.Order.DESC);
 tableInfo.AddDefaultResultOrder (order);
 tableInfo.AddGroupName ("Intel");
 tableInfo.AddGroupName ("Commissioning");

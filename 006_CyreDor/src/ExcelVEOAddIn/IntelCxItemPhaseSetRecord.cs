@@ -1,7 +1,6 @@
 using System;
 using Google.ProtocolBuffers;
 
-using lanravan = CalnoRex;
 using CyreDor.ObjectProperties;
 
 namespace ExcelVEOAddIn {
@@ -34,18 +33,18 @@ namespace ExcelVEOAddIn {
             // instance id sits at index 3, not 0, so copying by position in Create puts it back at
             // 3.
             Int16 fdi = 0;
-                     FMD_WORKSPACE_NAME = setupField(RecordMetadataId, (Int16) fdi++, "FMD_WORKSPACE_NAME", "Workspace Name", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_WORKSPACE_NAME);
+                     FMD_WORKSPACE_NAME = setupField(RecordMetadataId, (Int16) fdi++, "FMD_WORKSPACE_NAME", "Workspace Name", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_WORKSPACE_NAME);
             
-                     FMD_PHASE_NAME = setupField(RecordMetadataId, (Int16) fdi++, "FMD_PHASE_NAME", "Phase", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_PHASE_NAME);
+                     FMD_PHASE_NAME = setupField(RecordMetadataId, (Int16) fdi++, "FMD_PHASE_NAME", "Phase", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_PHASE_NAME);
             
                      // A 32-bit integer used as the secondary sort key after the workspace name.
-                     FMD_ORDINAL = setupField(RecordMetadataId, (Int16) fdi++, "FMD_ORDINAL", "Ordinal", lanravan.FieldMetadata.Types.FieldValueStorageType.INT32_TYPE); rmdb.AddFieldMetadata(FMD_ORDINAL);
+                     FMD_ORDINAL = setupField(RecordMetadataId, (Int16) fdi++, "FMD_ORDINAL", "Ordinal", lanravan.FieldMetadata.Types.FieldValueStorageType.INT); rmdb.AddFieldMetadata(FMD_ORDINAL);
             
-                     FMD_INSTANCE_ID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_INSTANCE_ID"        , "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID_TYPE); rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
+                     FMD_INSTANCE_ID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_INSTANCE_ID"        , "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
             
-                     FMD_MODIFIED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_MODIFIED_BY", "Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID_TYPE); rmdb.AddFieldMetadata(FMD_MODIFIED_BY);
+                     FMD_MODIFIED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_MODIFIED_BY", "Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_MODIFIED_BY);
             
-                     FMD_MODIFIED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_MODIFIED_DATE", "Modified Date", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP_TYPE); rmdb.AddFieldMetadata(FMD_MODIFIED_DATE);
+                     FMD_MODIFIED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_MODIFIED_DATE", "Modified Date", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_MODIFIED_DATE);
             
             rmdb.SetFieldIndexInstanceId( FMD_INSTANCE_ID.Index );
             rmdb.SetFieldIndexModifiedByUserId( FMD_MODIFIED_BY.Index );
@@ -57,35 +56,35 @@ namespace ExcelVEOAddIn {
             // Workspace, phase and ordinal are editable. Instance id, modified-by and modified
             // date are read-only. Fields stored as bytes would get no descriptor and would not
             // advance fi.
-            if( FMD_WORKSPACE_NAME.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_WORKSPACE_NAME.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_WORKSPACE_NAME );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_PHASE_NAME.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_PHASE_NAME.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_PHASE_NAME );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_ORDINAL.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_ORDINAL.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_ORDINAL );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_INSTANCE_ID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_INSTANCE_ID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_INSTANCE_ID );
                     fdb.ReadOnly = true;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_MODIFIED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_MODIFIED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_MODIFIED_BY );
                     fdb.ReadOnly = true;
                     // Shows the user's name in place of the stored GUID.
                     fdb.UseGuidToNameService = true;
-                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.INTEL_USER;
+                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_MODIFIED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_MODIFIED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_MODIFIED_DATE );
                     fdb.ReadOnly = true;
                     rdb.AddFieldUiDescriptor( fdb );
@@ -95,7 +94,7 @@ namespace ExcelVEOAddIn {
             rmdb.DefaultRuid = DefaultRUID;
             lanravan.RecordTableInfo.Builder rtib = lanravan.RecordTableInfo.CreateBuilder();
             if (rmdb.HasRecordTableInfo) rtib.MergeFrom(rmdb.RecordTableInfo);
-            rtib.RecordTableTypeHint = lanravan.RecordTableInfo.Types.RecordTableTypeHint.PLAN_COMMISSIONING_ITEMS_SET;
+            rtib.RecordTableTypeHint = lanravan.RecordTableInfo.Types.RecordTableTypeHint.CX_ITEM_PHASE_SET;
             // Rows are keyed only by instance id, so the same workspace, phase and ordinal can
             // occur more than once.
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);

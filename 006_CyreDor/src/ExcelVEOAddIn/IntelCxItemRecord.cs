@@ -105,11 +105,11 @@ namespace ExcelVEOAddIn {
             rmap.AddFieldMetadata(FMD_WORKSPACE);
             FMD_MAJOR_DISCIPLINE = setupField(RecordMetadataId, fieldSeq++, "FMD_MAJOR_DISCIPLINE", "Major Discipline", FieldMetadata.Types.FieldValueStorageType.STRING);//1
             rmap.AddFieldMetadata(FMD_MAJOR_DISCIPLINE);
-            FMD_CORE_UPN = setupField(RecordMetadataId, fieldSeq++, "FMD_CORE_UPN", "Core UPN", FieldMetadata.Types.FieldValueStorageType.INT64);//2
+            FMD_CORE_UPN = setupField(RecordMetadataId, fieldSeq++, "FMD_CORE_UPN", "Core UPN", FieldMetadata.Types.FieldValueStorageType.LONG);//2
             rmap.AddFieldMetadata(FMD_CORE_UPN);
             FMD_DISCIPLINE = setupField(RecordMetadataId, fieldSeq++, "FMD_DISCIPLINE", "Discipline", FieldMetadata.Types.FieldValueStorageType.STRING);//3
             rmap.AddFieldMetadata(FMD_DISCIPLINE);
-            FMD_SUB_UPN = setupField(RecordMetadataId, fieldSeq++, "FMD_SUB_UPN", "Sub UPN", FieldMetadata.Types.FieldValueStorageType.INT64);//4
+            FMD_SUB_UPN = setupField(RecordMetadataId, fieldSeq++, "FMD_SUB_UPN", "Sub UPN", FieldMetadata.Types.FieldValueStorageType.LONG);//4
             rmap.AddFieldMetadata(FMD_SUB_UPN);
             FMD_UPI = setupField(RecordMetadataId, fieldSeq++, "FMD_UPI", "UPI", FieldMetadata.Types.FieldValueStorageType.STRING);//5
             rmap.AddFieldMetadata(FMD_UPI);
@@ -123,11 +123,11 @@ namespace ExcelVEOAddIn {
             rmap.AddFieldMetadata(FMD_STATUS);
             FMD_CX_ITEM_DESCRIPTION = setupField(RecordMetadataId, fieldSeq++, "FMD_CX_ITEM_DESCRIPTION", "Cx Item Description", FieldMetadata.Types.FieldValueStorageType.STRING);//10
             rmap.AddFieldMetadata(FMD_CX_ITEM_DESCRIPTION);
-            FMD_SCHEDULED_DATE_BASELINE = setupField(RecordMetadataId, fieldSeq++, "FMD_SCHEDULED_DATE_BASELINE", "Baseline Date", FieldMetadata.Types.FieldValueStorageType.DATETIME);//11
+            FMD_SCHEDULED_DATE_BASELINE = setupField(RecordMetadataId, fieldSeq++, "FMD_SCHEDULED_DATE_BASELINE", "Baseline Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);//11
             rmap.AddFieldMetadata(FMD_SCHEDULED_DATE_BASELINE);
-            FMD_SCHEDULED_DATE_FORECAST = setupField(RecordMetadataId, fieldSeq++, "FMD_SCHEDULED_DATE_FORECAST", "Forecast Date", FieldMetadata.Types.FieldValueStorageType.DATETIME);//12
+            FMD_SCHEDULED_DATE_FORECAST = setupField(RecordMetadataId, fieldSeq++, "FMD_SCHEDULED_DATE_FORECAST", "Forecast Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);//12
             rmap.AddFieldMetadata(FMD_SCHEDULED_DATE_FORECAST);
-            FMD_DATE_COMPLETED = setupField(RecordMetadataId, fieldSeq++, "FMD_DATE_COMPLETED", "Date Completed", FieldMetadata.Types.FieldValueStorageType.DATETIME);//13
+            FMD_DATE_COMPLETED = setupField(RecordMetadataId, fieldSeq++, "FMD_DATE_COMPLETED", "Date Completed", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);//13
             rmap.AddFieldMetadata(FMD_DATE_COMPLETED);
             FMD_CAMPUS = setupField(RecordMetadataId, fieldSeq++, "FMD_CAMPUS", "Campus", FieldMetadata.Types.FieldValueStorageType.STRING);//14
             rmap.AddFieldMetadata(FMD_CAMPUS);
@@ -163,7 +163,7 @@ namespace ExcelVEOAddIn {
             rmap.AddFieldMetadata(FMD_INSTANCE_ID);
             FMD_MODIFIED_BY = setupField(RecordMetadataId, fieldSeq++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.GUID);//30
             rmap.AddFieldMetadata(FMD_MODIFIED_BY);
-            FMD_MODIFIED_DATE = setupField(RecordMetadataId, fieldSeq++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.DATETIME);//31
+            FMD_MODIFIED_DATE = setupField(RecordMetadataId, fieldSeq++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);//31
             rmap.AddFieldMetadata(FMD_MODIFIED_DATE);
             FMD_EXT_ID_1 = setupField(RecordMetadataId, fieldSeq++, "FMD_EXT_ID_1", "Ext Id 1", FieldMetadata.Types.FieldValueStorageType.STRING);//32
             rmap.AddFieldMetadata(FMD_EXT_ID_1);
@@ -171,7 +171,7 @@ namespace ExcelVEOAddIn {
             rmap.AddFieldMetadata(FMD_EXT_ID_2);
             FMD_EXT_PREDECESSOR_IDS = setupField(RecordMetadataId, fieldSeq++, "FMD_EXT_PREDECESSOR_IDS", "Ext Predecessor Ids", FieldMetadata.Types.FieldValueStorageType.STRING);//34
             rmap.AddFieldMetadata(FMD_EXT_PREDECESSOR_IDS);
-            FMD_INACTIVE = setupField(RecordMetadataId, fieldSeq++, "FMD_INACTIVE", "Inactive", FieldMetadata.Types.FieldValueStorageType.INT64);//35
+            FMD_INACTIVE = setupField(RecordMetadataId, fieldSeq++, "FMD_INACTIVE", "Inactive", FieldMetadata.Types.FieldValueStorageType.LONG);//35
             rmap.AddFieldMetadata(FMD_INACTIVE);
             FMD_NEW_REUSED_FUTURE = setupField(RecordMetadataId, fieldSeq++, "FMD_NEW_REUSED_FUTURE", "New, Reused, Future", FieldMetadata.Types.FieldValueStorageType.STRING);//36
             rmap.AddFieldMetadata(FMD_NEW_REUSED_FUTURE);
@@ -399,7 +399,7 @@ namespace ExcelVEOAddIn {
                 // subtype selects whether the value is looked up as a team or as a person.
                 fUID.ReadOnly = false;
                 fUID.UseGuidToNameService = true;
-                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.TEAM;
+                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 rUID.AddFieldUiDescriptor(fUID);
             }
             if (FMD_DB_RESPONSIBLE_PERSON.ValueStorageType !=
@@ -409,7 +409,7 @@ namespace ExcelVEOAddIn {
                     fieldSeq++, FMD_DB_RESPONSIBLE_PERSON);
                 fUID.ReadOnly = false;
                 fUID.UseGuidToNameService = true;
-                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 rUID.AddFieldUiDescriptor(fUID);
             }
             if (FMD_SUB_RESPONSIBLE_TEAM.ValueStorageType !=
@@ -419,7 +419,7 @@ namespace ExcelVEOAddIn {
                     fieldSeq++, FMD_SUB_RESPONSIBLE_TEAM);
                 fUID.ReadOnly = false;
                 fUID.UseGuidToNameService = true;
-                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.TEAM;
+                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 rUID.AddFieldUiDescriptor(fUID);
             }
             if (FMD_SUB_RESPONSIBLE_PERSON.ValueStorageType !=
@@ -429,7 +429,7 @@ namespace ExcelVEOAddIn {
                     fieldSeq++, FMD_SUB_RESPONSIBLE_PERSON);
                 fUID.ReadOnly = false;
                 fUID.UseGuidToNameService = true;
-                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 rUID.AddFieldUiDescriptor(fUID);
             }
             if (FMD_INTEL_OWNER.ValueStorageType !=
@@ -441,7 +441,7 @@ namespace ExcelVEOAddIn {
                 fUID.UseGuidToNameService = true;
                 // Owner is stored as a GUID and resolved as a person, the same way as the
                 // responsible-person fields.
-                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 rUID.AddFieldUiDescriptor(fUID);
             }
             if (FMD_INSTANCE_ID.ValueStorageType !=
@@ -463,7 +463,7 @@ namespace ExcelVEOAddIn {
                 // registered above as the modifier and timestamp indexes.
                 fUID.ReadOnly = true;
                 fUID.UseGuidToNameService = true;
-                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+                fUID.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 rUID.AddFieldUiDescriptor(fUID);
             }
             if (FMD_MODIFIED_DATE.ValueStorageType !=
@@ -546,7 +546,7 @@ namespace ExcelVEOAddIn {
                 serverSideInfo.MergeFrom(rmap.RecordTableInfo);
 
             serverSideInfo.RecordTableTypeHint =
-                RecordTableInfo.Types.RecordTableTypeHint.RECORD_EXTRAS;
+                RecordTableInfo.Types.RecordTableTypeHint.CX_ITEM_LIST;
             // The primary key is the instance id field index. Each new record gets a fresh GUID
             // there, so rows stay distinct.
             serverSideInfo.AddPrimaryKey(FMD_INSTANCE_ID.Index);
@@ -555,23 +555,23 @@ namespace ExcelVEOAddIn {
             // by the next.
             ResultOrder.Builder ro = ResultOrder.CreateBuilder();
             ro.Column = FMD_WORKSPACE;
-            ro.Order = ResultOrder.Types.Order.ASCENDING;
+            ro.Order = ResultOrder.Types.Order.ASC;
             serverSideInfo.AddDefaultResultOrder(ro);
             ResultOrder.Builder ro1 = ResultOrder.CreateBuilder();
             ro1.Column = FMD_MAJOR_DISCIPLINE;
-            ro1.Order = ResultOrder.Types.Order.ASCENDING;
+            ro1.Order = ResultOrder.Types.Order.ASC;
             serverSideInfo.AddDefaultResultOrder(ro1);
             ResultOrder.Builder ro2 = ResultOrder.CreateBuilder();
             ro2.Column = FMD_CORE_UPN;
-            ro2.Order = ResultOrder.Types.Order.ASCENDING;
+            ro2.Order = ResultOrder.Types.Order.ASC;
             serverSideInfo.AddDefaultResultOrder(ro2);
             ResultOrder.Builder ro3 = ResultOrder.CreateBuilder();
             ro3.Column = FMD_SUB_UPN;
-            ro3.Order = ResultOrder.Types.Order.ASCENDING;
+            ro3.Order = ResultOrder.Types.Order.ASC;
             serverSideInfo.AddDefaultResultOrder(ro3);
             ResultOrder.Builder ro4 = ResultOrder.CreateBuilder();
             ro4.Column = FMD_CX_ITEM_ID;
-            ro4.Order = ResultOrder.Types.Order.ASCENDING;
+            ro4.Order = ResultOrder.Types.Order.ASC;
             serverSideInfo.AddDefaultResultOrder(ro4);
             // Group names are added in this order.
             serverSideInfo.AddGroupName("Intel");

@@ -128,13 +128,13 @@ namespace ExcelVEOAddIn
             FMD_OPEN_STATUS = Record.setupField(RecordMetadataId, index++, "FMD_OPEN_STATUS", "Open Status", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmdBuilder.AddFieldMetadata(FMD_OPEN_STATUS);
             
-            FMD_INSTANCE_ID = Record.setupField(RecordMetadataId, index++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.MD_GUID);
+            FMD_INSTANCE_ID = Record.setupField(RecordMetadataId, index++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
 			rmdBuilder.AddFieldMetadata(FMD_INSTANCE_ID);
 
-            FMD_MODIFIED_BY = Record.setupField(RecordMetadataId, index++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.MD_GUID);
+            FMD_MODIFIED_BY = Record.setupField(RecordMetadataId, index++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmdBuilder.AddFieldMetadata(FMD_MODIFIED_BY);
 
-            FMD_MODIFIED_DATE = Record.setupField(RecordMetadataId, index++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.MD_DATETIME);
+            FMD_MODIFIED_DATE = Record.setupField(RecordMetadataId, index++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             rmdBuilder.AddFieldMetadata(FMD_MODIFIED_DATE);
 
             // Tells the framework which fields carry the instance id and the modification stamp,
@@ -153,21 +153,21 @@ namespace ExcelVEOAddIn
             FieldUIDescriptor.Builder fuidBuilder = null;
             // None of these fields is stored as a blob, so all five columns are always added; the
             // check only matters if a storage type changes.
-            if (FMD_ISSUE_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOB)
+            if (FMD_ISSUE_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidBuilder = Record.setupFieldUIDescriptor(RecordMetadataId, ci++, FMD_ISSUE_STATUS);
                 fuidBuilder.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fuidBuilder);
             }
 
-            if (FMD_OPEN_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOB)
+            if (FMD_OPEN_STATUS.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidBuilder = Record.setupFieldUIDescriptor(RecordMetadataId, ci++, FMD_OPEN_STATUS);
                 fuidBuilder.ReadOnly = false;
                 ruidBuilder.AddFieldUiDescriptor(fuidBuilder);
             }
 
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOB)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidBuilder = Record.setupFieldUIDescriptor(RecordMetadataId, ci++, FMD_INSTANCE_ID);
                 // Id and modification fields are set by the system, so they are shown read-only.
@@ -175,17 +175,17 @@ namespace ExcelVEOAddIn
                 ruidBuilder.AddFieldUiDescriptor(fuidBuilder);
             }
 
-            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOB)
+            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidBuilder = Record.setupFieldUIDescriptor(RecordMetadataId, ci++, FMD_MODIFIED_BY);
                 fuidBuilder.ReadOnly = true;
                 // The modifier is stored as a GUID and shown as a person's name.
                 fuidBuilder.UseGuidToNameService = true;
-                fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+                fuidBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruidBuilder.AddFieldUiDescriptor(fuidBuilder);
             }
 
-            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BLOB)
+            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidBuilder = Record.setupFieldUIDescriptor(RecordMetadataId, ci++, FMD_MODIFIED_DATE);
                 fuidBuilder.ReadOnly = true;
@@ -203,18 +203,18 @@ namespace ExcelVEOAddIn
             {
                 rtiBuilder.MergeFrom(rmdBuilder.RecordTableInfo);
             }
-            rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.CONFIG_OTHER;
+            rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.ISSUE_OPEN_STATUS_CONFIGURATION_LIST;
             rtiBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
 
             // Default sort is by issue status, then by open status.
             ResultOrder.Builder roBuilder = ResultOrder.CreateBuilder();
             roBuilder.Column = FMD_ISSUE_STATUS;
-            roBuilder.Order = ResultOrder.Types.Order.ASCENDING;
+            roBuilder.Order = ResultOrder.Types.Order.ASC;
             rtiBuilder.AddDefaultResultOrder(roBuilder);
 
             roBuilder = ResultOrder.CreateBuilder();
             roBuilder.Column = FMD_OPEN_STATUS;
-            roBuilder.Order = ResultOrder.Types.Order.ASCENDING;
+            roBuilder.Order = ResultOrder.Types.Order.ASC;
             rtiBuilder.AddDefaultResultOrder(roBuilder);
 
             rtiBuilder.AddGroupName("Issues");

@@ -1,6 +1,5 @@
 using System;
 using Google.ProtocolBuffers;
-using lanravan = CalnoRex;
 using CyreDor.ObjectProperties;
 
 namespace ExcelVEOAddIn {
@@ -58,39 +57,39 @@ namespace ExcelVEOAddIn {
             // resolution note. Create copies incoming fields by position, so inserting or
             // reordering a line here shifts the meaning of stored records.
             Int16 fdi = 0;
-                     FMD_INSTANCE_ID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_INSTANCE_ID"        , "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID_TYPE); rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
+                     FMD_INSTANCE_ID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_INSTANCE_ID"        , "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
             
-                     FMD_SPIID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SPIID"   , "Id", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_SPIID);
+                     FMD_SPIID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SPIID"   , "Id", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SPIID);
             
-                     FMD_SCOPE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SCOPE", "Scope", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_SCOPE);
+                     FMD_SCOPE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SCOPE", "Scope", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SCOPE);
             
-                     FMD_SUBTYPE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SUBTYPE", "Subtype", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_SUBTYPE);
+                     FMD_SUBTYPE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SUBTYPE", "Subtype", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SUBTYPE);
             
-                     FMD_SUMMARY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SUMMARY", "Summary", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_SUMMARY);
+                     FMD_SUMMARY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SUMMARY", "Summary", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SUMMARY);
             
-                     FMD_NOTE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_NOTE", "Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_NOTE);
+                     FMD_NOTE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_NOTE", "Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_NOTE);
             
-                     FMD_STATUS = setupField(RecordMetadataId, (Int16) fdi++, "FMD_STATUS", "Status", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_STATUS);
+                     FMD_STATUS = setupField(RecordMetadataId, (Int16) fdi++, "FMD_STATUS", "Status", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_STATUS);
             
-                     FMD_OPENED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_OPENED_DATE", "Opened", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP_TYPE); rmdb.AddFieldMetadata(FMD_OPENED_DATE);
+                     FMD_OPENED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_OPENED_DATE", "Opened", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_OPENED_DATE);
             
-                     FMD_OPENED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_OPENED_BY", "Opened By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID_TYPE); rmdb.AddFieldMetadata(FMD_OPENED_BY);
+                     FMD_OPENED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_OPENED_BY", "Opened By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_OPENED_BY);
             
-                     FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LAST_MODIFIED_DATE", "Last Modified", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP_TYPE); rmdb.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
+                     FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LAST_MODIFIED_DATE", "Last Modified", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
             
-                     FMD_LAST_MODIFIED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LAST_MODIFIED_BY", "Last Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID_TYPE); rmdb.AddFieldMetadata(FMD_LAST_MODIFIED_BY);
+                     FMD_LAST_MODIFIED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LAST_MODIFIED_BY", "Last Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_LAST_MODIFIED_BY);
             
-                     FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID_TYPE); rmdb.AddFieldMetadata(FMD_RESPONSIBLE_TEAM);
+                     FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_RESPONSIBLE_TEAM);
             
-                     FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID_TYPE); rmdb.AddFieldMetadata(FMD_RESPONSIBLE_PERSON);
+                     FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_RESPONSIBLE_PERSON);
             
-                     FMD_LOCATION = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LOCATION", "Location", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_LOCATION);
+                     FMD_LOCATION = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LOCATION", "Location", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_LOCATION);
             
-                     FMD_SOURCE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SOURCE", "Source", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_SOURCE);
+                     FMD_SOURCE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SOURCE", "Source", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SOURCE);
             
-                     FMD_PERMIT_NUM = setupField(RecordMetadataId, (Int16) fdi++, "FMD_PERMIT_NUM", "Permit #", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_PERMIT_NUM);
+                     FMD_PERMIT_NUM = setupField(RecordMetadataId, (Int16) fdi++, "FMD_PERMIT_NUM", "Permit #", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_PERMIT_NUM);
             
-                     FMD_RESOLUTION_NOTE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESOLUTION_NOTE", "Resolution Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_TYPE); rmdb.AddFieldMetadata(FMD_RESOLUTION_NOTE);
+                     FMD_RESOLUTION_NOTE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESOLUTION_NOTE", "Resolution Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_RESOLUTION_NOTE);
             
             // The opened-by field, not last-modified-by, is registered as the modified-by user,
             // while the timestamp comes from the last-modified date.
@@ -104,101 +103,101 @@ namespace ExcelVEOAddIn {
             // Fields stored as bytes get no UI descriptor. When one is skipped, fi does not
             // advance, so display indexes can differ from the field indexes above. None of these
             // fields is currently bytes, so here the two match.
-            if( FMD_INSTANCE_ID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_INSTANCE_ID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     // Identity and audit fields are read-only. Summary, note, status, team,
                     // person, location, source, permit number and resolution note stay editable.
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_INSTANCE_ID );
                     fdb.ReadOnly = true;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_SPIID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_SPIID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_SPIID );
                     fdb.ReadOnly = true;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_SCOPE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_SCOPE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_SCOPE );
                     fdb.ReadOnly = true;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_SUBTYPE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_SUBTYPE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_SUBTYPE );
                     fdb.ReadOnly = true;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_SUMMARY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_SUMMARY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_SUMMARY );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_NOTE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_NOTE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_NOTE );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_STATUS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_STATUS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_STATUS );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_OPENED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_OPENED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_OPENED_DATE );
                     fdb.ReadOnly = true;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_OPENED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_OPENED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_OPENED_BY );
                     fdb.ReadOnly = true;
                     // Stored as a GUID but shown as a name through the lookup service, resolved as
                     // a user.
                     fdb.UseGuidToNameService = true;
-                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.INTEL_USER;
+                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_LAST_MODIFIED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_LAST_MODIFIED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_LAST_MODIFIED_DATE );
                     fdb.ReadOnly = true;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_LAST_MODIFIED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_LAST_MODIFIED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_LAST_MODIFIED_BY );
                     fdb.ReadOnly = true;
                     fdb.UseGuidToNameService = true;
-                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.INTEL_USER;
+                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_RESPONSIBLE_TEAM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_RESPONSIBLE_TEAM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_RESPONSIBLE_TEAM );
                     fdb.ReadOnly = false;
                     fdb.UseGuidToNameService = true;
                     // The responsible team resolves as a directory object rather than a user, so
                     // it can hold a group.
-                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.DIRECTORY_OBJECT;
+                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_RESPONSIBLE_PERSON.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_RESPONSIBLE_PERSON.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_RESPONSIBLE_PERSON );
                     fdb.ReadOnly = false;
                     fdb.UseGuidToNameService = true;
-                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.INTEL_USER;
+                    fdb.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_LOCATION.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_LOCATION.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_LOCATION );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_SOURCE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_SOURCE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_SOURCE );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_PERMIT_NUM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_PERMIT_NUM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_PERMIT_NUM );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
             }
-            if( FMD_RESOLUTION_NOTE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES_TYPE ) {
+            if( FMD_RESOLUTION_NOTE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.BYTES ) {
                     fdb = setupFieldUIDescriptor( RecordMetadataId, (Int16) fi++, FMD_RESOLUTION_NOTE );
                     fdb.ReadOnly = false;
                     rdb.AddFieldUiDescriptor( fdb );
@@ -211,7 +210,7 @@ namespace ExcelVEOAddIn {
             // The builder is new and has no table info yet, so this merge only matters if earlier
             // code has set some.
             if (rmdb.HasRecordTableInfo) rtib.MergeFrom(rmdb.RecordTableInfo);
-            rtib.RecordTableTypeHint = lanravan.RecordTableInfo.Types.RecordTableTypeHint.PLAN_COMMISSIONING_ISSUES;
+            rtib.RecordTableTypeHint = lanravan.RecordTableInfo.Types.RecordTableTypeHint.ISSUE_LIST;
             // The instance id is the sole primary key, which makes the GUID from the instance
             // constructor the row identity.
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);

@@ -55,35 +55,35 @@ namespace ExcelVEOAddIn
 
             // All fields here are GUID or STRING, so every check passes and five form rows are
             // added with uiIndex 0 to 4.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_INSTANCE_ID);
                 fuid.ReadOnly = true;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_KEY_A.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_KEY_A.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_KEY_A);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_ITEM_TYPE_A.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_ITEM_TYPE_A.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_ITEM_TYPE_A);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_KEY_B.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_KEY_B.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_KEY_B);
                 fuid.ReadOnly = false;
                 b.AddFieldUiDescriptor(fuid);
             }
 
-            if (FMD_ITEM_TYPE_B.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NA)
+            if (FMD_ITEM_TYPE_B.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_ITEM_TYPE_B);
                 fuid.ReadOnly = false;
@@ -106,7 +106,7 @@ namespace ExcelVEOAddIn
             }
 
             // Sorted by type A, then type B, then key A, all ascending.
-            recInfoB.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.MODEL_DETAIL;
+            recInfoB.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.ITEM_LINK;
             recInfoB.AddPrimaryKey(FMD_INSTANCE_ID.Index);
 
             recInfoB.AddDefaultResultOrder(ResultOrder.CreateBuilder()

@@ -113,20 +113,20 @@ namespace ExcelVEOAddIn
             // instance id 5, modified by 6, modified date 7. Reordering shifts slots and misaligns
             // stored records.
             int fmdIndex = 0;
-            FMD_LABEL_TYPE = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_TYPE", "Label Type", FieldMetadata.Types.FieldValueStorageType.TEXT);
+            FMD_LABEL_TYPE = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_TYPE", "Label Type", FieldMetadata.Types.FieldValueStorageType.STRING);
             builder.AddFieldMetadata(FMD_LABEL_TYPE);
 
-            FMD_LABEL_VALUE = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_VALUE", "Label Value", FieldMetadata.Types.FieldValueStorageType.TEXT);
+            FMD_LABEL_VALUE = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_VALUE", "Label Value", FieldMetadata.Types.FieldValueStorageType.STRING);
             builder.AddFieldMetadata(FMD_LABEL_VALUE);
 
             // Each component is its own INTEGER field; no range is enforced here.
-            FMD_LABEL_COLOR_RED = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_COLOR_RED", "Label Color - Red Component", FieldMetadata.Types.FieldValueStorageType.INTEGER);
+            FMD_LABEL_COLOR_RED = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_COLOR_RED", "Label Color - Red Component", FieldMetadata.Types.FieldValueStorageType.INT);
             builder.AddFieldMetadata(FMD_LABEL_COLOR_RED);
 
-            FMD_LABEL_COLOR_GREEN = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_COLOR_GREEN", "Label Color - Green Component", FieldMetadata.Types.FieldValueStorageType.INTEGER);
+            FMD_LABEL_COLOR_GREEN = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_COLOR_GREEN", "Label Color - Green Component", FieldMetadata.Types.FieldValueStorageType.INT);
             builder.AddFieldMetadata(FMD_LABEL_COLOR_GREEN);
 
-            FMD_LABEL_COLOR_BLUE = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_COLOR_BLUE", "Label Color - Blue Component", FieldMetadata.Types.FieldValueStorageType.INTEGER);
+            FMD_LABEL_COLOR_BLUE = setupField(RecordMetadataId, fmdIndex++, "FMD_LABEL_COLOR_BLUE", "Label Color - Blue Component", FieldMetadata.Types.FieldValueStorageType.INT);
             builder.AddFieldMetadata(FMD_LABEL_COLOR_BLUE);
 
 
@@ -155,7 +155,7 @@ namespace ExcelVEOAddIn
 
 
 
-            if (FMD_LABEL_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_LABEL_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_LABEL_TYPE);
                 fuidb.ReadOnly = false;
@@ -163,28 +163,28 @@ namespace ExcelVEOAddIn
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_LABEL_VALUE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_LABEL_VALUE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_LABEL_VALUE);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_LABEL_COLOR_RED.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_LABEL_COLOR_RED.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_LABEL_COLOR_RED);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_LABEL_COLOR_GREEN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_LABEL_COLOR_GREEN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_LABEL_COLOR_GREEN);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_LABEL_COLOR_BLUE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_LABEL_COLOR_BLUE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_LABEL_COLOR_BLUE);
                 fuidb.ReadOnly = false;
@@ -193,24 +193,24 @@ namespace ExcelVEOAddIn
 
             // Instance id and the audit fields are read-only; the label and colour fields are
             // editable.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_INSTANCE_ID);
                 fuidb.ReadOnly = true;
 
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_MODIFIED_BY);
                 fuidb.ReadOnly = true;
                 // The modifier GUID is displayed through the GUID-to-name service as a user id.
                 fuidb.UseGuidToNameService = true;
-                fuidb.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER_GUID;
+                fuidb.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_MODIFIED_DATE);
                 fuidb.ReadOnly = true;
@@ -227,7 +227,7 @@ namespace ExcelVEOAddIn
                 rtib.MergeFrom(builder.RecordTableInfo);
             }
 
-            rtib.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.LABEL_COLOR_CONFIGURATION;
+            rtib.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.LABEL_COLOR_CONFIGURATION_LIST;
             // Only the instance id is the key, so nothing here makes a label type and value pair
             // unique.
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);

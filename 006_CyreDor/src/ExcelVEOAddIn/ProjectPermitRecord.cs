@@ -112,19 +112,19 @@ namespace ExcelVEOAddIn
             int fmdIndex = 0;
             ProjectPermitRecord.FMD_INSTANCE_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             builder.AddFieldMetadata(ProjectPermitRecord.FMD_INSTANCE_ID);
-            ProjectPermitRecord.FMD_GROUP = setupField(RecordMetadataId, fmdIndex++, "FMD_GROUP", "Group", FieldMetadata.Types.FieldValueStorageType.TEXT);
+            ProjectPermitRecord.FMD_GROUP = setupField(RecordMetadataId, fmdIndex++, "FMD_GROUP", "Group", FieldMetadata.Types.FieldValueStorageType.STRING);
             builder.AddFieldMetadata(ProjectPermitRecord.FMD_GROUP);
 
-            FMD_INCREMENT = setupField(RecordMetadataId, fmdIndex++, "FMD_INCREMENT", "Increment", FieldMetadata.Types.FieldValueStorageType.TEXT);
+            FMD_INCREMENT = setupField(RecordMetadataId, fmdIndex++, "FMD_INCREMENT", "Increment", FieldMetadata.Types.FieldValueStorageType.STRING);
             builder.AddFieldMetadata(FMD_INCREMENT);
 
-            FMD_PERMIT_NUMBER = setupField(RecordMetadataId, fmdIndex++, "FMD_PERMIT_NUMBER", "Permit Number", FieldMetadata.Types.FieldValueStorageType.TEXT);
+            FMD_PERMIT_NUMBER = setupField(RecordMetadataId, fmdIndex++, "FMD_PERMIT_NUMBER", "Permit Number", FieldMetadata.Types.FieldValueStorageType.STRING);
             builder.AddFieldMetadata(FMD_PERMIT_NUMBER);
 
-            FMD_PROJECT_NUMBER = setupField(RecordMetadataId, fmdIndex++, "FMD_PROJECT_NUMBER", "Project Number", FieldMetadata.Types.FieldValueStorageType.TEXT);
+            FMD_PROJECT_NUMBER = setupField(RecordMetadataId, fmdIndex++, "FMD_PROJECT_NUMBER", "Project Number", FieldMetadata.Types.FieldValueStorageType.STRING);
             builder.AddFieldMetadata(FMD_PROJECT_NUMBER);
 
-            FMD_DISPLAY_NAME = setupField(RecordMetadataId, fmdIndex++, "FMD_DISPLAY_NAME", "Display Name", FieldMetadata.Types.FieldValueStorageType.TEXT);
+            FMD_DISPLAY_NAME = setupField(RecordMetadataId, fmdIndex++, "FMD_DISPLAY_NAME", "Display Name", FieldMetadata.Types.FieldValueStorageType.STRING);
             builder.AddFieldMetadata(FMD_DISPLAY_NAME);
 
             // Ordinal is DOUBLE, so the default sort on it is numeric; as TEXT, "10" would sort
@@ -158,65 +158,65 @@ namespace ExcelVEOAddIn
 
             // Instance id and the two audit fields are read-only in the UI; all other fields are
             // editable.
-            if (ProjectPermitRecord.FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (ProjectPermitRecord.FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, ProjectPermitRecord.FMD_INSTANCE_ID);
                 fuidb.ReadOnly = true;
 
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (ProjectPermitRecord.FMD_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (ProjectPermitRecord.FMD_GROUP.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, ProjectPermitRecord.FMD_GROUP);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_INCREMENT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_INCREMENT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_INCREMENT);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_PERMIT_NUMBER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_PERMIT_NUMBER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_PERMIT_NUMBER);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_PROJECT_NUMBER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_PROJECT_NUMBER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_PROJECT_NUMBER);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_DISPLAY_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_DISPLAY_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_DISPLAY_NAME);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, FMD_ORDINAL);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (ProjectPermitRecord.FMD_LAST_UPDATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (ProjectPermitRecord.FMD_LAST_UPDATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, ProjectPermitRecord.FMD_LAST_UPDATED_BY);
                 fuidb.ReadOnly = true;
                 // The GUID is marked as a user id and displayed through the GUID-to-name service.
                 fuidb.UseGuidToNameService = true;
-                fuidb.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER_GUID;
+                fuidb.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
 
-            if (ProjectPermitRecord.FMD_LAST_UPDATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NO_VALUE)
+            if (ProjectPermitRecord.FMD_LAST_UPDATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidb = setupFieldUIDescriptor(RecordMetadataId, ruidFieldIndex++, ProjectPermitRecord.FMD_LAST_UPDATED_DATE);
                 fuidb.ReadOnly = true;
@@ -233,7 +233,7 @@ namespace ExcelVEOAddIn
                 rtib.MergeFrom(builder.RecordTableInfo);
             }
 
-            rtib.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.PERMITS;
+            rtib.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.PROJECT_PERMIT_LIST;
             // Rows are keyed by instance id alone.
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);
 

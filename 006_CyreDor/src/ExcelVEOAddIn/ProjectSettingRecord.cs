@@ -185,7 +185,7 @@ namespace ExcelVEOAddIn
             rb.AddFieldMetadata(FMD_LAST_UPDATED_BY);
 
             FMD_LAST_UPDATED_DATE = setupField(RecordMetadataId, fieldOrder++, "FMD_LAST_UPDATED_DATE", "Updated Date",
-                FieldMetadata.Types.FieldValueStorageType.DATETIME);
+                FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             rb.AddFieldMetadata(FMD_LAST_UPDATED_DATE);
 
             // These indexes tell the record layer which fields hold the identity and the
@@ -203,7 +203,7 @@ namespace ExcelVEOAddIn
             FieldUIDescriptor.Builder fuidbuilder = null;
             // Calculated fields get no UI descriptor. None of these fields are calculated, so all
             // six appear, and ruidfieldorder ends at 6 in the same order as the metadata.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.CALCULATED)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidbuilder = setupFieldUIDescriptor(RecordMetadataId, ruidfieldorder++,
                     FMD_INSTANCE_ID);
@@ -212,28 +212,28 @@ namespace ExcelVEOAddIn
                 fuidbuilder.ReadOnly = true;
                 ruidbuilder.AddFieldUiDescriptor(fuidbuilder);
             }
-            if (FMD_SETTING_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.CALCULATED)
+            if (FMD_SETTING_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidbuilder = setupFieldUIDescriptor(RecordMetadataId, ruidfieldorder++,
                 FMD_SETTING_CATEGORY);
                 fuidbuilder.ReadOnly = false;
                 ruidbuilder.AddFieldUiDescriptor(fuidbuilder);
             }
-            if (FMD_SETTING_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.CALCULATED)
+            if (FMD_SETTING_NAME.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidbuilder = setupFieldUIDescriptor(RecordMetadataId, ruidfieldorder++,
                 FMD_SETTING_NAME);
                 fuidbuilder.ReadOnly = false;
                 ruidbuilder.AddFieldUiDescriptor(fuidbuilder);
             }
-            if (FMD_SETTING_VALUE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.CALCULATED)
+            if (FMD_SETTING_VALUE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidbuilder = setupFieldUIDescriptor(RecordMetadataId, ruidfieldorder++,
                 FMD_SETTING_VALUE);
                 fuidbuilder.ReadOnly = false;
                 ruidbuilder.AddFieldUiDescriptor(fuidbuilder);
             }
-            if (FMD_LAST_UPDATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.CALCULATED)
+            if (FMD_LAST_UPDATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidbuilder = setupFieldUIDescriptor(RecordMetadataId, ruidfieldorder++,
                     FMD_LAST_UPDATED_BY);
@@ -241,10 +241,10 @@ namespace ExcelVEOAddIn
                 // Updated By holds a user GUID, so the UI resolves it to a user name instead of
                 // showing the raw GUID.
                 fuidbuilder.UseGuidToNameService = true;
-                fuidbuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fuidbuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruidbuilder.AddFieldUiDescriptor(fuidbuilder);
             }
-            if (FMD_LAST_UPDATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.CALCULATED)
+            if (FMD_LAST_UPDATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuidbuilder = setupFieldUIDescriptor(RecordMetadataId, ruidfieldorder++,
                 FMD_LAST_UPDATED_DATE);
@@ -264,17 +264,17 @@ namespace ExcelVEOAddIn
             {
                 rtiBuilder.MergeFrom(rb.RecordTableInfo);
             }
-            rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.APPLICATION;
+            rtiBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.PROJECT_SETTING_LIST;
             rtiBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
             // Rows sort by category and then by name, both ascending, so settings with the same
             // name in different categories stay grouped.
             ResultOrder.Builder resultOrder = ResultOrder.CreateBuilder();
             resultOrder.Column = FMD_SETTING_CATEGORY;
-            resultOrder.Order = ResultOrder.Types.Order.ASCENDING;
+            resultOrder.Order = ResultOrder.Types.Order.ASC;
             rtiBuilder.AddDefaultResultOrder(resultOrder);
             resultOrder = ResultOrder.CreateBuilder();
             resultOrder.Column = FMD_SETTING_NAME;
-            resultOrder.Order = ResultOrder.Types.Order.ASCENDING;
+            resultOrder.Order = ResultOrder.Types.Order.ASC;
             rtiBuilder.AddDefaultResultOrder(resultOrder);
             rtiBuilder.AddGroupName("admin");
             rtiBuilder.AddGroupName("config");

@@ -84,45 +84,45 @@ namespace ExcelVEOAddIn
             fieldIndex = 0;
             MP.FieldUIDescriptor.Builder fuidb = null;
 
-            if (FMD_OBJECT_TYPE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_OBJECT_TYPE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_OBJECT_TYPE);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_OBJECT_VARIANT.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_OBJECT_VARIANT.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_OBJECT_VARIANT);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_COMPONENT_TYPE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_COMPONENT_TYPE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_COMPONENT_TYPE);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_COMPONENT_VALUE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_COMPONENT_VALUE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_COMPONENT_VALUE);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_INSTANCE_ID.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_INSTANCE_ID.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_INSTANCE_ID);
                 fuidb.ReadOnly = true;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_MODIFIED_BY.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_MODIFIED_BY.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_MODIFIED_BY);
                 fuidb.ReadOnly = true;
                 fuidb.UseGuidToNameService = true;
-                fuidb.GuidSubtype = MP.FieldUIDescriptor.Types.GuidSubtype.OBJECT_INSTANCES;
+                fuidb.GuidSubtype = MP.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_MODIFIED_DATE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_MODIFIED_DATE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_MODIFIED_DATE);
                 fuidb.ReadOnly = true;
@@ -134,7 +134,7 @@ namespace ExcelVEOAddIn
             MP.RecordTableInfo.Builder rtib = MP.RecordTableInfo.CreateBuilder();
             if (b.HasRecordTableInfo)
                 rtib.MergeFrom(b.RecordTableInfo);
-            rtib.RecordTableTypeHint = MP.RecordTableInfo.Types.RecordTableTypeHint.REFERENCE;
+            rtib.RecordTableTypeHint = MP.RecordTableInfo.Types.RecordTableTypeHint.SPIID_COMPONENT_LIST;
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);
             rtib.AddGroupName("admin");
 			rtib.AddGroupName("config");

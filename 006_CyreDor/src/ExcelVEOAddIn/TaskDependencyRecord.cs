@@ -179,7 +179,7 @@ namespace ExcelVEOAddIn
                                     i++,
                                     "FMD_MODIFIED_DATE",
                                     "Modified Date",
-                                    FieldMetadata.Types.FieldValueStorageType.DATETIME);
+                                    FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             recordBuilder.AddFieldMetadata(FMD_MODIFIED_DATE);
 
 
@@ -200,42 +200,42 @@ namespace ExcelVEOAddIn
             FieldUIDescriptor.Builder fieldUIDescriptorBuilder = null;
 
             // Fields whose storage type is NONE get no UI entry, and j is then not advanced.
-            if (FMD_TASK_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_TASK_TYPE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_TASK_TYPE);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_ID_A.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_ID_A.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_ID_A);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_GUID_A.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_GUID_A.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_GUID_A);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_ID_B.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_ID_B.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_ID_B);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_GUID_B.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_GUID_B.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_GUID_B);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_INSTANCE_ID);
                 // The instance id is set at construction and is the primary key, so the UI must
@@ -244,18 +244,18 @@ namespace ExcelVEOAddIn
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_MODIFIED_BY);
                 fieldUIDescriptorBuilder.ReadOnly = true;
                 // The user GUID is shown as a name through the GUID-to-name service instead of as
                 // a raw GUID.
                 fieldUIDescriptorBuilder.UseGuidToNameService = true;
-                fieldUIDescriptorBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fieldUIDescriptorBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_MODIFIED_DATE);
                 // Unlike the modified-by field, the modified date stays editable in the UI.
@@ -278,23 +278,23 @@ namespace ExcelVEOAddIn
             if (recordBuilder.HasRecordTableInfo)
                 tableInfoBuilder.MergeFrom(recordBuilder.RecordTableInfo);
 
-            tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.CX_VALUE;
+            tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.TASK_DEPENDENCY_LIST;
             tableInfoBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
 
             // Default sort is task type, then id A, then id B, all ascending.
             ResultOrder.Builder roBuilder1 = ResultOrder.CreateBuilder();
             roBuilder1.Column = FMD_TASK_TYPE;
-            roBuilder1.Order = ResultOrder.Types.Order.ASCENDING;
+            roBuilder1.Order = ResultOrder.Types.Order.ASC;
             tableInfoBuilder.AddDefaultResultOrder(roBuilder1);
 
             ResultOrder.Builder roBuilder2 = ResultOrder.CreateBuilder();
             roBuilder2.Column = FMD_ID_A;
-            roBuilder2.Order = ResultOrder.Types.Order.ASCENDING;
+            roBuilder2.Order = ResultOrder.Types.Order.ASC;
             tableInfoBuilder.AddDefaultResultOrder(roBuilder2);
 
             ResultOrder.Builder roBuilder3 = ResultOrder.CreateBuilder();
             roBuilder3.Column = FMD_ID_B;
-            roBuilder3.Order = ResultOrder.Types.Order.ASCENDING;
+            roBuilder3.Order = ResultOrder.Types.Order.ASC;
             tableInfoBuilder.AddDefaultResultOrder(roBuilder3);
 
             tableInfoBuilder.AddGroupName("Intel");

@@ -4,13 +4,9 @@ using System.Text;
 
 namespace ExcelVEOAddIn
 {
-    using global::CyreDor.ScriptObjects;
 
     using MySql.Data.MySqlClient;
     using global::CyreDor.ObjectProperties;
-    using global::CyreDor.StringProperties;
-    using global::CyreDor.ExcelUtils;
-    using global::CyreDor.StringUtils;
 
     //! The record class for the TrackedIssue Record.
     public class TrackedIssueRecord : Record
@@ -328,135 +324,135 @@ namespace ExcelVEOAddIn
             lanravan.FieldUIDescriptor.Builder newFUID = null;
 
             // index:0
-            FMD_INSTANCE_ID = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_INSTANCE_ID", "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_INSTANCE_ID = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_INSTANCE_ID", "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             // Fields must be added in the same order their indexes were taken, so that position in
             // the metadata list equals the field's Index.
             recordMetadataBuilder.AddFieldMetadata(FMD_INSTANCE_ID);
             // index:1
-            FMD_SPIID = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPIID", "Id", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_SPIID = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPIID", "Id", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             // Stored as a double although shown as "Id"; the value is numeric rather than a GUID
             // string.
             recordMetadataBuilder.AddFieldMetadata(FMD_SPIID);
             // index:2
-            FMD_CREATED_DATE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CREATED_DATE", "Created", lanravan.FieldMetadata.Types.FieldValueStorageType.DATE_VALUE);
+            FMD_CREATED_DATE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CREATED_DATE", "Created", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             // Date-typed field; it and the other DATE_VALUE fields are the ones a date sort can
             // use.
             recordMetadataBuilder.AddFieldMetadata(FMD_CREATED_DATE);
             // index:3
-            FMD_CREATED_BY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CREATED_BY", "Created By", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_CREATED_BY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CREATED_BY", "Created By", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             // Holds an identifier string that the UI descriptor later resolves to a user name.
             recordMetadataBuilder.AddFieldMetadata(FMD_CREATED_BY);
             // index:4
-            FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_LAST_MODIFIED_DATE", "Last Modified", lanravan.FieldMetadata.Types.FieldValueStorageType.DATE_VALUE);
+            FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_LAST_MODIFIED_DATE", "Last Modified", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             recordMetadataBuilder.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
             // index:5
-            FMD_LAST_MODIFIED_BY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_LAST_MODIFIED_BY", "Last Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_LAST_MODIFIED_BY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_LAST_MODIFIED_BY", "Last Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             recordMetadataBuilder.AddFieldMetadata(FMD_LAST_MODIFIED_BY);
             // index:6
-            FMD_WORKSPACE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_WORKSPACE", "Workspace", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_WORKSPACE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_WORKSPACE", "Workspace", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             // This and the other DOUBLE_VALUE lookup fields hold numeric values; no name
             // resolution is configured for them in the UI descriptor.
             recordMetadataBuilder.AddFieldMetadata(FMD_WORKSPACE);
             // index:7
-            FMD_MAJOR_DISCIPLINE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_MAJOR_DISCIPLINE", "Major Discipline", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_MAJOR_DISCIPLINE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_MAJOR_DISCIPLINE", "Major Discipline", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_MAJOR_DISCIPLINE);
             // index:8
-            FMD_CORE_UPN = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CORE_UPN", "Core UPN", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_CORE_UPN = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CORE_UPN", "Core UPN", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_CORE_UPN);
             // index:9
-            FMD_DISCIPLINE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_DISCIPLINE", "Discipline", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_DISCIPLINE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_DISCIPLINE", "Discipline", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_DISCIPLINE);
             // index:10
-            FMD_SUB_UPN = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUB_UPN", "Sub UPN", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_SUB_UPN = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUB_UPN", "Sub UPN", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_SUB_UPN);
             // index:11
-            FMD_SUBTYPE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUBTYPE", "Subtype", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_SUBTYPE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUBTYPE", "Subtype", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_SUBTYPE);
             // index:12
-            FMD_CATEGORY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CATEGORY", "Category", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_CATEGORY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CATEGORY", "Category", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_CATEGORY);
             // index:13
-            FMD_SUMMARY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUMMARY", "Summary", lanravan.FieldMetadata.Types.FieldValueStorageType.LARGE_STRING_VALUE);
+            FMD_SUMMARY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUMMARY", "Summary", lanravan.FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
             // LARGE_STRING_VALUE is used for the free-text fields, Summary and Description, as
             // opposed to STRING_VALUE for identifiers.
             recordMetadataBuilder.AddFieldMetadata(FMD_SUMMARY);
             // index:14
-            FMD_CX_ITEM_NUMBER = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CX_ITEM_NUMBER", "Cx Item Number", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_CX_ITEM_NUMBER = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CX_ITEM_NUMBER", "Cx Item Number", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_CX_ITEM_NUMBER);
             // index:15
-            FMD_CX_ITEM_DESCRIPTION = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CX_ITEM_DESCRIPTION", "Cx Item Description", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_CX_ITEM_DESCRIPTION = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CX_ITEM_DESCRIPTION", "Cx Item Description", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_CX_ITEM_DESCRIPTION);
             // index:16
-            FMD_CAMPUS = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CAMPUS", "Campus", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_CAMPUS = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CAMPUS", "Campus", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_CAMPUS);
             // index:17
-            FMD_BUILDING = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_BUILDING", "Building", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_BUILDING = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_BUILDING", "Building", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_BUILDING);
             // index:18
-            FMD_LEVEL = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_LEVEL", "Level", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_LEVEL = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_LEVEL", "Level", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_LEVEL);
             // index:19
-            FMD_ROOM = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_ROOM", "Room", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_ROOM = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_ROOM", "Room", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_ROOM);
             // index:20
-            FMD_MILESTONE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_MILESTONE", "Milestone", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_MILESTONE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_MILESTONE", "Milestone", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_MILESTONE);
             // index:21
-            FMD_PACKAGE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_PACKAGE", "Package", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_PACKAGE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_PACKAGE", "Package", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_PACKAGE);
             // index:22
-            FMD_WBS = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_WBS", "WBS", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_WBS = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_WBS", "WBS", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_WBS);
             // index:23
-            FMD_SUBCONTRACTOR = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUBCONTRACTOR", "Subcontractor", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_SUBCONTRACTOR = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUBCONTRACTOR", "Subcontractor", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             // Holds an identifier string that the UI descriptor resolves to an organisation name,
             // not a user.
             recordMetadataBuilder.AddFieldMetadata(FMD_SUBCONTRACTOR);
             // index:24
-            FMD_SUBCONTRACTOR_CONTACT = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUBCONTRACTOR_CONTACT", "Subcontractor Contact", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_SUBCONTRACTOR_CONTACT = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SUBCONTRACTOR_CONTACT", "Subcontractor Contact", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             // Holds an identifier string that the UI descriptor resolves to a user name.
             recordMetadataBuilder.AddFieldMetadata(FMD_SUBCONTRACTOR_CONTACT);
             // index:25
-            FMD_STATUS = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_STATUS", "Status", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_STATUS = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_STATUS", "Status", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             // Status and Open Status are stored as doubles; the STATUS_ and OPEN_STATUS_ string
             // constants above are not referenced by this metadata.
             recordMetadataBuilder.AddFieldMetadata(FMD_STATUS);
             // index:26
-            FMD_OPEN_STATUS = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_OPEN_STATUS", "Open Status", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_OPEN_STATUS = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_OPEN_STATUS", "Open Status", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_OPEN_STATUS);
             // index:27
-            FMD_CX_PHASE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CX_PHASE", "Cx Phase", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_CX_PHASE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_CX_PHASE", "Cx Phase", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_CX_PHASE);
             // index:28
-            FMD_DESCRIPTION = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_DESCRIPTION", "Description", lanravan.FieldMetadata.Types.FieldValueStorageType.LARGE_STRING_VALUE);
+            FMD_DESCRIPTION = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_DESCRIPTION", "Description", lanravan.FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
             recordMetadataBuilder.AddFieldMetadata(FMD_DESCRIPTION);
             // index:29
-            FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             // Resolved to an organisation name in the UI descriptor, like Subcontractor.
             recordMetadataBuilder.AddFieldMetadata(FMD_RESPONSIBLE_TEAM);
             // index:30
-            FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             // Resolved to a user name in the UI descriptor, like Subcontractor Contact.
             recordMetadataBuilder.AddFieldMetadata(FMD_RESPONSIBLE_PERSON);
             // index:31
-            FMD_DUE_DATE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_DUE_DATE", "Due Date", lanravan.FieldMetadata.Types.FieldValueStorageType.DATE_VALUE);
+            FMD_DUE_DATE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_DUE_DATE", "Due Date", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             // Index 31. The default table ordering below sorts on this field.
             recordMetadataBuilder.AddFieldMetadata(FMD_DUE_DATE);
             // index:32
-            FMD_SPATIAL_HIERARCHY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPATIAL_HIERARCHY", "Spatial Hierarchy", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_SPATIAL_HIERARCHY = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPATIAL_HIERARCHY", "Spatial Hierarchy", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             // Spatial Hierarchy and Location are plain strings with no name resolution.
             recordMetadataBuilder.AddFieldMetadata(FMD_SPATIAL_HIERARCHY);
             // index:33
-            FMD_SPATIAL_NODE_LOCATION = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPATIAL_NODE_LOCATION", "Location", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING_VALUE);
+            FMD_SPATIAL_NODE_LOCATION = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_SPATIAL_NODE_LOCATION", "Location", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING);
             recordMetadataBuilder.AddFieldMetadata(FMD_SPATIAL_NODE_LOCATION);
             // index:34
-            FMD_PERMIT_NUM = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_PERMIT_NUM", "Permit #", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_PERMIT_NUM = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_PERMIT_NUM", "Permit #", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             recordMetadataBuilder.AddFieldMetadata(FMD_PERMIT_NUM);
             // index:35
-            FMD_RESOLUTION_DATE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RESOLUTION_DATE", "Resolution Date", lanravan.FieldMetadata.Types.FieldValueStorageType.DATE_VALUE);
+            FMD_RESOLUTION_DATE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RESOLUTION_DATE", "Resolution Date", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             recordMetadataBuilder.AddFieldMetadata(FMD_RESOLUTION_DATE);
             // index:36
-            FMD_RESOLUTION_NOTE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RESOLUTION_NOTE", "Resolution Note", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE_VALUE);
+            FMD_RESOLUTION_NOTE = setupField(RecordMetadataId, fieldIndexCounter++, "FMD_RESOLUTION_NOTE", "Resolution Note", lanravan.FieldMetadata.Types.FieldValueStorageType.DOUBLE);
             // Last field, index 36, giving 37 fields in all. A new field should be appended after
             // this one so existing indexes stay unchanged.
             recordMetadataBuilder.AddFieldMetadata(FMD_RESOLUTION_NOTE);
@@ -480,7 +476,7 @@ namespace ExcelVEOAddIn
             fieldIndexCounter = 0;
 
             // index:0
-            if (FMD_INSTANCE_ID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_INSTANCE_ID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 // The instance id is the only column marked read-only in the default layout.
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_INSTANCE_ID);
@@ -488,7 +484,7 @@ namespace ExcelVEOAddIn
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:1
-            if (FMD_SPIID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_SPIID.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_SPIID);
                 // Every other column, including the created and modified audit columns, is
@@ -497,266 +493,266 @@ namespace ExcelVEOAddIn
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:2
-            if (FMD_CREATED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_CREATED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_CREATED_DATE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:3
-            if (FMD_CREATED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_CREATED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_CREATED_BY);
                 newFUID.ReadOnly = false;
                 // Shown through the name service as a user rather than as the raw identifier
                 // string.
                 newFUID.UseGuidToNameService = true;
-                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.USER;
+                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:4
-            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_LAST_MODIFIED_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_LAST_MODIFIED_DATE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:5
-            if (FMD_LAST_MODIFIED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_LAST_MODIFIED_BY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_LAST_MODIFIED_BY);
                 newFUID.ReadOnly = false;
                 // Shown through the name service as a user, the same as Created By.
                 newFUID.UseGuidToNameService = true;
-                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.USER;
+                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:6
-            if (FMD_WORKSPACE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_WORKSPACE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_WORKSPACE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:7
-            if (FMD_MAJOR_DISCIPLINE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_MAJOR_DISCIPLINE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_MAJOR_DISCIPLINE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:8
-            if (FMD_CORE_UPN.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_CORE_UPN.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_CORE_UPN);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:9
-            if (FMD_DISCIPLINE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_DISCIPLINE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_DISCIPLINE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:10
-            if (FMD_SUB_UPN.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_SUB_UPN.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_SUB_UPN);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:11
-            if (FMD_SUBTYPE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_SUBTYPE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_SUBTYPE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:12
-            if (FMD_CATEGORY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_CATEGORY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_CATEGORY);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:13
-            if (FMD_SUMMARY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_SUMMARY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_SUMMARY);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:14
-            if (FMD_CX_ITEM_NUMBER.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_CX_ITEM_NUMBER.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_CX_ITEM_NUMBER);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:15
-            if (FMD_CX_ITEM_DESCRIPTION.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_CX_ITEM_DESCRIPTION.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_CX_ITEM_DESCRIPTION);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:16
-            if (FMD_CAMPUS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_CAMPUS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_CAMPUS);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:17
-            if (FMD_BUILDING.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_BUILDING.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_BUILDING);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:18
-            if (FMD_LEVEL.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_LEVEL.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_LEVEL);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:19
-            if (FMD_ROOM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_ROOM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_ROOM);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:20
-            if (FMD_MILESTONE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_MILESTONE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_MILESTONE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:21
-            if (FMD_PACKAGE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_PACKAGE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_PACKAGE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:22
-            if (FMD_WBS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_WBS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_WBS);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:23
-            if (FMD_SUBCONTRACTOR.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_SUBCONTRACTOR.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_SUBCONTRACTOR);
                 newFUID.ReadOnly = false;
                 // Resolved as an organisation, so the name service must be given the organisation
                 // subtype; a user lookup would not find it.
                 newFUID.UseGuidToNameService = true;
-                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.ORGANIZATION;
+                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:24
-            if (FMD_SUBCONTRACTOR_CONTACT.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_SUBCONTRACTOR_CONTACT.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_SUBCONTRACTOR_CONTACT);
                 newFUID.ReadOnly = false;
                 // Contact is a person, so the user subtype is used here, unlike Subcontractor just
                 // above.
                 newFUID.UseGuidToNameService = true;
-                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.USER;
+                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:25
-            if (FMD_STATUS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_STATUS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_STATUS);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:26
-            if (FMD_OPEN_STATUS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_OPEN_STATUS.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_OPEN_STATUS);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:27
-            if (FMD_CX_PHASE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_CX_PHASE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_CX_PHASE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:28
-            if (FMD_DESCRIPTION.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_DESCRIPTION.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_DESCRIPTION);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:29
-            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_RESPONSIBLE_TEAM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_RESPONSIBLE_TEAM);
                 newFUID.ReadOnly = false;
                 // Team resolves as an organisation, the same as Subcontractor.
                 newFUID.UseGuidToNameService = true;
-                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.ORGANIZATION;
+                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:30
-            if (FMD_RESPONSIBLE_PERSON.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_RESPONSIBLE_PERSON.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_RESPONSIBLE_PERSON);
                 newFUID.ReadOnly = false;
                 // Person resolves as a user, the same as Subcontractor Contact.
                 newFUID.UseGuidToNameService = true;
-                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.USER;
+                newFUID.GuidSubtype = lanravan.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:31
-            if (FMD_DUE_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_DUE_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_DUE_DATE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:32
-            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_SPATIAL_HIERARCHY);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:33
-            if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_SPATIAL_NODE_LOCATION);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:34
-            if (FMD_PERMIT_NUM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_PERMIT_NUM.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_PERMIT_NUM);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:35
-            if (FMD_RESOLUTION_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_RESOLUTION_DATE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_RESOLUTION_DATE);
                 newFUID.ReadOnly = false;
                 defaultRUIDBuilder.AddFieldUiDescriptor(newFUID);
             }
             // index:36
-            if (FMD_RESOLUTION_NOTE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.UNSET_VALUE)
+            if (FMD_RESOLUTION_NOTE.ValueStorageType != lanravan.FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 // Added as the 37th and last descriptor, matching metadata index 36.
                 newFUID = setupFieldUIDescriptor(RecordMetadataId, fieldIndexCounter++, FMD_RESOLUTION_NOTE);
@@ -779,7 +775,7 @@ namespace ExcelVEOAddIn
                 RecordTableInfoBuilder.MergeFrom(recordMetadataBuilder.RecordTableInfo);
 
             // Marks the table as holding extended properties for the record table layer.
-            RecordTableInfoBuilder.RecordTableTypeHint = lanravan.RecordTableInfo.Types.RecordTableTypeHint.EXTENDED_PROPERTIES;
+            RecordTableInfoBuilder.RecordTableTypeHint = lanravan.RecordTableInfo.Types.RecordTableTypeHint.TRACKED_ISSUE_LIST;
             // Rows are keyed by the per-record GUID alone; the numeric Id field is not part of the
             // key.
             RecordTableInfoBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
@@ -790,7 +786,7 @@ namespace ExcelVEOAddIn
             // index ever moves.
             sortPropertyDefaultOrderBuilder.Column = FMD_DUE_DATE;
             // Ascending, so rows with earlier due dates come first.
-            sortPropertyDefaultOrderBuilder.Order = lanravan.ResultOrder.Types.Order.ASCENDING;
+            sortPropertyDefaultOrderBuilder.Order = lanravan.ResultOrder.Types.Order.ASC;
             RecordTableInfoBuilder.AddDefaultResultOrder(sortPropertyDefaultOrderBuilder);
             
             // Label under which this table is grouped.

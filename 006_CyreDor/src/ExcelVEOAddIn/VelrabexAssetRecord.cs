@@ -197,7 +197,7 @@ namespace ExcelVEOAddIn
                                     i++,
                                     "FMD_NOTES",
                                     "Notes",
-                                    FieldMetadata.Types.FieldValueStorageType.BIGSTRING);
+                                    FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT);
             recordBuilder.AddFieldMetadata(FMD_NOTES);
 
             FMD_THUMBNAIL_ID = setupField(RecordMetadataId,
@@ -218,7 +218,7 @@ namespace ExcelVEOAddIn
                                     i++,
                                     "FMD_CREATED_DATE",
                                     "Created",
-                                    FieldMetadata.Types.FieldValueStorageType.DATETIME);
+                                    FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             recordBuilder.AddFieldMetadata(FMD_CREATED_DATE);
 
             FMD_SPATIAL_HIERARCHY = setupField(RecordMetadataId,
@@ -256,108 +256,108 @@ namespace ExcelVEOAddIn
             FieldUIDescriptor.Builder fieldUIDescriptorBuilder = null;
 
             // Fields whose storage type is NONE get no UI entry, and j is then not advanced.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_INSTANCE_ID);
                 fieldUIDescriptorBuilder.ReadOnly = true;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_UNIQUE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_UNIQUE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_UNIQUE_ID);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_BUILDING.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_BUILDING.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_BUILDING);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_LEVEL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_LEVEL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_LEVEL);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_ROOM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_ROOM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_ROOM);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_SYSTEM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_SYSTEM.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_SYSTEM);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_COMPONENT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_COMPONENT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_COMPONENT);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_MANUFACTURER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_MANUFACTURER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_MANUFACTURER);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_MODEL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_MODEL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_MODEL);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_SERIAL_NUMBER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_SERIAL_NUMBER.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_SERIAL_NUMBER);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_NOTES.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_NOTES.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_NOTES);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_THUMBNAIL_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_THUMBNAIL_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_THUMBNAIL_ID);
                 fieldUIDescriptorBuilder.ReadOnly = false;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_CREATED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_CREATED_BY);
                 fieldUIDescriptorBuilder.ReadOnly = true;
                 // Shows the creator's GUID as a user name through the GUID-to-name service.
                 fieldUIDescriptorBuilder.UseGuidToNameService = true;
-                fieldUIDescriptorBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER;
+                fieldUIDescriptorBuilder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_CREATED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_CREATED_DATE);
                 fieldUIDescriptorBuilder.ReadOnly = true;
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_SPATIAL_HIERARCHY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_SPATIAL_HIERARCHY);
                 // The spatial hierarchy is read-only in the UI, while the spatial node location
@@ -366,7 +366,7 @@ namespace ExcelVEOAddIn
                 ruiDescriptor.AddFieldUiDescriptor(fieldUIDescriptorBuilder);
             }
 
-            if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NONE)
+            if (FMD_SPATIAL_NODE_LOCATION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fieldUIDescriptorBuilder = setupFieldUIDescriptor(RecordMetadataId, j++, FMD_SPATIAL_NODE_LOCATION);
                 fieldUIDescriptorBuilder.ReadOnly = false;
@@ -388,12 +388,12 @@ namespace ExcelVEOAddIn
             if (recordBuilder.HasRecordTableInfo)
                 tableInfoBuilder.MergeFrom(recordBuilder.RecordTableInfo);
 
-            tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.PROPERTY;
+            tableInfoBuilder.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.ASSET_LIST;
             tableInfoBuilder.AddPrimaryKey(FMD_INSTANCE_ID.Index);
 
             ResultOrder.Builder roBuilder = ResultOrder.CreateBuilder();
             roBuilder.Column = FMD_UNIQUE_ID;
-            roBuilder.Order = ResultOrder.Types.Order.ASCENDING;
+            roBuilder.Order = ResultOrder.Types.Order.ASC;
             tableInfoBuilder.AddDefaultResultOrder(roBuilder);
 
             // Marks the location field as the spatial field, the unique id as the tag id and the

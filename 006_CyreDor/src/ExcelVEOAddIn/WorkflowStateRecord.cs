@@ -156,20 +156,20 @@ namespace ExcelVEOAddIn
             FMD_MINOR_MODE = setupField(RecordMetadataId, curIndex++, "FMD_MINOR_MODE", "Minor Mode", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmd.AddFieldMetadata(FMD_MINOR_MODE);
 
-            FMD_ORDINAL = setupField(RecordMetadataId, curIndex++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.INT32);
+            FMD_ORDINAL = setupField(RecordMetadataId, curIndex++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.INT);
             rmd.AddFieldMetadata(FMD_ORDINAL);
 
             FMD_DESCRIPTION = setupField(RecordMetadataId, curIndex++, "FMD_DESCRIPTION", "Description", FieldMetadata.Types.FieldValueStorageType.STRING);
             rmd.AddFieldMetadata(FMD_DESCRIPTION);
 
-            FMD_INSTANCE_ID = setupField(RecordMetadataId, curIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.UID);
+            FMD_INSTANCE_ID = setupField(RecordMetadataId, curIndex++, "FMD_INSTANCE_ID", "Instance Id", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmd.AddFieldMetadata(FMD_INSTANCE_ID);
             
 
-            FMD_MODIFIED_BY = setupField(RecordMetadataId, curIndex++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.UID);
+            FMD_MODIFIED_BY = setupField(RecordMetadataId, curIndex++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata.Types.FieldValueStorageType.GUID);
             rmd.AddFieldMetadata(FMD_MODIFIED_BY);
 
-            FMD_MODIFIED_DATE = setupField(RecordMetadataId, curIndex++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.DATETIME);
+            FMD_MODIFIED_DATE = setupField(RecordMetadataId, curIndex++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
             rmd.AddFieldMetadata(FMD_MODIFIED_DATE);
 
             // The instance id, modified-by and modified-date roles are bound by index, so they
@@ -184,43 +184,43 @@ namespace ExcelVEOAddIn
 
             // None of these fields uses NOTHING storage, so every field gets a UI descriptor and
             // uiIndex follows the field order.
-            if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_CATEGORY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_CATEGORY);
                 fuid.ReadOnly = false;
                 ruid.AddFieldUiDescriptor(fuid);
             }
-            if (FMD_CONTEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_CONTEXT.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_CONTEXT);
                 fuid.ReadOnly = false;
                 ruid.AddFieldUiDescriptor(fuid);
             }
-            if (FMD_NOUN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_NOUN.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_NOUN);
                 fuid.ReadOnly = false;
                 ruid.AddFieldUiDescriptor(fuid);
             }
-            if (FMD_MAJOR_MODE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_MAJOR_MODE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_MAJOR_MODE);
                 fuid.ReadOnly = false;
                 ruid.AddFieldUiDescriptor(fuid);
             }
-            if (FMD_MINOR_MODE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_MINOR_MODE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_MINOR_MODE);
                 fuid.ReadOnly = false;
                 ruid.AddFieldUiDescriptor(fuid);
             }
-            if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_ORDINAL.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_ORDINAL);
                 fuid.ReadOnly = false;
                 ruid.AddFieldUiDescriptor(fuid);
             }
-            if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_DESCRIPTION.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_DESCRIPTION);
                 fuid.ReadOnly = false;
@@ -229,21 +229,21 @@ namespace ExcelVEOAddIn
 
             // The three system fields are read-only in the UI. Modified-by is shown as a user name
             // looked up from its guid.
-            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_INSTANCE_ID.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_INSTANCE_ID);
                 fuid.ReadOnly = true;
                 ruid.AddFieldUiDescriptor(fuid);
             }
-            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_MODIFIED_BY.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_MODIFIED_BY);
                 fuid.ReadOnly = true;
                 fuid.UseGuidToNameService = true;
-                fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.USER_GUID;
+                fuid.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruid.AddFieldUiDescriptor(fuid);
             }
-            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOTHING)
+            if (FMD_MODIFIED_DATE.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.NOT_SET)
             {
                 fuid = setupFieldUIDescriptor(RecordMetadataId, uiIndex++, FMD_MODIFIED_DATE);
                 fuid.ReadOnly = true;
@@ -255,7 +255,7 @@ namespace ExcelVEOAddIn
             RecordTableInfo.Builder rtib = RecordTableInfo.CreateBuilder();
             if (rmd.HasRecordTableInfo) { rtib.MergeFrom(rmd.RecordTableInfo); }
 
-            rtib.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.MULTI_RECORD;
+            rtib.RecordTableTypeHint = RecordTableInfo.Types.RecordTableTypeHint.WORKFLOW_STATE_LIST;
             // Instance id is the only primary key, so two states with the same category, context,
             // noun and modes are still separate rows.
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);
@@ -264,27 +264,27 @@ namespace ExcelVEOAddIn
             // Minor mode and description play no part in the order.
             ResultOrder.Builder ro0 = ResultOrder.CreateBuilder();
             ro0.Column = FMD_CATEGORY;
-            ro0.Order = ResultOrder.Types.Order.ASCENDING;
+            ro0.Order = ResultOrder.Types.Order.ASC;
             rtib.AddDefaultResultOrder(ro0);
 
             ResultOrder.Builder ro1 = ResultOrder.CreateBuilder();
             ro1.Column = FMD_CONTEXT;
-            ro1.Order = ResultOrder.Types.Order.ASCENDING;
+            ro1.Order = ResultOrder.Types.Order.ASC;
             rtib.AddDefaultResultOrder(ro1);
 
             ResultOrder.Builder ro2 = ResultOrder.CreateBuilder();
             ro2.Column = FMD_NOUN;
-            ro2.Order = ResultOrder.Types.Order.ASCENDING;
+            ro2.Order = ResultOrder.Types.Order.ASC;
             rtib.AddDefaultResultOrder(ro2);
 
             ResultOrder.Builder ro3 = ResultOrder.CreateBuilder();
             ro3.Column = FMD_MAJOR_MODE;
-            ro3.Order = ResultOrder.Types.Order.ASCENDING;
+            ro3.Order = ResultOrder.Types.Order.ASC;
             rtib.AddDefaultResultOrder(ro3);
 
             ResultOrder.Builder ro4 = ResultOrder.CreateBuilder();
             ro4.Column = FMD_ORDINAL;
-            ro4.Order = ResultOrder.Types.Order.ASCENDING;
+            ro4.Order = ResultOrder.Types.Order.ASC;
             rtib.AddDefaultResultOrder(ro4);
 
             rtib.AddGroupName("Workflow");

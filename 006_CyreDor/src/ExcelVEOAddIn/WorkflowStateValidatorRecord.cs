@@ -67,7 +67,7 @@ namespace ExcelVEOAddIn
             FMD_VALIDATOR_NAME = Record.setupField(RecordMetadataId, fieldIndex++, "FMD_VALIDATOR_NAME", "Validator Name", MP.FieldMetadata.Types.FieldValueStorageType.STRING);
             b.AddFieldMetadata(FMD_VALIDATOR_NAME);
 
-            FMD_RECORD_QUERY_BYTES = Record.setupField(RecordMetadataId, fieldIndex++, "FMD_RECORD_QUERY_BYTES", "Record Query", MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING);
+            FMD_RECORD_QUERY_BYTES = Record.setupField(RecordMetadataId, fieldIndex++, "FMD_RECORD_QUERY_BYTES", "Record Query", MP.FieldMetadata.Types.FieldValueStorageType.BYTES);
             b.AddFieldMetadata(FMD_RECORD_QUERY_BYTES);
 
             FMD_INSTANCE_ID = Record.setupField(RecordMetadataId, fieldIndex++, "FMD_INSTANCE_ID", "Instance Id", MP.FieldMetadata.Types.FieldValueStorageType.GUID);
@@ -89,63 +89,63 @@ namespace ExcelVEOAddIn
             fieldIndex = 0;
             MP.FieldUIDescriptor.Builder fuidb = null;
 
-            if (FMD_CATEGORY.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_CATEGORY.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_CATEGORY);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_CONTEXT.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_CONTEXT.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_CONTEXT);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_STATE_ID.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_STATE_ID.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_STATE_ID);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_DESCRIPTION.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_DESCRIPTION.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_DESCRIPTION);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_VALIDATOR_TYPE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_VALIDATOR_TYPE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_VALIDATOR_TYPE);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_VALIDATOR_NAME.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_VALIDATOR_NAME.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_VALIDATOR_NAME);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_RECORD_QUERY_BYTES.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_RECORD_QUERY_BYTES.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_RECORD_QUERY_BYTES);
                 fuidb.ReadOnly = false;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_INSTANCE_ID.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_INSTANCE_ID.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_INSTANCE_ID);
                 fuidb.ReadOnly = true;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_MODIFIED_BY.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_MODIFIED_BY.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_MODIFIED_BY);
                 fuidb.ReadOnly = true;
                 fuidb.UseGuidToNameService = true;
-                fuidb.GuidSubtype = MP.FieldUIDescriptor.Types.GuidSubtype.OBJECT_INSTANCES;
+                fuidb.GuidSubtype = MP.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
                 ruidb.AddFieldUiDescriptor(fuidb);
             }
-            if (FMD_MODIFIED_DATE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTESTRING)
+            if (FMD_MODIFIED_DATE.ValueStorageType != MP.FieldMetadata.Types.FieldValueStorageType.BYTES)
             {
                 fuidb = Record.setupFieldUIDescriptor(RecordMetadataId, fieldIndex++, FMD_MODIFIED_DATE);
                 fuidb.ReadOnly = true;
@@ -157,7 +157,7 @@ namespace ExcelVEOAddIn
             MP.RecordTableInfo.Builder rtib = MP.RecordTableInfo.CreateBuilder();
             if (b.HasRecordTableInfo)
                 rtib.MergeFrom(b.RecordTableInfo);
-            rtib.RecordTableTypeHint = MP.RecordTableInfo.Types.RecordTableTypeHint.OBJECT_INSTANCE_DERIVED_REFERENCE;
+            rtib.RecordTableTypeHint = MP.RecordTableInfo.Types.RecordTableTypeHint.WORKFLOW_STATE_VALIDATOR_LIST;
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);
             MP.ResultOrder.Builder ro;
             ro = MP.ResultOrder.CreateBuilder(); ro.Column = FMD_CATEGORY; ro.Order = MP.ResultOrder.Types.Order.ASC; rtib.AddDefaultResultOrder(ro);

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Google.ProtocolBuffers;
 using lanravan;
 
-using CyreDor.Records;
 // -------------------------------------------------------------
 // The simplistic definition of a C# "Facility" is a namespace.
 // All names within a nested sequence of namespaces are locally unique.
@@ -90,7 +89,7 @@ namespace CyreDor.ObjectProperties.COBie
 
             fmb.Index = i++;
             fmb.FieldName = "extSystem";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_EXT_SYSTEM = fmb.Build();
             // The display names are stored under ABSTRACT_CLASS_TEMP_ID because no concrete record
             // id exists yet; initCommonFieldMetadata sets names per concrete type.
@@ -99,14 +98,14 @@ namespace CyreDor.ObjectProperties.COBie
 
             fmb.Index = i++;
             fmb.FieldName = "category";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_CATEGORY = fmb.Build();
             Record.SetDefaultFieldDisplayName(ABSTRACT_CLASS_TEMP_ID, FMD_CATEGORY,  "Category");
             fmb.Clear();
 
             fmb.Index = i++;
             fmb.FieldName = "description";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_DESCRIPTION = fmb.Build();
             Record.SetDefaultFieldDisplayName(ABSTRACT_CLASS_TEMP_ID, FMD_DESCRIPTION,"Description");
 

@@ -1,6 +1,8 @@
 using System;
 using System.Text;
 using lanravan;
+using Guid = System.Guid;
+using DateTime = System.DateTime;
 using System.Runtime.InteropServices;
 
 namespace CyreDor.ObjectProperties.COBie {

@@ -7,6 +7,7 @@ using log4net;
 using Google.ProtocolBuffers;
 
 using lanravan;
+using DateTime = System.DateTime;
 
 namespace CyreDor.ObjectProperties.COBie
 {
@@ -66,7 +67,7 @@ namespace CyreDor.ObjectProperties.COBie
             FieldMetadata.Builder fmd = FieldMetadata.CreateBuilder();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "company";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             // The built message is kept in the static before it is added, so callers can refer to
             // the field by this member rather than by its index.
             FMD_COMPANY = fmd.Build();
@@ -77,7 +78,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "phone";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_PHONE = fmd.Build();
             rmd.AddFieldMetadata(FMD_PHONE);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_PHONE, "Phone");
@@ -86,7 +87,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "department";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_DEPARTMENT = fmd.Build();
             rmd.AddFieldMetadata(FMD_DEPARTMENT);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_DEPARTMENT, "Department");
@@ -95,7 +96,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "organizationCode";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_ORGANIZATION_CODE = fmd.Build();
             rmd.AddFieldMetadata(FMD_ORGANIZATION_CODE);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_ORGANIZATION_CODE, "OrganizationCode");
@@ -104,7 +105,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "givenName";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_GIVEN_NAME = fmd.Build();
             rmd.AddFieldMetadata(FMD_GIVEN_NAME);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_GIVEN_NAME, "GivenName");
@@ -113,7 +114,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "familyName";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_FAMILY_NAME = fmd.Build();
             rmd.AddFieldMetadata(FMD_FAMILY_NAME);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_FAMILY_NAME, "FamilyName");
@@ -122,7 +123,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "street";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_STREET = fmd.Build();
             rmd.AddFieldMetadata(FMD_STREET);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_STREET, "Street");
@@ -131,7 +132,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "postalBox";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_POSTAL_BOX = fmd.Build();
             rmd.AddFieldMetadata(FMD_POSTAL_BOX);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_POSTAL_BOX, "PostalBox");
@@ -140,7 +141,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "town";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_TOWN = fmd.Build();
             rmd.AddFieldMetadata(FMD_TOWN);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_TOWN, "Town");
@@ -149,7 +150,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "stateRegion";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_STATE_REGION = fmd.Build();
             rmd.AddFieldMetadata(FMD_STATE_REGION);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_STATE_REGION, "StateRegion");
@@ -158,7 +159,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "postalCode";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_POSTAL_CODE = fmd.Build();
             rmd.AddFieldMetadata(FMD_POSTAL_CODE);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_POSTAL_CODE, "PostalCode");
@@ -167,7 +168,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Clear();
             fmd.Index = fieldIndex++;
             fmd.FieldName = "country";
-            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.VALUE_STRING;
+            fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_COUNTRY = fmd.Build();
             rmd.AddFieldMetadata(FMD_COUNTRY);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_COUNTRY, "Country");

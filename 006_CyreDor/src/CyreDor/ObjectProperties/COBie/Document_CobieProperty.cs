@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Google.ProtocolBuffers;
 using lanravan;
 
-using CyreDor.Records;
 // -------------------------------------------------------------
 // The simplistic definition of a C# "Facility" is a namespace.
 // All names within a nested sequence of namespaces are locally unique.
@@ -165,7 +164,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "approvalBy";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_APPROVAL_BY = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_APPROVAL_BY);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_APPROVAL_BY, "ApprovalBy");
@@ -176,7 +175,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "stage";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_STAGE = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_STAGE);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_STAGE, "Stage");
@@ -185,7 +184,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "sheetName";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_SHEET_NAME = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_SHEET_NAME);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_SHEET_NAME, "SheetName");
@@ -194,7 +193,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "rowName";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_ROW_NAME = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_ROW_NAME);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_ROW_NAME, "RowName");
@@ -203,7 +202,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "directory";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_DIRECTORY = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_DIRECTORY);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_DIRECTORY, "Directory");
@@ -212,7 +211,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "file";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_FILE = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_FILE);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_FILE, "File");
@@ -221,7 +220,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "reference";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.OPAQUE;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
             FMD_REFERENCE = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_REFERENCE);
             // This is the last field, so the builder is not cleared after it.

@@ -1,9 +1,9 @@
 using System;
 using System.Text;
-using m6;
 using lanravan;
 using Google.ProtocolBuffers;
 using Guid = System.Guid;
+using DateTime = System.DateTime;
 
 namespace CyreDor.ObjectProperties.COBie {
 /// <summary>

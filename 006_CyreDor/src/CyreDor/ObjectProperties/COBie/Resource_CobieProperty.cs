@@ -6,6 +6,7 @@ using lanravan;
 using CyreDor.ObjectProperties;
 
 using Guid = System.Guid;
+using DateTime = System.DateTime;
 
 namespace CyreDor.ObjectProperties.COBie
 {

@@ -1,6 +1,5 @@
 using System;
 
-using lanravan = CalnoRex;
 
 namespace CyreDor.ObjectProperties.COBie {
     /// <summary>
@@ -31,7 +30,7 @@ namespace CyreDor.ObjectProperties.COBie {
             // the order in which the fields are added here.
             fmdb.Index = startIndex++;
             fmdb.FieldName = "typeName";
-            fmdb.ValueStorageType = lanravan.FieldMetadata.Types.FieldValueStorageType.S;
+            fmdb.ValueStorageType = lanravan.FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_TYPE_NAME = fmdb.Build();
             rmdb.AddFieldMetadata(FMD_TYPE_NAME);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_TYPE_NAME, "TypeName");
@@ -41,7 +40,7 @@ namespace CyreDor.ObjectProperties.COBie {
             fmdb.Clear();
             fmdb.Index = startIndex++;
             fmdb.FieldName = "suppliers";
-            fmdb.ValueStorageType = lanravan.FieldMetadata.Types.FieldValueStorageType.S;
+            fmdb.ValueStorageType = lanravan.FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_SUPPLIERS = fmdb.Build();
             rmdb.AddFieldMetadata(FMD_SUPPLIERS);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_SUPPLIERS, "Suppliers");
@@ -49,7 +48,7 @@ namespace CyreDor.ObjectProperties.COBie {
             fmdb.Clear();
             fmdb.Index = startIndex++;
             fmdb.FieldName = "setNumber";
-            fmdb.ValueStorageType = lanravan.FieldMetadata.Types.FieldValueStorageType.S;
+            fmdb.ValueStorageType = lanravan.FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_SET_NUMBER = fmdb.Build();
             rmdb.AddFieldMetadata(FMD_SET_NUMBER);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_SET_NUMBER, "SetNumber");
@@ -57,7 +56,7 @@ namespace CyreDor.ObjectProperties.COBie {
             fmdb.Clear();
             fmdb.Index = startIndex++;
             fmdb.FieldName = "partNumber";
-            fmdb.ValueStorageType = lanravan.FieldMetadata.Types.FieldValueStorageType.S;
+            fmdb.ValueStorageType = lanravan.FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_PART_NUMBER = fmdb.Build();
             rmdb.AddFieldMetadata(FMD_PART_NUMBER);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_PART_NUMBER, "PartNumber");

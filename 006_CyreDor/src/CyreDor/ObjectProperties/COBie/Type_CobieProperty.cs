@@ -6,6 +6,7 @@ using Google.ProtocolBuffers;
 
 using lanravan;
 using Guid = System.Guid;
+using DateTime = System.DateTime;
 using Record_Proto = lanravan.Record;
 using Field_Proto = lanravan.Field;
 using RecordMetadata_Proto = lanravan.RecordMetadata;
@@ -183,7 +184,7 @@ namespace CyreDor.ObjectProperties.COBie
             // A mismatched record type is logged to the console and yields null. The instance
             // built before the check is discarded.
             Type_CobieProperty newInstance = new Type_CobieProperty();
-            Guid subType = r.TypeId.Convert();
+            Guid subType = lanravan.Guid.Convert(r.TypeId);
             if (subType != RecordMetadataId)
             {
                 Console.WriteLine("ERROR: Type_CobieProperty::Create() called w/ incompatible record: " + r);
@@ -209,7 +210,7 @@ namespace CyreDor.ObjectProperties.COBie
         {
             // Initialize the RecordMetadata
             RecordMetadata_Proto.Builder rmd = RecordMetadata_Proto.CreateBuilder();
-            rmd.Id = RecordMetadataId.Convert();
+            rmd.Id = lanravan.Guid.Convert(RecordMetadataId);
             rmd.RecordTypeName = "Type_CobieProperty";
             // initCommonFieldMetadata returns the next free index after the base fields. The
             // type-specific fields continue from there, so changing the base field count shifts
@@ -223,7 +224,7 @@ namespace CyreDor.ObjectProperties.COBie
             fmd.Index = a++;
             fmd.FieldName = "assetType";
             // Only the asset type uses TEXT storage; the other text fields use STRING.
-            fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.TEXT;
+            fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_ASSET_TYPE = fmd.Build();
             rmd.AddFieldMetadata(FMD_ASSET_TYPE);
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_ASSET_TYPE, "AssetType");
