@@ -667,9 +667,9 @@ namespace CyreDor.ObjectProperties
 
                 switch (subType)
                 {
-                    case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUIDSUBTYPE_USER_ID:                        
+                    case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID:                        
                         return _nameServiceProvider.GetUserNameForUserId((System.Guid) obj);
-                    case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUIDSUBTYPE_GROUP_ID:
+                    case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID:
                         return _nameServiceProvider.GetGroupNameForGroupId((System.Guid) obj);
                     default:                        
                         break;
@@ -777,9 +777,9 @@ namespace CyreDor.ObjectProperties
 
                     switch (subType)
                     {
-                        case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUIDSUBTYPE_USER_ID:                        
+                        case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID:                        
                             return _nameServiceProvider.GetUserNameForUserId((System.Guid) tv);
-                        case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUIDSUBTYPE_GROUP_ID:
+                        case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID:
                             return _nameServiceProvider.GetGroupNameForGroupId((System.Guid) tv);
                         default:                        
                             break;
@@ -860,8 +860,8 @@ namespace CyreDor.ObjectProperties
             }
             switch (storageType)
             {
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_UNICODE:
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_ASCII:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.STRING:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT:
                     {
                         // Text is trimmed before the length check, so leading and trailing
                         // whitespace never counts toward the capacity and is never stored.
@@ -884,7 +884,7 @@ namespace CyreDor.ObjectProperties
                         newField.ValueString = str;
                     }
                     break;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_INT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.INT:
                     try
                     {
                         newField.ValueInt = System.Convert.ToInt32(valueObject);
@@ -898,7 +898,7 @@ namespace CyreDor.ObjectProperties
                         throw new FormatException(string.Format("Could not convert value '{0}' to type Integer in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
                     }
                     break;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_UINT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.UNSIGNED_INT:
                     try 
                     {
                         newField.ValueUnsignedInt = System.Convert.ToUInt32(valueObject);
@@ -908,7 +908,7 @@ namespace CyreDor.ObjectProperties
                         throw new FormatException(string.Format("Could not convert value '{0}' to type Unsigned Integer in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
                     }
                     break;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_LONG:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LONG:
                     try {
                         newField.ValueLong = System.Convert.ToInt64(valueObject);
                     }
@@ -917,7 +917,7 @@ namespace CyreDor.ObjectProperties
                         throw new FormatException(string.Format("Could not convert value '{0}' to type Long in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
                     }
                     break;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_FLOAT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.FLOAT:
                     try {
                         newField.ValueFloat = System.Convert.ToSingle(valueObject);
                     }
@@ -926,7 +926,7 @@ namespace CyreDor.ObjectProperties
                         throw new FormatException(string.Format("Could not convert value '{0}' to type Float in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
                     }
                     break;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_DOUBLE:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.DOUBLE:
                     try {
                         newField.ValueDouble = System.Convert.ToDouble(valueObject);
                     }
@@ -935,7 +935,7 @@ namespace CyreDor.ObjectProperties
                         throw new FormatException(string.Format("Could not convert value '{0}' to type Double in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
                     }
                     break;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_GUID:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.GUID:
                     try
                     {
                         try {
@@ -969,7 +969,7 @@ namespace CyreDor.ObjectProperties
 
                                 switch (subType)
                                 {
-                                    case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUIDSUBTYPE_USER_ID:                        
+                                    case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID:                        
                                         {
                                             Guid userId = _nameServiceProvider.GetUserIdForUserName(valueObject.ToString());
                                             // Guid.Empty from the name service means no match, so
@@ -983,7 +983,7 @@ namespace CyreDor.ObjectProperties
                                             newField.ValueGuid = M6ProtoB.Guid.Convert(userId);
                                             break;
                                         }
-                                    case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUIDSUBTYPE_GROUP_ID:
+                                    case M6ProtoB.FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID:
                                         {
                                             Guid teamId = _nameServiceProvider.GetGroupIdForGroupName(valueObject.ToString());
                                             if (Guid.Empty.Equals(teamId)) {
@@ -1006,7 +1006,7 @@ namespace CyreDor.ObjectProperties
                         throw new FormatException(string.Format("Could not convert value '{0}' to type Guid in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
                     }
                     break;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_TIMESTAMP:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP:
                     try 
                     {
                         DateTime dt;
@@ -1094,27 +1094,27 @@ namespace CyreDor.ObjectProperties
             }
             switch (storageType)
             {           
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_UNICODE:
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_ASCII:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.STRING:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT:
                     return fieldA.ValueString.Equals(fieldB.ValueString);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_GUID:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.GUID:
                     System.Guid guidA = M6ProtoB.Guid.Convert(fieldA.ValueGuid);
                     System.Guid guidB = M6ProtoB.Guid.Convert(fieldB.ValueGuid);
                     bool gr = guidA.Equals(guidB);
                     return gr;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_INT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.INT:
                     return fieldA.ValueInt.Equals(fieldB.ValueInt);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_UINT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.UNSIGNED_INT:
                     return fieldA.ValueUnsignedInt.Equals(fieldB.ValueUnsignedInt);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_LONG:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LONG:
                     return fieldA.ValueLong.Equals(fieldB.ValueLong);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_DOUBLE:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.DOUBLE:
                     return fieldA.ValueDouble.Equals(fieldB.ValueDouble);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_FLOAT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.FLOAT:
                     return fieldA.ValueFloat.Equals(fieldB.ValueFloat);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_TIMESTAMP:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP:
                     return fieldA.ValueTimestamp.Equals(fieldB.ValueTimestamp);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_BYTES:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.BYTES:
                     // Bytes are compared through Equals on the ValueBytes object, not by walking
                     // the content here.
                     return fieldA.ValueBytes.Equals(fieldB.ValueBytes);
@@ -1142,24 +1142,24 @@ namespace CyreDor.ObjectProperties
 
             switch (storageType)
             {
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_UNICODE:
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_ASCII:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.STRING:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT:
                     return !fb.HasValueString;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_GUID:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.GUID:
                     return !fb.HasValueGuid;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_INT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.INT:
                     return !fb.HasValueInt;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_UINT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.UNSIGNED_INT:
                     return !fb.HasValueUnsignedInt;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_LONG:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LONG:
                     return !fb.HasValueLong;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_DOUBLE:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.DOUBLE:
                     return !fb.HasValueDouble;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_FLOAT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.FLOAT:
                     return !fb.HasValueFloat;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_TIMESTAMP:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP:
                     return !fb.HasValueTimestamp;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_BYTES:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.BYTES:
                     return !fb.HasValueBytes;
                 default:
                     throw new System.NotImplementedException("Unknown storage type: " + fmd.ValueStorageType);
@@ -1191,26 +1191,26 @@ namespace CyreDor.ObjectProperties
             
             switch (storageType)
             {
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_UNICODE:
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_ASCII:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.STRING:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT:
                     if (fb.HasValueString == false) 
                     {
                         return false;
                     }
                     return (fb.ValueString.Length > 0);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_GUID:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.GUID:
                     return fb.HasValueGuid;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_INT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.INT:
                     return fb.HasValueInt;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_UINT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.UNSIGNED_INT:
                     return fb.HasValueUnsignedInt;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_LONG:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LONG:
                     return fb.HasValueLong;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_DOUBLE:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.DOUBLE:
                     return fb.HasValueDouble;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_FLOAT:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.FLOAT:
                     return fb.HasValueFloat;
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_TIMESTAMP:                    
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP:                    
                     if (fb.HasValueTimestamp == false)
                     {
                         return false;
@@ -1218,7 +1218,7 @@ namespace CyreDor.ObjectProperties
                     // Timestamps at or before year 1900 count as empty, matching the 1900 clamp
                     // used for spreadsheet output; zero numeric values still count as not empty.
                     return (fb.ValueTimestamp.Year > 1900);
-                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.VALUESTORAGETYPE_BYTES:
+                case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.BYTES:
                     if (fb.HasValueBytes == false)
                     {
                         return false;
@@ -1591,7 +1591,7 @@ namespace CyreDor.ObjectProperties
 
             // Create the projectDiff protocol buffer to describe the corresponding
             // update for upper-layer management functions.  (vss66548)
-            projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.VCCT_COMPLETE_COMMAND;
+            projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.RECORD_TABLE_COMMAND_HELPER;
             projectDiff.ProjectDiffId = M6ProtoB.Guid.Convert(Guid.NewGuid());
             
             M6ProtoB.ProjectDiff_RecordTable.Builder diff_recordtable = M6ProtoB.ProjectDiff_RecordTable.CreateBuilder();
@@ -1641,7 +1641,7 @@ namespace CyreDor.ObjectProperties
             
             // Create the projectDiff protocol buffer to describe the corresponding
             // update for upper-layer management functions.  (vss66548)
-            projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.VCCT_COMPLETE_COMMAND;
+            projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.RECORD_TABLE_COMMAND_HELPER;
             projectDiff.ProjectDiffId = M6ProtoB.Guid.Convert(Guid.NewGuid());
             
             if (summaryStrPrefix != null)
@@ -1732,7 +1732,7 @@ namespace CyreDor.ObjectProperties
         {
             // Create the projectDiff protocol buffer to describe the corresponding
             // update for upper-layer management functions.  (vss66548)
-            projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.VCCT_COMPLETE_COMMAND;
+            projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.RECORD_TABLE_COMMAND_HELPER;
             // Delete summaries are just the prefix, with no field list; userName and userId are
             // not used for deletes.
             projectDiff.SummaryText = summaryStrPrefix;
