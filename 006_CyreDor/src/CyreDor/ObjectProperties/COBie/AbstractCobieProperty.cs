@@ -82,6 +82,9 @@ namespace CyreDor.ObjectProperties.COBie
             // The COBie fields start right after the base Record fields. For example, if Record
             // has 10 fields, these take indexes 10, 11 and 12 and
             // numFields_AbstractCobiePropertyClass becomes 13.
+            // Reading Record.numFields_RecordClass does not run ObjectProperty's static constructor,
+            // which sets it; run it first so the count of its fields is known.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(ObjectProperty).TypeHandle);
             int i = Record.numFields_RecordClass;
 
             // Establish metadata for getting ID column to improve UI
