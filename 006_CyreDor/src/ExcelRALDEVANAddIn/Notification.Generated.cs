@@ -30,7 +30,7 @@ namespace ExcelRALDEVANAddIn {
 			rmdb.Id = lanravan.Guid.Convert(RecordMetadataId);
 			rmdb.RecordTypeName = "Trigger";
 			int fmdIndex = 0;
-			FMD_TRIGGER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_TRIGGER_ID", "Trigger Id",   FieldMetadata.Types.FieldValueStorageType.INT);
+			FMD_TRIGGER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_TRIGGER_ID", "Trigger Id",   FieldMetadata.Types.FieldValueStorageType.GUID);
 			rmdb.AddFieldMetadata(FMD_TRIGGER_ID);
 			FMD_NAME = setupField(RecordMetadataId, fmdIndex++, "FMD_NAME", "Name",   FieldMetadata.Types.FieldValueStorageType.STRING);
 			rmdb.AddFieldMetadata(FMD_NAME);

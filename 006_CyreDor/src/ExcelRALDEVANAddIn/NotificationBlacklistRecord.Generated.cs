@@ -29,7 +29,7 @@ namespace ExcelRALDEVANAddIn {
 			rmdb.Id = lanravan.Guid.Convert(RecordMetadataId);
 			rmdb.RecordTypeName = "Notification Blacklist";
 			int fmdIndex = 0;
-			FMD_INSTANCE_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_INSTANCE_ID", "Instance Id",   FieldMetadata.Types.FieldValueStorageType.INT);
+			FMD_INSTANCE_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_INSTANCE_ID", "Instance Id",   FieldMetadata.Types.FieldValueStorageType.GUID);
 			rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
 			FMD_USER_ID = setupField(RecordMetadataId, fmdIndex++, "FMD_USER_ID", "User Id",   FieldMetadata.Types.FieldValueStorageType.INT);
 			rmdb.AddFieldMetadata(FMD_USER_ID);

@@ -92,7 +92,7 @@ namespace CyreDor.ObjectProperties.COBie
 
             fmb.Index = i++;
             fmb.FieldName = "extSystem";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_EXT_SYSTEM = fmb.Build();
             // The display names are stored under ABSTRACT_CLASS_TEMP_ID because no concrete record
             // id exists yet; initCommonFieldMetadata sets names per concrete type.
@@ -101,14 +101,14 @@ namespace CyreDor.ObjectProperties.COBie
 
             fmb.Index = i++;
             fmb.FieldName = "category";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_CATEGORY = fmb.Build();
             Record.SetDefaultFieldDisplayName(ABSTRACT_CLASS_TEMP_ID, FMD_CATEGORY,  "Category");
             fmb.Clear();
 
             fmb.Index = i++;
             fmb.FieldName = "description";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_DESCRIPTION = fmb.Build();
             Record.SetDefaultFieldDisplayName(ABSTRACT_CLASS_TEMP_ID, FMD_DESCRIPTION,"Description");
 

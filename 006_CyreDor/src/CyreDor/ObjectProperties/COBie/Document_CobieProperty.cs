@@ -164,7 +164,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "approvalBy";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_APPROVAL_BY = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_APPROVAL_BY);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_APPROVAL_BY, "ApprovalBy");
@@ -175,7 +175,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "stage";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_STAGE = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_STAGE);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_STAGE, "Stage");
@@ -184,7 +184,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "sheetName";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_SHEET_NAME = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_SHEET_NAME);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_SHEET_NAME, "SheetName");
@@ -193,7 +193,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "rowName";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_ROW_NAME = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_ROW_NAME);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_ROW_NAME, "RowName");
@@ -202,7 +202,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "directory";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_DIRECTORY = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_DIRECTORY);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_DIRECTORY, "Directory");
@@ -211,7 +211,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "file";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_FILE = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_FILE);
             Record.SetDefaultFieldDisplayName(RecordMetadataId, FMD_FILE, "File");
@@ -220,7 +220,7 @@ namespace CyreDor.ObjectProperties.COBie
             // string Vital Statistics
             fmb.Index = i++;
             fmb.FieldName = "reference";
-            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.BYTES;
+            fmb.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
             FMD_REFERENCE = fmb.Build();
             recordMetadataBuilder.AddFieldMetadata(FMD_REFERENCE);
             // This is the last field, so the builder is not cleared after it.
