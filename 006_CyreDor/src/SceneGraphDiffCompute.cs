@@ -87,13 +87,13 @@ public class SceneGraphDiffCompute
                 if (Math.Abs(fb1.ValueDouble - fb2.ValueDouble) > 0.000000001d) return false;
                 break;
             case FieldMetadata.Types.FieldValueStorageType.STRING:
-            case FieldMetadata.Types.FieldValueStorageType.URL:
+            case FieldMetadata.Types.FieldValueStorageType.LARGE_TEXT:
                 if (fb1.ValueString != fb2.ValueString) return false;
                 break;
             case FieldMetadata.Types.FieldValueStorageType.BYTES:
                 if (fb1.ValueBytes.ToString() != fb2.ValueBytes.ToString()) return false;
                 break;
-            case FieldMetadata.Types.FieldValueStorageType.M6GUID:
+            case FieldMetadata.Types.FieldValueStorageType.GUID:
                 if (lanravan.Guid.Convert(fb1.ValueGuid) != lanravan.Guid.Convert(fb2.ValueGuid)) return false;
                 break;
             case FieldMetadata.Types.FieldValueStorageType.TIMESTAMP:

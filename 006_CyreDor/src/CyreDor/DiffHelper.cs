@@ -4,6 +4,7 @@ using System.Linq;
 using lanravan;
 using CyreDor.ObjectProperties;
 using Guid = System.Guid;
+using Record = lanravan.Record;
 
 
 namespace CyreDor
