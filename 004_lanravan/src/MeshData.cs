@@ -12,8 +12,8 @@ namespace lanravan {
   public sealed class MeshData : pb::GeneratedMessage<MeshData, MeshData.Builder> {
     private MeshData() { }
     private static readonly MeshData defaultInstance = new MeshData().MakeReadOnly();
-    private static readonly string[] _meshDataFieldNames = new string[] { "guid", "name", "normals", "triangle_uvs", "triangles", "uvs", "vertices" };
-    private static readonly uint[] _meshDataFieldTags = new uint[] { 10, 18, 33, 56, 40, 49, 25 };
+    private static readonly string[] _meshDataFieldNames = new string[] { "guid", "name", "normals", "triangle_normals", "triangle_uvs", "triangles", "uvs", "vertices" };
+    private static readonly uint[] _meshDataFieldTags = new uint[] { 10, 18, 33, 64, 56, 40, 49, 25 };
     public static MeshData DefaultInstance {
       get { return defaultInstance; }
     }
@@ -114,6 +114,18 @@ namespace lanravan {
       return triangleUvs_[index];
     }
 
+    public const int TriangleNormalsFieldNumber = 8;
+    private pbc::PopsicleList<int> triangleNormals_ = new pbc::PopsicleList<int>();
+    public scg::IList<int> TriangleNormalsList {
+      get { return pbc::Lists.AsReadOnly(triangleNormals_); }
+    }
+    public int TriangleNormalsCount {
+      get { return triangleNormals_.Count; }
+    }
+    public int GetTriangleNormals(int index) {
+      return triangleNormals_[index];
+    }
+
     public override bool IsInitialized {
       get {
         if (HasGuid) {
@@ -133,19 +145,22 @@ namespace lanravan {
         output.WriteString(2, field_names[1], Name);
       }
       foreach (double element in vertices_) {
-        output.WriteDouble(3, field_names[6], element);
+        output.WriteDouble(3, field_names[7], element);
       }
       foreach (double element in normals_) {
         output.WriteDouble(4, field_names[2], element);
       }
       if (triangles_.Count > 0) {
-        output.WriteInt32Array(5, field_names[4], triangles_);
+        output.WriteInt32Array(5, field_names[5], triangles_);
       }
       foreach (double element in uvs_) {
-        output.WriteDouble(6, field_names[5], element);
+        output.WriteDouble(6, field_names[6], element);
       }
       if (triangleUvs_.Count > 0) {
-        output.WriteInt32Array(7, field_names[3], triangleUvs_);
+        output.WriteInt32Array(7, field_names[4], triangleUvs_);
+      }
+      if (triangleNormals_.Count > 0) {
+        output.WriteInt32Array(8, field_names[3], triangleNormals_);
       }
       UnknownFields.WriteTo(output);
     }
@@ -197,6 +212,14 @@ namespace lanravan {
           size += dataSize;
           size += 1 * triangleUvs_.Count;
         }
+        {
+          int dataSize = 0;
+          foreach (int element in TriangleNormalsList) {
+            dataSize += pb::CodedOutputStream.ComputeInt32SizeNoTag(element);
+          }
+          size += dataSize;
+          size += 1 * triangleNormals_.Count;
+        }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
         return size;
@@ -239,6 +262,7 @@ namespace lanravan {
       triangles_.MakeReadOnly();
       uvs_.MakeReadOnly();
       triangleUvs_.MakeReadOnly();
+      triangleNormals_.MakeReadOnly();
       return this;
     }
 
@@ -348,6 +372,9 @@ namespace lanravan {
         if (other.triangleUvs_.Count != 0) {
           result.triangleUvs_.Add(other.triangleUvs_);
         }
+        if (other.triangleNormals_.Count != 0) {
+          result.triangleNormals_.Add(other.triangleNormals_);
+        }
         this.MergeUnknownFields(other.UnknownFields);
         return this;
       }
@@ -430,6 +457,11 @@ namespace lanravan {
             case 58:
             case 56: {
               input.ReadInt32Array(tag, field_name, result.triangleUvs_);
+              break;
+            }
+            case 66:
+            case 64: {
+              input.ReadInt32Array(tag, field_name, result.triangleNormals_);
               break;
             }
           }
@@ -649,6 +681,36 @@ namespace lanravan {
       public Builder ClearTriangleUvs() {
         PrepareBuilder();
         result.triangleUvs_.Clear();
+        return this;
+      }
+
+      public pbc::IPopsicleList<int> TriangleNormalsList {
+        get { return PrepareBuilder().triangleNormals_; }
+      }
+      public int TriangleNormalsCount {
+        get { return result.TriangleNormalsCount; }
+      }
+      public int GetTriangleNormals(int index) {
+        return result.GetTriangleNormals(index);
+      }
+      public Builder SetTriangleNormals(int index, int value) {
+        PrepareBuilder();
+        result.triangleNormals_[index] = value;
+        return this;
+      }
+      public Builder AddTriangleNormals(int value) {
+        PrepareBuilder();
+        result.triangleNormals_.Add(value);
+        return this;
+      }
+      public Builder AddRangeTriangleNormals(scg::IEnumerable<int> values) {
+        PrepareBuilder();
+        result.triangleNormals_.Add(values);
+        return this;
+      }
+      public Builder ClearTriangleNormals() {
+        PrepareBuilder();
+        result.triangleNormals_.Clear();
         return this;
       }
 
