@@ -334,15 +334,15 @@ namespace ZenleNia
 
                         ExportRevitToM6.failedMeshes.Add(md.Guid, md.Name);
                         // Put a cube where it was
-                        Vector3 min;
-                        Vector3 max;
+                        CyreDor.Vector3 min;
+                        CyreDor.Vector3 max;
                         md.GetExtent(out min, out max);
-                        Vector3 size = max - min;
+                        CyreDor.Vector3 size = max - min;
                         MeshNode node = new MeshNode();
                         CyreDor.MeshData new_md = ShapeGenerator.CreateCubeMeshData(size.X, size.Y, size.Z, node);
                         // Set the transform
                         CyreDor.Matrix mat = CyreDor.Matrix.Identity;
-                        Vector3 center = (min + max) * 0.5;
+                        CyreDor.Vector3 center = (min + max) * 0.5;
                         mat.Translate(center);
                         new_md.ApplyTransformation(mat, false);
                         // Set its guid
