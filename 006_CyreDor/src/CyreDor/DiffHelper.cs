@@ -583,7 +583,7 @@ namespace CyreDor
                 case SceneGraphDiff.Types.DiffType.REPLACE_SELECTION:
                     return;
 
-                // Tag diffs (MODIFY_ROOT_ADD and MODIFY_ROOT_REMOVE) reach this default and throw,
+                // Tag diffs (ADD_TAGS and REMOVE_TAGS) reach this default and throw,
                 // so they cannot be applied locally through this method.
                 default:
                     throw new NotImplementedException("Unknown DiffType: " + diffType.ToString("G"));
