@@ -16,7 +16,7 @@ namespace ExportUI
 
             // ViewModel is static, so every new tab replaces it with the shared instance. That
             // instance must already exist when the tab is built.
-            ViewModel = RALDEVANExportUI.OptionsTabVM;
+            ViewModel = VEOExportUI.OptionsTabVM;
 
             this.DataContext = ViewModel;
         }

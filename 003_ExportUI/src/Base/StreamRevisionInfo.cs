@@ -6,7 +6,7 @@ namespace ExportUI.Base
     /// Display record for one stream revision. Every setter raises a change notification, even when
     /// the new value equals the old one.
     /// </summary>
-    public class StreamRevisionInfo : VeoUIBase
+    public class StreamRevisionInfo : RaldevanUIBase
     {
         private string _sourceFileName;
         private DateTime _revisionDate;

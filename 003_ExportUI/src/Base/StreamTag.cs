@@ -7,9 +7,9 @@ namespace ExportUI.Base
     /// <summary>
     /// Class used for creating Tag objects to be edited and updated in the Database
     /// May or may not be the same as the actual database object, but inherits the
-    /// use of <see cref="VeoUIBase"/>
+    /// use of <see cref="RaldevanUIBase"/>
     /// </summary>
-    public class StreamTag : VeoUIBase
+    public class StreamTag : RaldevanUIBase
     {
         /// <summary>
         /// Fixed category names: five scene-graph constants and two literal names. The read-only

@@ -19,7 +19,7 @@ namespace ExportUI.Interop
 
         public DModelStreamMapper()
         {
-            Options = RALDEVANExportUI.OptionsTabVM;
+            Options = VEOExportUI.OptionsTabVM;
         }
 
         /// <summary>
@@ -66,14 +66,14 @@ namespace ExportUI.Interop
             int foundIndex = -1;
 
             // skip if not told to do this or if host app is autoCAD
-            if (Options.UseFileTagMapping == false || RALDEVANExportUI.HostApp.GetAppHostInfo().HostApplication.ToUpper() == "AUTOCAD")
+            if (Options.UseFileTagMapping == false || VEOExportUI.HostApp.GetAppHostInfo().HostApplication.ToUpper() == "AUTOCAD")
             {
                 return foundIndex;
             }
 
             System.Guid sceneId = System.Guid.Empty;
 
-            sceneId = RALDEVANExportUI.HostApp.GetFileSceneId(file);      // returns Guid.Empty if not found...
+            sceneId = VEOExportUI.HostApp.GetFileSceneId(file);      // returns Guid.Empty if not found...
 
             if (sceneId != System.Guid.Empty)
             {
@@ -97,7 +97,7 @@ namespace ExportUI.Interop
             // Makes one history call per stream, so the cost grows with the stream count.
             foreach (ProjectSGLink stream in modelStreamList)
             {
-                allHistoryInfos.AddRange(RALDEVANInterop.Instance.GetModelStreamHistory(stream));
+                allHistoryInfos.AddRange(VEOInterop.Instance.GetModelStreamHistory(stream));
             }
 
             // order by date

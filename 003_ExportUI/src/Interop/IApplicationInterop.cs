@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using ExportUI.Base;
 
-using com.renvera.PROTO;
-using lanravan = com.renvera.PROTO;
+using lanravan;
 using CyreDor;
 
 namespace ExportUI.Interop {

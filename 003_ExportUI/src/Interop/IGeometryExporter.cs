@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ExportUI.Base;
-using lanravan = com.renvera.PROTO;
 
 namespace ExportUI.Interop {
   /// <summary>

@@ -7,7 +7,6 @@ using System.Diagnostics;
 using CyreDor;
 using CyreDor.Persistence;
 using ExportUI.Base;
-using CyreDor.Viewer;
 using System.Windows;
 using Google.ProtocolBuffers;
 using System.Windows.Forms;
@@ -1604,8 +1603,8 @@ namespace ExportUI.Interop
                 Guid createdByUserId = Guid.Empty;
                 string createdBy = "", sourceFileName = "", revisionNote = "";
 
-                PersistenceManagerResult r = pmSQL.GetModelStreamRevisionInfo(id, version, VeoUser, ref revisionDateTime, ref createdByUserId, 
-                    ref createdBy, ref sourceFileName, ref revisionNote);
+                PersistenceManagerResult r = pmSQL.GetModelStreamRevisionInfo(id, version, VeoUser, out revisionDateTime, out createdByUserId, 
+                    out createdBy, out sourceFileName, out revisionNote);
 
                 // A single failed lookup throws and discards the whole history.
                 if (!r.Success)

@@ -14,6 +14,8 @@ using Messenger_CSharp;
 using lanravan;
 using CyreDor.Persistence;
 using Guid = System.Guid;
+using User = CyreDor.Persistence.User;
+using PersistenceManagerItem = CyreDor.Persistence.PersistenceManagerItem;
 
 namespace ExportUI.Interop
 {
@@ -108,7 +110,7 @@ namespace ExportUI.Interop
             message.MessageId = lanravan.Guid.Convert(Guid.Empty); // forsaking app layer mg
 
             Msg_RevitPlugin.Builder msgRevit = Msg_RevitPlugin.CreateBuilder();
-            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.VE_GET_CACHE_PATH;
+            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.CACHE_PATH_REQUEST;
             message.MsgRevitPlugin = msgRevit.Build();
 
             // Catches unset required protobuf fields before anything is sent.
@@ -125,7 +127,7 @@ namespace ExportUI.Interop
             this.messenger.SendSynchronousMessage(this.viewerSessionId, requestMsg, ref reply);
 
             if (reply.Type != Message.Types.MessageType.REVIT_PLUGIN ||
-                reply.MsgRevitPlugin.Subtype != Msg_RevitPlugin.Types.Subtype.VE_CACHE_PATH ||
+                reply.MsgRevitPlugin.Subtype != Msg_RevitPlugin.Types.Subtype.CACHE_PATH_REPLY ||
                 !reply.MsgRevitPlugin.HasCachePath)
             {
                 logger.Error("Invalid reply to Msg_RevitPlugin RequestViewerCachePath request");
@@ -147,7 +149,7 @@ namespace ExportUI.Interop
             message.MessageId = lanravan.Guid.Convert(Guid.Empty); // forsaking app layer mg
 
             Msg_RevitPlugin.Builder msgRevit = Msg_RevitPlugin.CreateBuilder();
-            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.VE_GET_IDS;
+            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.IDENTIFIERS_REQUEST;
             message.MsgRevitPlugin = msgRevit.Build();
 
             if (!message.IsInitialized)
@@ -166,7 +168,7 @@ namespace ExportUI.Interop
                 this.messenger.SendSynchronousMessage(this.viewerSessionId, requestMsg, ref reply);
 
                 if (reply.Type != Message.Types.MessageType.REVIT_PLUGIN ||
-                    reply.MsgRevitPlugin.Subtype != Msg_RevitPlugin.Types.Subtype.VE_IDS ||
+                    reply.MsgRevitPlugin.Subtype != Msg_RevitPlugin.Types.Subtype.IDENTIFIERS_REPLY ||
                     !reply.MsgRevitPlugin.HasUser)
                 {
                     logger.Error("Invalid reply to Msg_RevitPlugin identifiers request");
@@ -198,7 +200,7 @@ namespace ExportUI.Interop
             message.MessageId = lanravan.Guid.Convert(Guid.Empty); // forsaking app layer mg
 
             Msg_RevitPlugin.Builder msgRevit = Msg_RevitPlugin.CreateBuilder();
-            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.VE_GET_CURRENT_PROJECT;
+            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.CURRENT_PROJECT_REQUEST;
             message.MsgRevitPlugin = msgRevit.Build();
 
             if (!message.IsInitialized)
@@ -213,7 +215,7 @@ namespace ExportUI.Interop
             this.messenger.SendSynchronousMessage(this.viewerSessionId, requestMsg, ref reply);
 
             if (reply.Type != Message.Types.MessageType.REVIT_PLUGIN ||
-                reply.MsgRevitPlugin.Subtype != Msg_RevitPlugin.Types.Subtype.VE_CURRENT_PROJECT ||
+                reply.MsgRevitPlugin.Subtype != Msg_RevitPlugin.Types.Subtype.CURRENT_PROJECT_REPLY ||
                 !reply.MsgRevitPlugin.HasCurrentProject)
             {
                 logger.Error("Invalid reply to Msg_RevitPlugin current project request");
@@ -233,7 +235,7 @@ namespace ExportUI.Interop
             message.MessageId = lanravan.Guid.Convert(Guid.Empty); // forsaking app layer mg
 
             Msg_RevitPlugin.Builder msgRevit = Msg_RevitPlugin.CreateBuilder();
-            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.VE_INIT_SYNC;
+            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.REQUEST_INIT_SYNC;
             message.MsgRevitPlugin = msgRevit.Build();
 
             this.messenger.SendMessage(this.viewerSessionId, message.Build());
@@ -300,7 +302,7 @@ namespace ExportUI.Interop
             message.MessageId = lanravan.Guid.Convert(Guid.Empty); // forsaking app layer mg
 
             Msg_RevitPlugin.Builder msgRevit = Msg_RevitPlugin.CreateBuilder();
-            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.VE_LOAD;
+            msgRevit.Subtype = Msg_RevitPlugin.Types.Subtype.LOAD_SCENE_GRAPH_REQUEST;
             msgRevit.HostProject = project_pb;
             msgRevit.FutureProjectVersion = lanravan.Guid.Convert(futureProjectVersion);
             msgRevit.FutureSceneVersion = lanravan.Guid.Convert(futureSceneVersion);
@@ -319,7 +321,7 @@ namespace ExportUI.Interop
             this.messenger.SendSynchronousMessage(this.viewerSessionId, requestMsg, ref reply);
 
             if (reply.Type != Message.Types.MessageType.REVIT_PLUGIN ||
-                reply.MsgRevitPlugin.Subtype != Msg_RevitPlugin.Types.Subtype.VE_LOADED)
+                reply.MsgRevitPlugin.Subtype != Msg_RevitPlugin.Types.Subtype.LOAD_SCENE_GRAPH_REPLY)
             {
                 logger.Error("Invalid reply to Msg_RevitPlugin load scene graph request");
                 throw new Exception("Invalid reply to Msg_RevitPlugin load scene graph request");

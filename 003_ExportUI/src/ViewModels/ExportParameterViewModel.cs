@@ -167,7 +167,7 @@ namespace ExportUI.ViewModels
                 // All and Config discard the current selection. Config then reloads it from the
                 // file. Selected keeps the map as it is.
                 switch (_parameterExportOption) {
-                    case EnumExportParameters.All:
+                    case EnumExportParameters.None:
                     case EnumExportParameters.Config:
                     _parameterMap.Clear();
                     ApplySelection = false;

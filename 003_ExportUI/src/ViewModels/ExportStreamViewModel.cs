@@ -6,7 +6,7 @@ using log4net;
 
 namespace ExportUI.ViewModels
 {
-    public class ExportStreamViewModel : VeoUIBase
+    public class ExportStreamViewModel : RaldevanUIBase
     {
         private ExportTabViewModel _exportTabVM;
         private readonly ObservableList<ExportStreamViewItem> _exportStreamList = new ObservableList<ExportStreamViewItem>();

@@ -1,9 +1,7 @@
 using ExportUI.Extensions;
 using ExportUI.Interop;
-using ExportUI.Models;
 using log4net;
 using CyreDor;
-using Messenger;
 using Microsoft.Win32;
 using System.ComponentModel;
 using System.Windows;

@@ -6,8 +6,7 @@ using System.Runtime.InteropServices;
 using System.Windows;
 
 using Google.ProtocolBuffers;
-using com.renvera.PROTO;
-using lanravan = com.renvera.PROTO;
+using lanravan;
 using Guid = System.Guid;
 using ExportUI.Interop;
 using ExportUI.Base;
