@@ -147,7 +147,7 @@ namespace LanneDex.Interop.AutoCAD
             return exportParameterList;
         }
 
-        public  bool SetRaldevanProjectIdToFile(ExportFile exportFile, Guid projectId)
+        public  bool SetVeoProjectIdToFile(ExportFile exportFile, Guid projectId)
         {
             return true;
         }
@@ -163,7 +163,7 @@ namespace LanneDex.Interop.AutoCAD
         /// <summary>
         /// Both id getters always return Guid.Empty, regardless of any id passed to the setters.
         /// </summary>
-        public Guid GetRaldevanProjectIdFromFile(ExportFile exportFile)
+        public Guid GetVeoProjectIdFromFile(ExportFile exportFile)
         {
             return Guid.Empty;
         }

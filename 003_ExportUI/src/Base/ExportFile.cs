@@ -57,7 +57,7 @@ namespace ExportUI.Base
         /// <summary>
         /// Fields are set directly, so no PropertyChanged is raised while constructing.
         /// </summary>
-        public ExportFile(String fileName, String filePath, Boolean? isMain)
+        public ExportFile(String fileName, String filePath, Boolean? isMain = null)
         {
             _filePath = filePath;
             _fileName = fileName;

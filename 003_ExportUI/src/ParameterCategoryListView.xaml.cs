@@ -1,0 +1,19 @@
+using System.Windows.Controls;
+
+namespace ExportUI
+{
+    /// <summary>
+    /// Interaction logic for ParameterCategoryListView.xaml: the categories of the parameter tab.
+    /// </summary>
+    public partial class ParameterCategoryListView : UserControl
+    {
+        public ExportUI.ViewModels.ExportParameterViewModel ViewModel { get; set; }
+
+        public ParameterCategoryListView()
+        {
+            InitializeComponent();
+            ViewModel = VEOExportUI.ExportParameterVM;
+            this.DataContext = ViewModel;
+        }
+    }
+}
