@@ -317,16 +317,16 @@ namespace Messenger_CSharp
         }
 
         /// <summary>
-        /// A forced disconnect only sets the exit flag; a normal one waits for the queue to drain
+        /// A forced disconnect only lets the thread end; a normal one waits for the queue to drain
         /// and then tells the server the sender is leaving.
         /// </summary>
         public void Disconnect(bool isForced)
         {
             exitThread = true;
+            waitHandle.Set(); // unblocks thread, so it can exit
 
             if (isForced == false)
             {
-                waitHandle.Set(); // unblocks thread, so it can exit
                 // Joining first ensures every queued message is sent before the disconnect bundle.
                 sendThread.Join();
 
