@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
 using ExportUI.Interop;
-using Messenger;
 using Microsoft.Win32;
 
 namespace ExportUI

@@ -10,7 +10,6 @@ using ExportUI.Base;
 using ExportUI.Interop;
 using ExportUI.ViewModels;
 using log4net;
-using Messenger.Data.v100;
 
 namespace ExportUI
 {

@@ -5,7 +5,6 @@ using log4net;
 using CyreDor;
 using CyreDor.Models;
 using CyreDor.ProjectManager;
-using Messenger;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

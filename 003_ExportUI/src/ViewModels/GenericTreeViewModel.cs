@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
 using ExportUI.Extensions;
-using Messenger;
 
 namespace ExportUI.ViewModels
 {

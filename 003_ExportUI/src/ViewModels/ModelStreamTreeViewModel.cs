@@ -9,7 +9,6 @@ using lanravan;
 using ExportUI.Base;
 using ExportUI.Extensions;
 using ExportUI.Interop;
-using Messenger;
 
 namespace ExportUI.ViewModels
 {

@@ -4,7 +4,6 @@ using ExportUI.Interop;
 using log4net;
 using CyreDor;
 using CyreDor.Persistence;
-using Messenger;
 using Microsoft.Win32;
 using System;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using ExportUI.Interop;
 using ExportUI.Models;
 using log4net;
 using CyreDor;
-using Messenger;
 using Microsoft.Win32;
 using System.ComponentModel;
 using System.Windows;
