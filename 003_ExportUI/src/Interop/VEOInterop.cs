@@ -783,8 +783,7 @@ namespace ExportUI.Interop
                 }
             }
 
-            // Enum values without a case here leave the protobuf field at its default. For the
-            // level of detail that means anything other than High or Medium.
+            // Enum values without a case here leave the protobuf field at its default.
             switch (exportSettings.ExportTo)
             {
                 case EnumExportTo.New:
@@ -815,6 +814,9 @@ namespace ExportUI.Interop
                     break;
                 case EnumExportLevelOfDetail.Medium:
                     sgBuilder.ExportLod = lanravan.SceneGraphExportSettings.Types.ExportLOD.Medium;
+                    break;
+                case EnumExportLevelOfDetail.Low:
+                    sgBuilder.ExportLod = lanravan.SceneGraphExportSettings.Types.ExportLOD.Low;
                     break;
             }
 
