@@ -12,8 +12,8 @@ namespace lanravan {
   public sealed class PD_RemoveLink : pb::GeneratedMessage<PD_RemoveLink, PD_RemoveLink.Builder> {
     private PD_RemoveLink() { }
     private static readonly PD_RemoveLink defaultInstance = new PD_RemoveLink().MakeReadOnly();
-    private static readonly string[] _pDRemoveLinkFieldNames = new string[] {  };
-    private static readonly uint[] _pDRemoveLinkFieldTags = new uint[] {  };
+    private static readonly string[] _pDRemoveLinkFieldNames = new string[] { "path", "scene_graph_id" };
+    private static readonly uint[] _pDRemoveLinkFieldTags = new uint[] { 10, 18 };
     public static PD_RemoveLink DefaultInstance {
       get { return defaultInstance; }
     }
@@ -34,8 +34,36 @@ namespace lanravan {
       get { return global::lanravan.ProjectDiff_Link_pb.internal__static_m6pb_PD_RemoveLink__FieldAccessorTable; }
     }
 
+    public const int PathFieldNumber = 1;
+    private pbc::PopsicleList<global::lanravan.Guid> path_ = new pbc::PopsicleList<global::lanravan.Guid>();
+    public scg::IList<global::lanravan.Guid> PathList {
+      get { return path_; }
+    }
+    public int PathCount {
+      get { return path_.Count; }
+    }
+    public global::lanravan.Guid GetPath(int index) {
+      return path_[index];
+    }
+
+    public const int SceneGraphIdFieldNumber = 2;
+    private bool hasSceneGraphId;
+    private global::lanravan.Guid sceneGraphId_;
+    public bool HasSceneGraphId {
+      get { return hasSceneGraphId; }
+    }
+    public global::lanravan.Guid SceneGraphId {
+      get { return sceneGraphId_ ?? global::lanravan.Guid.DefaultInstance; }
+    }
+
     public override bool IsInitialized {
       get {
+        foreach (global::lanravan.Guid element in PathList) {
+          if (!element.IsInitialized) return false;
+        }
+        if (HasSceneGraphId) {
+          if (!SceneGraphId.IsInitialized) return false;
+        }
         return true;
       }
     }
@@ -43,6 +71,12 @@ namespace lanravan {
     public override void WriteTo(pb::ICodedOutputStream output) {
       int size = SerializedSize;
       string[] field_names = _pDRemoveLinkFieldNames;
+      if (path_.Count > 0) {
+        output.WriteMessageArray(1, field_names[0], path_);
+      }
+      if (hasSceneGraphId) {
+        output.WriteMessage(2, field_names[1], SceneGraphId);
+      }
       UnknownFields.WriteTo(output);
     }
 
@@ -53,6 +87,12 @@ namespace lanravan {
         if (size != -1) return size;
 
         size = 0;
+        foreach (global::lanravan.Guid element in PathList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+        }
+        if (hasSceneGraphId) {
+          size += pb::CodedOutputStream.ComputeMessageSize(2, SceneGraphId);
+        }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
         return size;
@@ -90,6 +130,7 @@ namespace lanravan {
       return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     private PD_RemoveLink MakeReadOnly() {
+      path_.MakeReadOnly();
       return this;
     }
 
@@ -178,6 +219,12 @@ namespace lanravan {
       public override Builder MergeFrom(PD_RemoveLink other) {
         if (other == global::lanravan.PD_RemoveLink.DefaultInstance) return this;
         PrepareBuilder();
+        if (other.path_.Count != 0) {
+          result.path_.Add(other.path_);
+        }
+        if (other.HasSceneGraphId) {
+          MergeSceneGraphId(other.SceneGraphId);
+        }
         this.MergeUnknownFields(other.UnknownFields);
         return this;
       }
@@ -221,12 +268,109 @@ namespace lanravan {
               ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
               break;
             }
+            case 10: {
+              input.ReadMessageArray(tag, field_name, result.path_, global::lanravan.Guid.DefaultInstance, extensionRegistry);
+              break;
+            }
+            case 18: {
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
+              if (result.hasSceneGraphId) {
+                subBuilder.MergeFrom(SceneGraphId);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              SceneGraphId = subBuilder.BuildPartial();
+              break;
+            }
           }
         }
 
         if (unknownFields != null) {
           this.UnknownFields = unknownFields.Build();
         }
+        return this;
+      }
+
+      public pbc::IPopsicleList<global::lanravan.Guid> PathList {
+        get { return PrepareBuilder().path_; }
+      }
+      public int PathCount {
+        get { return result.PathCount; }
+      }
+      public global::lanravan.Guid GetPath(int index) {
+        return result.GetPath(index);
+      }
+      public Builder SetPath(int index, global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_[index] = value;
+        return this;
+      }
+      public Builder SetPath(int index, global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_.Add(value);
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangePath(scg::IEnumerable<global::lanravan.Guid> values) {
+        PrepareBuilder();
+        result.path_.Add(values);
+        return this;
+      }
+      public Builder ClearPath() {
+        PrepareBuilder();
+        result.path_.Clear();
+        return this;
+      }
+
+      public bool HasSceneGraphId {
+        get { return result.hasSceneGraphId; }
+      }
+      public global::lanravan.Guid SceneGraphId {
+        get { return result.SceneGraphId; }
+        set { SetSceneGraphId(value); }
+      }
+      public Builder SetSceneGraphId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasSceneGraphId = true;
+        result.sceneGraphId_ = value;
+        return this;
+      }
+      public Builder SetSceneGraphId(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasSceneGraphId = true;
+        result.sceneGraphId_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeSceneGraphId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasSceneGraphId &&
+            result.sceneGraphId_ != global::lanravan.Guid.DefaultInstance) {
+            result.sceneGraphId_ = global::lanravan.Guid.CreateBuilder(result.sceneGraphId_).MergeFrom(value).BuildPartial();
+        } else {
+          result.sceneGraphId_ = value;
+        }
+        result.hasSceneGraphId = true;
+        return this;
+      }
+      public Builder ClearSceneGraphId() {
+        PrepareBuilder();
+        result.hasSceneGraphId = false;
+        result.sceneGraphId_ = null;
         return this;
       }
 

@@ -12,8 +12,8 @@ namespace lanravan {
   public sealed class PD_RemoveLinkGroup : pb::GeneratedMessage<PD_RemoveLinkGroup, PD_RemoveLinkGroup.Builder> {
     private PD_RemoveLinkGroup() { }
     private static readonly PD_RemoveLinkGroup defaultInstance = new PD_RemoveLinkGroup().MakeReadOnly();
-    private static readonly string[] _pDRemoveLinkGroupFieldNames = new string[] {  };
-    private static readonly uint[] _pDRemoveLinkGroupFieldTags = new uint[] {  };
+    private static readonly string[] _pDRemoveLinkGroupFieldNames = new string[] { "path" };
+    private static readonly uint[] _pDRemoveLinkGroupFieldTags = new uint[] { 10 };
     public static PD_RemoveLinkGroup DefaultInstance {
       get { return defaultInstance; }
     }
@@ -34,8 +34,23 @@ namespace lanravan {
       get { return global::lanravan.ProjectDiff_Link_pb.internal__static_m6pb_PD_RemoveLinkGroup__FieldAccessorTable; }
     }
 
+    public const int PathFieldNumber = 1;
+    private pbc::PopsicleList<global::lanravan.Guid> path_ = new pbc::PopsicleList<global::lanravan.Guid>();
+    public scg::IList<global::lanravan.Guid> PathList {
+      get { return path_; }
+    }
+    public int PathCount {
+      get { return path_.Count; }
+    }
+    public global::lanravan.Guid GetPath(int index) {
+      return path_[index];
+    }
+
     public override bool IsInitialized {
       get {
+        foreach (global::lanravan.Guid element in PathList) {
+          if (!element.IsInitialized) return false;
+        }
         return true;
       }
     }
@@ -43,6 +58,9 @@ namespace lanravan {
     public override void WriteTo(pb::ICodedOutputStream output) {
       int size = SerializedSize;
       string[] field_names = _pDRemoveLinkGroupFieldNames;
+      if (path_.Count > 0) {
+        output.WriteMessageArray(1, field_names[0], path_);
+      }
       UnknownFields.WriteTo(output);
     }
 
@@ -53,6 +71,9 @@ namespace lanravan {
         if (size != -1) return size;
 
         size = 0;
+        foreach (global::lanravan.Guid element in PathList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+        }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
         return size;
@@ -90,6 +111,7 @@ namespace lanravan {
       return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     private PD_RemoveLinkGroup MakeReadOnly() {
+      path_.MakeReadOnly();
       return this;
     }
 
@@ -178,6 +200,9 @@ namespace lanravan {
       public override Builder MergeFrom(PD_RemoveLinkGroup other) {
         if (other == global::lanravan.PD_RemoveLinkGroup.DefaultInstance) return this;
         PrepareBuilder();
+        if (other.path_.Count != 0) {
+          result.path_.Add(other.path_);
+        }
         this.MergeUnknownFields(other.UnknownFields);
         return this;
       }
@@ -221,12 +246,60 @@ namespace lanravan {
               ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
               break;
             }
+            case 10: {
+              input.ReadMessageArray(tag, field_name, result.path_, global::lanravan.Guid.DefaultInstance, extensionRegistry);
+              break;
+            }
           }
         }
 
         if (unknownFields != null) {
           this.UnknownFields = unknownFields.Build();
         }
+        return this;
+      }
+
+      public pbc::IPopsicleList<global::lanravan.Guid> PathList {
+        get { return PrepareBuilder().path_; }
+      }
+      public int PathCount {
+        get { return result.PathCount; }
+      }
+      public global::lanravan.Guid GetPath(int index) {
+        return result.GetPath(index);
+      }
+      public Builder SetPath(int index, global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_[index] = value;
+        return this;
+      }
+      public Builder SetPath(int index, global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_.Add(value);
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangePath(scg::IEnumerable<global::lanravan.Guid> values) {
+        PrepareBuilder();
+        result.path_.Add(values);
+        return this;
+      }
+      public Builder ClearPath() {
+        PrepareBuilder();
+        result.path_.Clear();
         return this;
       }
 

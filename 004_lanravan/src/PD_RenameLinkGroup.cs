@@ -12,8 +12,8 @@ namespace lanravan {
   public sealed class PD_RenameLinkGroup : pb::GeneratedMessage<PD_RenameLinkGroup, PD_RenameLinkGroup.Builder> {
     private PD_RenameLinkGroup() { }
     private static readonly PD_RenameLinkGroup defaultInstance = new PD_RenameLinkGroup().MakeReadOnly();
-    private static readonly string[] _pDRenameLinkGroupFieldNames = new string[] {  };
-    private static readonly uint[] _pDRenameLinkGroupFieldTags = new uint[] {  };
+    private static readonly string[] _pDRenameLinkGroupFieldNames = new string[] { "name", "path" };
+    private static readonly uint[] _pDRenameLinkGroupFieldTags = new uint[] { 18, 10 };
     public static PD_RenameLinkGroup DefaultInstance {
       get { return defaultInstance; }
     }
@@ -34,8 +34,33 @@ namespace lanravan {
       get { return global::lanravan.ProjectDiff_Link_pb.internal__static_m6pb_PD_RenameLinkGroup__FieldAccessorTable; }
     }
 
+    public const int PathFieldNumber = 1;
+    private pbc::PopsicleList<global::lanravan.Guid> path_ = new pbc::PopsicleList<global::lanravan.Guid>();
+    public scg::IList<global::lanravan.Guid> PathList {
+      get { return path_; }
+    }
+    public int PathCount {
+      get { return path_.Count; }
+    }
+    public global::lanravan.Guid GetPath(int index) {
+      return path_[index];
+    }
+
+    public const int NameFieldNumber = 2;
+    private bool hasName;
+    private string name_ = "";
+    public bool HasName {
+      get { return hasName; }
+    }
+    public string Name {
+      get { return name_; }
+    }
+
     public override bool IsInitialized {
       get {
+        foreach (global::lanravan.Guid element in PathList) {
+          if (!element.IsInitialized) return false;
+        }
         return true;
       }
     }
@@ -43,6 +68,12 @@ namespace lanravan {
     public override void WriteTo(pb::ICodedOutputStream output) {
       int size = SerializedSize;
       string[] field_names = _pDRenameLinkGroupFieldNames;
+      if (path_.Count > 0) {
+        output.WriteMessageArray(1, field_names[1], path_);
+      }
+      if (hasName) {
+        output.WriteString(2, field_names[0], Name);
+      }
       UnknownFields.WriteTo(output);
     }
 
@@ -53,6 +84,12 @@ namespace lanravan {
         if (size != -1) return size;
 
         size = 0;
+        foreach (global::lanravan.Guid element in PathList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+        }
+        if (hasName) {
+          size += pb::CodedOutputStream.ComputeStringSize(2, Name);
+        }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
         return size;
@@ -90,6 +127,7 @@ namespace lanravan {
       return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     private PD_RenameLinkGroup MakeReadOnly() {
+      path_.MakeReadOnly();
       return this;
     }
 
@@ -178,6 +216,12 @@ namespace lanravan {
       public override Builder MergeFrom(PD_RenameLinkGroup other) {
         if (other == global::lanravan.PD_RenameLinkGroup.DefaultInstance) return this;
         PrepareBuilder();
+        if (other.path_.Count != 0) {
+          result.path_.Add(other.path_);
+        }
+        if (other.HasName) {
+          Name = other.Name;
+        }
         this.MergeUnknownFields(other.UnknownFields);
         return this;
       }
@@ -221,12 +265,85 @@ namespace lanravan {
               ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
               break;
             }
+            case 10: {
+              input.ReadMessageArray(tag, field_name, result.path_, global::lanravan.Guid.DefaultInstance, extensionRegistry);
+              break;
+            }
+            case 18: {
+              result.hasName = input.ReadString(ref result.name_);
+              break;
+            }
           }
         }
 
         if (unknownFields != null) {
           this.UnknownFields = unknownFields.Build();
         }
+        return this;
+      }
+
+      public pbc::IPopsicleList<global::lanravan.Guid> PathList {
+        get { return PrepareBuilder().path_; }
+      }
+      public int PathCount {
+        get { return result.PathCount; }
+      }
+      public global::lanravan.Guid GetPath(int index) {
+        return result.GetPath(index);
+      }
+      public Builder SetPath(int index, global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_[index] = value;
+        return this;
+      }
+      public Builder SetPath(int index, global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_.Add(value);
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangePath(scg::IEnumerable<global::lanravan.Guid> values) {
+        PrepareBuilder();
+        result.path_.Add(values);
+        return this;
+      }
+      public Builder ClearPath() {
+        PrepareBuilder();
+        result.path_.Clear();
+        return this;
+      }
+
+      public bool HasName {
+        get { return result.hasName; }
+      }
+      public string Name {
+        get { return result.Name; }
+        set { SetName(value); }
+      }
+      public Builder SetName(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasName = true;
+        result.name_ = value;
+        return this;
+      }
+      public Builder ClearName() {
+        PrepareBuilder();
+        result.hasName = false;
+        result.name_ = "";
         return this;
       }
 

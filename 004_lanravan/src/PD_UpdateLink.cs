@@ -12,8 +12,8 @@ namespace lanravan {
   public sealed class PD_UpdateLink : pb::GeneratedMessage<PD_UpdateLink, PD_UpdateLink.Builder> {
     private PD_UpdateLink() { }
     private static readonly PD_UpdateLink defaultInstance = new PD_UpdateLink().MakeReadOnly();
-    private static readonly string[] _pDUpdateLinkFieldNames = new string[] {  };
-    private static readonly uint[] _pDUpdateLinkFieldTags = new uint[] {  };
+    private static readonly string[] _pDUpdateLinkFieldNames = new string[] { "link", "path" };
+    private static readonly uint[] _pDUpdateLinkFieldTags = new uint[] { 18, 10 };
     public static PD_UpdateLink DefaultInstance {
       get { return defaultInstance; }
     }
@@ -34,8 +34,36 @@ namespace lanravan {
       get { return global::lanravan.ProjectDiff_Link_pb.internal__static_m6pb_PD_UpdateLink__FieldAccessorTable; }
     }
 
+    public const int PathFieldNumber = 1;
+    private pbc::PopsicleList<global::lanravan.Guid> path_ = new pbc::PopsicleList<global::lanravan.Guid>();
+    public scg::IList<global::lanravan.Guid> PathList {
+      get { return path_; }
+    }
+    public int PathCount {
+      get { return path_.Count; }
+    }
+    public global::lanravan.Guid GetPath(int index) {
+      return path_[index];
+    }
+
+    public const int LinkFieldNumber = 2;
+    private bool hasLink;
+    private global::lanravan.ProjectSGLink link_;
+    public bool HasLink {
+      get { return hasLink; }
+    }
+    public global::lanravan.ProjectSGLink Link {
+      get { return link_ ?? global::lanravan.ProjectSGLink.DefaultInstance; }
+    }
+
     public override bool IsInitialized {
       get {
+        foreach (global::lanravan.Guid element in PathList) {
+          if (!element.IsInitialized) return false;
+        }
+        if (HasLink) {
+          if (!Link.IsInitialized) return false;
+        }
         return true;
       }
     }
@@ -43,6 +71,12 @@ namespace lanravan {
     public override void WriteTo(pb::ICodedOutputStream output) {
       int size = SerializedSize;
       string[] field_names = _pDUpdateLinkFieldNames;
+      if (path_.Count > 0) {
+        output.WriteMessageArray(1, field_names[1], path_);
+      }
+      if (hasLink) {
+        output.WriteMessage(2, field_names[0], Link);
+      }
       UnknownFields.WriteTo(output);
     }
 
@@ -53,6 +87,12 @@ namespace lanravan {
         if (size != -1) return size;
 
         size = 0;
+        foreach (global::lanravan.Guid element in PathList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+        }
+        if (hasLink) {
+          size += pb::CodedOutputStream.ComputeMessageSize(2, Link);
+        }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
         return size;
@@ -90,6 +130,7 @@ namespace lanravan {
       return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     private PD_UpdateLink MakeReadOnly() {
+      path_.MakeReadOnly();
       return this;
     }
 
@@ -178,6 +219,12 @@ namespace lanravan {
       public override Builder MergeFrom(PD_UpdateLink other) {
         if (other == global::lanravan.PD_UpdateLink.DefaultInstance) return this;
         PrepareBuilder();
+        if (other.path_.Count != 0) {
+          result.path_.Add(other.path_);
+        }
+        if (other.HasLink) {
+          MergeLink(other.Link);
+        }
         this.MergeUnknownFields(other.UnknownFields);
         return this;
       }
@@ -221,12 +268,109 @@ namespace lanravan {
               ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
               break;
             }
+            case 10: {
+              input.ReadMessageArray(tag, field_name, result.path_, global::lanravan.Guid.DefaultInstance, extensionRegistry);
+              break;
+            }
+            case 18: {
+              global::lanravan.ProjectSGLink.Builder subBuilder = global::lanravan.ProjectSGLink.CreateBuilder();
+              if (result.hasLink) {
+                subBuilder.MergeFrom(Link);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Link = subBuilder.BuildPartial();
+              break;
+            }
           }
         }
 
         if (unknownFields != null) {
           this.UnknownFields = unknownFields.Build();
         }
+        return this;
+      }
+
+      public pbc::IPopsicleList<global::lanravan.Guid> PathList {
+        get { return PrepareBuilder().path_; }
+      }
+      public int PathCount {
+        get { return result.PathCount; }
+      }
+      public global::lanravan.Guid GetPath(int index) {
+        return result.GetPath(index);
+      }
+      public Builder SetPath(int index, global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_[index] = value;
+        return this;
+      }
+      public Builder SetPath(int index, global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_.Add(value);
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangePath(scg::IEnumerable<global::lanravan.Guid> values) {
+        PrepareBuilder();
+        result.path_.Add(values);
+        return this;
+      }
+      public Builder ClearPath() {
+        PrepareBuilder();
+        result.path_.Clear();
+        return this;
+      }
+
+      public bool HasLink {
+        get { return result.hasLink; }
+      }
+      public global::lanravan.ProjectSGLink Link {
+        get { return result.Link; }
+        set { SetLink(value); }
+      }
+      public Builder SetLink(global::lanravan.ProjectSGLink value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasLink = true;
+        result.link_ = value;
+        return this;
+      }
+      public Builder SetLink(global::lanravan.ProjectSGLink.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasLink = true;
+        result.link_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeLink(global::lanravan.ProjectSGLink value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasLink &&
+            result.link_ != global::lanravan.ProjectSGLink.DefaultInstance) {
+            result.link_ = global::lanravan.ProjectSGLink.CreateBuilder(result.link_).MergeFrom(value).BuildPartial();
+        } else {
+          result.link_ = value;
+        }
+        result.hasLink = true;
+        return this;
+      }
+      public Builder ClearLink() {
+        PrepareBuilder();
+        result.hasLink = false;
+        result.link_ = null;
         return this;
       }
 

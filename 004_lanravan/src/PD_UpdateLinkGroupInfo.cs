@@ -12,8 +12,8 @@ namespace lanravan {
   public sealed class PD_UpdateLinkGroupInfo : pb::GeneratedMessage<PD_UpdateLinkGroupInfo, PD_UpdateLinkGroupInfo.Builder> {
     private PD_UpdateLinkGroupInfo() { }
     private static readonly PD_UpdateLinkGroupInfo defaultInstance = new PD_UpdateLinkGroupInfo().MakeReadOnly();
-    private static readonly string[] _pDUpdateLinkGroupInfoFieldNames = new string[] {  };
-    private static readonly uint[] _pDUpdateLinkGroupInfoFieldTags = new uint[] {  };
+    private static readonly string[] _pDUpdateLinkGroupInfoFieldNames = new string[] { "path", "tag" };
+    private static readonly uint[] _pDUpdateLinkGroupInfoFieldTags = new uint[] { 10, 18 };
     public static PD_UpdateLinkGroupInfo DefaultInstance {
       get { return defaultInstance; }
     }
@@ -34,8 +34,38 @@ namespace lanravan {
       get { return global::lanravan.ProjectDiff_Link_pb.internal__static_m6pb_PD_UpdateLinkGroupInfo__FieldAccessorTable; }
     }
 
+    public const int PathFieldNumber = 1;
+    private pbc::PopsicleList<global::lanravan.Guid> path_ = new pbc::PopsicleList<global::lanravan.Guid>();
+    public scg::IList<global::lanravan.Guid> PathList {
+      get { return path_; }
+    }
+    public int PathCount {
+      get { return path_.Count; }
+    }
+    public global::lanravan.Guid GetPath(int index) {
+      return path_[index];
+    }
+
+    public const int TagFieldNumber = 2;
+    private pbc::PopsicleList<global::lanravan.StaticTag> tag_ = new pbc::PopsicleList<global::lanravan.StaticTag>();
+    public scg::IList<global::lanravan.StaticTag> TagList {
+      get { return tag_; }
+    }
+    public int TagCount {
+      get { return tag_.Count; }
+    }
+    public global::lanravan.StaticTag GetTag(int index) {
+      return tag_[index];
+    }
+
     public override bool IsInitialized {
       get {
+        foreach (global::lanravan.Guid element in PathList) {
+          if (!element.IsInitialized) return false;
+        }
+        foreach (global::lanravan.StaticTag element in TagList) {
+          if (!element.IsInitialized) return false;
+        }
         return true;
       }
     }
@@ -43,6 +73,12 @@ namespace lanravan {
     public override void WriteTo(pb::ICodedOutputStream output) {
       int size = SerializedSize;
       string[] field_names = _pDUpdateLinkGroupInfoFieldNames;
+      if (path_.Count > 0) {
+        output.WriteMessageArray(1, field_names[0], path_);
+      }
+      if (tag_.Count > 0) {
+        output.WriteMessageArray(2, field_names[1], tag_);
+      }
       UnknownFields.WriteTo(output);
     }
 
@@ -53,6 +89,12 @@ namespace lanravan {
         if (size != -1) return size;
 
         size = 0;
+        foreach (global::lanravan.Guid element in PathList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+        }
+        foreach (global::lanravan.StaticTag element in TagList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(2, element);
+        }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
         return size;
@@ -90,6 +132,8 @@ namespace lanravan {
       return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     private PD_UpdateLinkGroupInfo MakeReadOnly() {
+      path_.MakeReadOnly();
+      tag_.MakeReadOnly();
       return this;
     }
 
@@ -178,6 +222,12 @@ namespace lanravan {
       public override Builder MergeFrom(PD_UpdateLinkGroupInfo other) {
         if (other == global::lanravan.PD_UpdateLinkGroupInfo.DefaultInstance) return this;
         PrepareBuilder();
+        if (other.path_.Count != 0) {
+          result.path_.Add(other.path_);
+        }
+        if (other.tag_.Count != 0) {
+          result.tag_.Add(other.tag_);
+        }
         this.MergeUnknownFields(other.UnknownFields);
         return this;
       }
@@ -221,12 +271,108 @@ namespace lanravan {
               ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
               break;
             }
+            case 10: {
+              input.ReadMessageArray(tag, field_name, result.path_, global::lanravan.Guid.DefaultInstance, extensionRegistry);
+              break;
+            }
+            case 18: {
+              input.ReadMessageArray(tag, field_name, result.tag_, global::lanravan.StaticTag.DefaultInstance, extensionRegistry);
+              break;
+            }
           }
         }
 
         if (unknownFields != null) {
           this.UnknownFields = unknownFields.Build();
         }
+        return this;
+      }
+
+      public pbc::IPopsicleList<global::lanravan.Guid> PathList {
+        get { return PrepareBuilder().path_; }
+      }
+      public int PathCount {
+        get { return result.PathCount; }
+      }
+      public global::lanravan.Guid GetPath(int index) {
+        return result.GetPath(index);
+      }
+      public Builder SetPath(int index, global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_[index] = value;
+        return this;
+      }
+      public Builder SetPath(int index, global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.path_.Add(value);
+        return this;
+      }
+      public Builder AddPath(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.path_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangePath(scg::IEnumerable<global::lanravan.Guid> values) {
+        PrepareBuilder();
+        result.path_.Add(values);
+        return this;
+      }
+      public Builder ClearPath() {
+        PrepareBuilder();
+        result.path_.Clear();
+        return this;
+      }
+
+      public pbc::IPopsicleList<global::lanravan.StaticTag> TagList {
+        get { return PrepareBuilder().tag_; }
+      }
+      public int TagCount {
+        get { return result.TagCount; }
+      }
+      public global::lanravan.StaticTag GetTag(int index) {
+        return result.GetTag(index);
+      }
+      public Builder SetTag(int index, global::lanravan.StaticTag value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.tag_[index] = value;
+        return this;
+      }
+      public Builder SetTag(int index, global::lanravan.StaticTag.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.tag_[index] = builderForValue.Build();
+        return this;
+      }
+      public Builder AddTag(global::lanravan.StaticTag value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.tag_.Add(value);
+        return this;
+      }
+      public Builder AddTag(global::lanravan.StaticTag.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.tag_.Add(builderForValue.Build());
+        return this;
+      }
+      public Builder AddRangeTag(scg::IEnumerable<global::lanravan.StaticTag> values) {
+        PrepareBuilder();
+        result.tag_.Add(values);
+        return this;
+      }
+      public Builder ClearTag() {
+        PrepareBuilder();
+        result.tag_.Clear();
         return this;
       }
 

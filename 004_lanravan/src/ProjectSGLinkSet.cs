@@ -12,8 +12,8 @@ namespace lanravan {
   public sealed class ProjectSGLinkSet : pb::GeneratedMessage<ProjectSGLinkSet, ProjectSGLinkSet.Builder> {
     private ProjectSGLinkSet() { }
     private static readonly ProjectSGLinkSet defaultInstance = new ProjectSGLinkSet().MakeReadOnly();
-    private static readonly string[] _projectSGLinkSetFieldNames = new string[] { "link", "link_group", "name", "tag" };
-    private static readonly uint[] _projectSGLinkSetFieldTags = new uint[] { 10, 34, 26, 42 };
+    private static readonly string[] _projectSGLinkSetFieldNames = new string[] { "group_id", "link", "link_group", "name", "tag" };
+    private static readonly uint[] _projectSGLinkSetFieldTags = new uint[] { 18, 10, 34, 26, 42 };
     public static ProjectSGLinkSet DefaultInstance {
       get { return defaultInstance; }
     }
@@ -44,6 +44,16 @@ namespace lanravan {
     }
     public global::lanravan.ProjectSGLink GetLink(int index) {
       return link_[index];
+    }
+
+    public const int GroupIdFieldNumber = 2;
+    private bool hasGroupId;
+    private global::lanravan.Guid groupId_;
+    public bool HasGroupId {
+      get { return hasGroupId; }
+    }
+    public global::lanravan.Guid GroupId {
+      get { return groupId_ ?? global::lanravan.Guid.DefaultInstance; }
     }
 
     public const int NameFieldNumber = 3;
@@ -85,6 +95,9 @@ namespace lanravan {
         foreach (global::lanravan.ProjectSGLink element in LinkList) {
           if (!element.IsInitialized) return false;
         }
+        if (HasGroupId) {
+          if (!GroupId.IsInitialized) return false;
+        }
         foreach (global::lanravan.ProjectSGLinkSet element in LinkGroupList) {
           if (!element.IsInitialized) return false;
         }
@@ -99,16 +112,19 @@ namespace lanravan {
       int size = SerializedSize;
       string[] field_names = _projectSGLinkSetFieldNames;
       if (link_.Count > 0) {
-        output.WriteMessageArray(1, field_names[0], link_);
+        output.WriteMessageArray(1, field_names[1], link_);
+      }
+      if (hasGroupId) {
+        output.WriteMessage(2, field_names[0], GroupId);
       }
       if (hasName) {
-        output.WriteString(3, field_names[2], Name);
+        output.WriteString(3, field_names[3], Name);
       }
       if (linkGroup_.Count > 0) {
-        output.WriteMessageArray(4, field_names[1], linkGroup_);
+        output.WriteMessageArray(4, field_names[2], linkGroup_);
       }
       if (tag_.Count > 0) {
-        output.WriteMessageArray(5, field_names[3], tag_);
+        output.WriteMessageArray(5, field_names[4], tag_);
       }
       UnknownFields.WriteTo(output);
     }
@@ -122,6 +138,9 @@ namespace lanravan {
         size = 0;
         foreach (global::lanravan.ProjectSGLink element in LinkList) {
           size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+        }
+        if (hasGroupId) {
+          size += pb::CodedOutputStream.ComputeMessageSize(2, GroupId);
         }
         if (hasName) {
           size += pb::CodedOutputStream.ComputeStringSize(3, Name);
@@ -263,6 +282,9 @@ namespace lanravan {
         if (other.link_.Count != 0) {
           result.link_.Add(other.link_);
         }
+        if (other.HasGroupId) {
+          MergeGroupId(other.GroupId);
+        }
         if (other.HasName) {
           Name = other.Name;
         }
@@ -317,6 +339,15 @@ namespace lanravan {
             }
             case 10: {
               input.ReadMessageArray(tag, field_name, result.link_, global::lanravan.ProjectSGLink.DefaultInstance, extensionRegistry);
+              break;
+            }
+            case 18: {
+              global::lanravan.Guid.Builder subBuilder = global::lanravan.Guid.CreateBuilder();
+              if (result.hasGroupId) {
+                subBuilder.MergeFrom(GroupId);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              GroupId = subBuilder.BuildPartial();
               break;
             }
             case 26: {
@@ -381,6 +412,46 @@ namespace lanravan {
       public Builder ClearLink() {
         PrepareBuilder();
         result.link_.Clear();
+        return this;
+      }
+
+      public bool HasGroupId {
+        get { return result.hasGroupId; }
+      }
+      public global::lanravan.Guid GroupId {
+        get { return result.GroupId; }
+        set { SetGroupId(value); }
+      }
+      public Builder SetGroupId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasGroupId = true;
+        result.groupId_ = value;
+        return this;
+      }
+      public Builder SetGroupId(global::lanravan.Guid.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasGroupId = true;
+        result.groupId_ = builderForValue.Build();
+        return this;
+      }
+      public Builder MergeGroupId(global::lanravan.Guid value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        if (result.hasGroupId &&
+            result.groupId_ != global::lanravan.Guid.DefaultInstance) {
+            result.groupId_ = global::lanravan.Guid.CreateBuilder(result.groupId_).MergeFrom(value).BuildPartial();
+        } else {
+          result.groupId_ = value;
+        }
+        result.hasGroupId = true;
+        return this;
+      }
+      public Builder ClearGroupId() {
+        PrepareBuilder();
+        result.hasGroupId = false;
+        result.groupId_ = null;
         return this;
       }
 

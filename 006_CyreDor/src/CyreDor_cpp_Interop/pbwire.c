@@ -70,6 +70,12 @@ void pb_lenfield(pb_buf *o, int num, const void *p, size_t n)
     pb_put(o, p, n);
 }
 
+void pb_varfield(pb_buf *o, int num, uint64_t v)
+{
+    pb_varint(o, (uint64_t)num << 3);
+    pb_varint(o, v);
+}
+
 /* Copies every field but skip1/skip2, unchanged. */
 bool pb_copy_except(pb_buf *o, const uint8_t *msg, size_t len, int skip1, int skip2)
 {

@@ -6,8 +6,6 @@
 #include <stdlib.h>
 #include <string.h>
 
-struct cd_cm { cd_pm *pm; cd_guid user, firm; pb_buf staging; };
-
 /* Handles alive: C# Dispose runs twice (the wrappers keep the pointer), so delete ignores unknown ones. */
 static pthread_mutex_t live_mu = PTHREAD_MUTEX_INITIALIZER;
 static void **live; static int nlive;
@@ -60,27 +58,10 @@ API void deletePersistenceManager(cd_pm *pm)
     free(pm->conns); free(pm->exploded); free(pm->node.b); free(pm->dir); free(pm);
 }
 
-/* The scene file is cacheDirectory + DatabaseNames.SceneGraph() + id with '_' for '-', as C# builds it.
-   It is opened read-write without create: C# makes the tables only for a file it does not find. */
+/* The scene file is opened read-write without create: C# makes the tables only for a file it does not find. */
 sqlite3 *scene_db(cd_pm *pm, const char *scene)
 {
-    for (int i = 0; i < pm->nconns; i++)
-        if (!strcmp(pm->conns[i].scene, scene)) return pm->conns[i].db;
-    size_t n = strlen(pm->dir);
-    char *path = malloc(n + sizeof DBNAME_SCENE_GRAPH + 40), *p;
-    memcpy(path, pm->dir, n);
-    p = stpcpy(path + n, DBNAME_SCENE_GRAPH);
-    for (const char *s = scene + 1; *s && *s != '}'; s++) *p++ = *s == '-' ? '_' : *s;
-    *p = 0;
-    sqlite3 *db = NULL;
-    int rc = sqlite3_open_v2(path, &db, SQLITE_OPEN_READWRITE, NULL);
-    free(path);
-    if (rc != SQLITE_OK) { sqlite3_close(db); return NULL; }
-    sqlite3_busy_timeout(db, 60000);
-    pm->conns = realloc(pm->conns, sizeof *pm->conns * (pm->nconns + 1));
-    strcpy(pm->conns[pm->nconns].scene, scene);
-    pm->conns[pm->nconns++].db = db;
-    return db;
+    return cache_db(pm, DBNAME_SCENE_GRAPH, scene);
 }
 
 static sqlite3_stmt *vsql(sqlite3 *db, const char *text, const char *fmt, va_list ap)
