@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ExcelVEOAddIn;
-using CyreDor.OleWrapper;
+using ExcelRALDEVANAddIn;
 
 namespace CxLibrary
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
 using ExcelVEOAddIn;
+using ExcelRALDEVANAddIn;
 using CyreDor.ObjectProperties;
 
 namespace CxLibrary

@@ -4,8 +4,6 @@ using System.Linq;
 using log4net;
 using ExcelVEOAddIn;
 using CyreDor;
-using CyreDor.OleWrapper;
-using CyreDor.ObjectPropertyPersistence;
 using Scaffold_CSharp;
 using CxLibrary.Reports;
 
@@ -45,7 +43,7 @@ namespace CxLibrary {
             int issueCount = 0;
             // NONE short-circuits to zero; any other mode counts "Open", and OpenAndClosed adds
             // "Closed" as well.
-            if (CxDataConstants.ISSUE_COUNT_MODE.NONE == issueCountMode) {
+            if (CxDataConstants.ISSUE_COUNT_MODE.None == issueCountMode) {
                 return issueCount;
             }
 
@@ -110,7 +108,7 @@ namespace CxLibrary {
         /// </summary>
         public int GetIssueCount(WorkWeek ww, string issueType, CxDataConstants.ISSUE_COUNT_MODE issueCountMode) {
             int issueCount = 0;
-            if (CxDataConstants.ISSUE_COUNT_MODE.NONE == issueCountMode) {
+            if (CxDataConstants.ISSUE_COUNT_MODE.None == issueCountMode) {
                 return issueCount;
             }
 

@@ -4,12 +4,15 @@ using System.Collections.Generic;
 using Microsoft.Office.Interop.Excel;
 
 using ExcelVEOAddIn;
+using ExcelRALDEVANAddIn;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.DescriptorProtos;
 using CyreDor.ObjectProperties;
 using Scaffold_CSharp;
 
 using lanravan;
+using Guid = System.Guid;
+using Record = CyreDor.ObjectProperties.Record;
 
 namespace CxLibrary.Reports
 {
@@ -144,7 +147,7 @@ namespace CxLibrary.Reports
                     FieldMetadata.Types.FieldValueStorageType fmdValueType = fmd.ValueStorageType;
                     // Only DATETIME fields get the date format. Every other column keeps Excel's
                     // default format.
-                    if (fmdValueType.Equals(FieldMetadata.Types.FieldValueStorageType.DATETIME))
+                    if (fmdValueType.Equals(FieldMetadata.Types.FieldValueStorageType.TIMESTAMP))
                     {
                         colRange.EntireColumn.NumberFormat = "m/d/yyyy";
                     }
@@ -349,7 +352,7 @@ namespace CxLibrary.Reports
             // The stored value is a Guid that is shown through the name service, with the subtype
             // choosing team or person lookup.
             builder.UseGuidToNameService = true;
-            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.TEAM;
+            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
             columnDefs.Add(new ColumnDef() { RmdId = IntelCxItemRecord.RecordMetadataId, Fuid = builder.Build() });
 
             builder = FieldUIDescriptor.CreateBuilder();
@@ -357,7 +360,7 @@ namespace CxLibrary.Reports
             columnIndex++;
             builder.Fmd = IntelCxItemRecord.FMD_DB_RESPONSIBLE_PERSON;
             builder.UseGuidToNameService = true;
-            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
             columnDefs.Add(new ColumnDef() { RmdId = IntelCxItemRecord.RecordMetadataId, Fuid = builder.Build() });
 
             builder = FieldUIDescriptor.CreateBuilder();
@@ -365,7 +368,7 @@ namespace CxLibrary.Reports
             columnIndex++;
             builder.Fmd = IntelCxItemRecord.FMD_SUB_RESPONSIBLE_TEAM;
             builder.UseGuidToNameService = true;
-            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.TEAM;
+            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_TEAM_ID;
             columnDefs.Add(new ColumnDef() { RmdId = IntelCxItemRecord.RecordMetadataId, Fuid = builder.Build() });
 
             builder = FieldUIDescriptor.CreateBuilder();
@@ -373,7 +376,7 @@ namespace CxLibrary.Reports
             columnIndex++;
             builder.Fmd = IntelCxItemRecord.FMD_SUB_RESPONSIBLE_PERSON;
             builder.UseGuidToNameService = true;
-            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
             columnDefs.Add(new ColumnDef() { RmdId = IntelCxItemRecord.RecordMetadataId, Fuid = builder.Build() });
 
             builder = FieldUIDescriptor.CreateBuilder();
@@ -381,7 +384,7 @@ namespace CxLibrary.Reports
             columnIndex++;
             builder.Fmd = IntelCxItemRecord.FMD_INTEL_OWNER;
             builder.UseGuidToNameService = true;
-            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
             columnDefs.Add(new ColumnDef() { RmdId = IntelCxItemRecord.RecordMetadataId, Fuid = builder.Build() });
 
             builder = FieldUIDescriptor.CreateBuilder();
@@ -406,7 +409,7 @@ namespace CxLibrary.Reports
             columnIndex++;
             builder.Fmd = IntelCxItemRecord.FMD_MODIFIED_BY;
             builder.UseGuidToNameService = true;
-            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.PERSON;
+            builder.GuidSubtype = FieldUIDescriptor.Types.GuidSubtype.GUID_SUBTYPE_USER_ID;
             columnDefs.Add(new ColumnDef() { RmdId = IntelCxItemRecord.RecordMetadataId, Fuid = builder.Build() });
 
             builder = FieldUIDescriptor.CreateBuilder();

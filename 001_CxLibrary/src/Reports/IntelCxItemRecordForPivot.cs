@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using ExcelVEOAddIn;
-using SharedUI_CSharp;
 using lanravan;
 using CalnoRex;
-using CyreDor.ObjectMetadata;
 using CyreDor.ObjectProperties;
+using Record = CyreDor.ObjectProperties.Record;
 
 namespace CxLibrary.Reports {
     public class IntelCxItemRecordForPivot : IntelCxItemRecord {
@@ -53,9 +52,9 @@ namespace CxLibrary.Reports {
                 // fields get an empty builder. Any other storage type throws.
                 if (fmd.ValueStorageType == FieldMetadata.Types.FieldValueStorageType.STRING) {
                     fBuilder.ValueString = "";
-                } else if (fmd.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.BIT32) {
+                } else if (fmd.ValueStorageType != FieldMetadata.Types.FieldValueStorageType.TIMESTAMP) {
                     // issue types are of type 'fixed32', here we initialize these to zero
-                    if (fmd.ValueStorageType == FieldMetadata.Types.FieldValueStorageType.FIXED32) {
+                    if (fmd.ValueStorageType == FieldMetadata.Types.FieldValueStorageType.INT) {
                         fBuilder.ValueInt = 0;
                     } else {
                         throw new ArgumentOutOfRangeException();
@@ -103,7 +102,7 @@ namespace CxLibrary.Reports {
             // used. Later changes to those lists are not reflected.
             for (int i = 0; i < IntelCxConfig.PhaseNameList.Count; i++) {
                 // create a counter bucket for a given cx item phase
-                FieldMetadata phaseFmd = Record.setupField(RecordMetadataId, offset++, "FMD_" + IntelCxConfig.PhaseNameList[i], IntelCxConfig.PhaseNameList[i], FieldMetadata.Types.FieldValueStorageType.BIT32);
+                FieldMetadata phaseFmd = Record.setupField(RecordMetadataId, offset++, "FMD_" + IntelCxConfig.PhaseNameList[i], IntelCxConfig.PhaseNameList[i], FieldMetadata.Types.FieldValueStorageType.TIMESTAMP);
                 recordMetadataBuilder.AddFieldMetadata(phaseFmd);
                 addedFMDs.Add(phaseFmd);
 
@@ -113,7 +112,7 @@ namespace CxLibrary.Reports {
                 addedFMDs.Add(phaseStatusFmd);
             }
             for (int i = 0; i < IntelCxConfig.IssueTypeNameList.Count; i++) {
-                FieldMetadata fmd = Record.setupField(RecordMetadataId, offset++, "FMD_" + IntelCxConfig.IssueTypeNameList[i], IntelCxConfig.IssueTypeNameList[i], FieldMetadata.Types.FieldValueStorageType.FIXED32);
+                FieldMetadata fmd = Record.setupField(RecordMetadataId, offset++, "FMD_" + IntelCxConfig.IssueTypeNameList[i], IntelCxConfig.IssueTypeNameList[i], FieldMetadata.Types.FieldValueStorageType.INT);
                 recordMetadataBuilder.AddFieldMetadata(fmd);
                 addedFMDs.Add(fmd);
             }
@@ -130,7 +129,7 @@ namespace CxLibrary.Reports {
                     fuidBuilder.ReadOnly = false;
                     // GUID_QUALIFIED fields get no UI descriptor. The index still advances for
                     // them.
-                    if (FieldMetadata.Types.FieldValueStorageType.GUID_QUALIFIED != addedFmd.ValueStorageType) {
+                    if (FieldMetadata.Types.FieldValueStorageType.GUID != addedFmd.ValueStorageType) {
                         ruidBuilder.AddFieldUiDescriptor(fuidBuilder);
                     }
                 }

@@ -5,8 +5,6 @@ using Microsoft.Office.Interop.Excel;
 using CxLibrary.Reports;
 using CyreDor.ObjectProperties;
 using CyreDor;
-using M6.DataProvider;
-using M6.BaselineProvider.Schedule.Status;
 using System.Reflection;
 using CalnoRex;
 using Google.ProtocolBuffers;

@@ -12,16 +12,13 @@ using Excel = Microsoft.Office.Interop.Excel;
 using CyreDor.Utility;
 
 using Scaffold_CSharp;
-using SharedUI_CSharp;
 using CxLibrary.Reports;
 using ExcelVEOAddIn;
 
 namespace CxLibrary.Reports
 {
     /// <summary>
-    /// Writes one "Executive System Summary" worksheet into the active workbook. An instance keeps
-    /// reportIncludesCCCAndOA once it is set, so reuse an instance only for runs with the same
-    /// phase selection.
+    /// Writes one "Executive System Summary" worksheet into the active workbook.
     /// </summary>
     public class IntelExecutiveSystemSummaryHelper
     {
@@ -44,8 +41,8 @@ namespace CxLibrary.Reports
             List<string> phaseList,
             List<string> disciplineList)
         {
-            // The flag is only ever set to true here, never reset. A later call on the same
-            // instance without CCC or OA would still add the delta column.
+            // Set anew on every call, so a reused instance follows this call's phases.
+            reportIncludesCCCAndOA = false;
             if (phaseList.Contains(IntelCxConfig.PhaseNameList[(int)IntelCxConfig.PHASE_INDEX.CCC]) && phaseList.Contains(IntelCxConfig.PhaseNameList[(int)IntelCxConfig.PHASE_INDEX.OA]))
             {
                 reportIncludesCCCAndOA = true;

@@ -7,7 +7,6 @@ using CyreDor.ObjectProperties;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Excel;
 using Scaffold_CSharp;
-using CyreDor.IO;
 using CyreDor;
 
 namespace CxLibrary.Reports

@@ -13,7 +13,9 @@ using lanravan;
 
 using Scaffold_CSharp;
 using log4net;
-using CxLibrary.Helpers;
+using ExcelRALDEVANAddIn;
+using Record = CyreDor.ObjectProperties.Record;
+using Color = System.Drawing.Color;
 
 namespace CxLibrary.Reports
 {
@@ -165,7 +167,7 @@ namespace CxLibrary.Reports
                     }
 
                     //count active issues by phase type
-                    if (CxDataConstants.ISSUE_COUNT_MODE.NONE != issueCountMode)
+                    if (CxDataConstants.ISSUE_COUNT_MODE.None != issueCountMode)
                     {
                         issueRecordList.AddRange(dataSource.GetIssuesForCxItemPhase(cxItem, phaseRecord, issueCountMode));
                     }
@@ -469,7 +471,7 @@ namespace CxLibrary.Reports
 
             // When issues are not counted, the data columns are still created but hidden at zero
             // width.
-            if (CxDataConstants.ISSUE_COUNT_MODE.NONE == issueCountMode)
+            if (CxDataConstants.ISSUE_COUNT_MODE.None == issueCountMode)
             {
                 dataField.DataRange.ColumnWidth = 0;
             }

@@ -2,12 +2,14 @@ using CyreDor.ObjectProperties;
 using CyreDor.Utility;
 using lanravan;
 using ExcelVEOAddIn;
+using ExcelRALDEVANAddIn;
 using Microsoft.Office.Interop.Excel;
 using Scaffold_CSharp;
 using System;
 using System.Collections.Generic;
 using VeoGeneral;
 using DateTime = System.DateTime;
+using Record = CyreDor.ObjectProperties.Record;
 
 namespace CxLibrary.Reports
 {

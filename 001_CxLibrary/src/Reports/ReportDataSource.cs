@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ExcelVEOAddIn;
-using CyreDor.ObjectPropertyPersistence;
-using CyreDor.OleWrapper;
+using ExcelRALDEVANAddIn;
 using CyreDor;
 using lanravan;
 

@@ -214,7 +214,7 @@ namespace CxLibrary.Reports {
 
             DateTime firstThursday = jan1.AddDays(daysOffset);
 
-            Calendar cal = CultureInfo.CurrentCulture.Calendar;
+            Calendar cal = CultureInfo.InvariantCulture.Calendar;
 
             int firstWeek = cal.GetWeekOfYear(firstThursday, CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday);
             int wkOfYear = weekOfYear;
@@ -241,7 +241,7 @@ namespace CxLibrary.Reports {
             // lands on
             DateTime firstDayOfFirstWorkWeek = jan1.AddDays(daysOffset);
 
-            Calendar cal = CultureInfo.CurrentCulture.Calendar;
+            Calendar cal = CultureInfo.InvariantCulture.Calendar;
 
             // determine what week our algorithm things the first date occurs
             int firstWeek = cal.GetWeekOfYear(firstDayOfFirstWorkWeek, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
