@@ -25,6 +25,7 @@ namespace VEO.Tests
     /// The local cache through PersistenceManager_SQL, PersistenceManagerInterop and CommandManagerInterop as
     /// the exporter calls them; model streams go through the native CyreDor_cpp_Interop library.
     /// </summary>
+    [Collection("CyreDor records")]
     public class CyreDorPersistenceTests : IDisposable
     {
         private readonly string dir = Path.Combine(Path.GetTempPath(), "veo-cache-" + Guid.NewGuid()) + "/";

@@ -18,6 +18,7 @@ namespace VEO.Tests
     /// The record classes of CyreDor (the Excel records, the COBie properties, RevitParameter): their
     /// metadata and wire round trip, then the field rules they rest on.
     /// </summary>
+    [Collection("CyreDor records")]
     public class CyreDorRecordTests
     {
         /// <summary>Every concrete Record subclass that carries its own static RecordMetadata.</summary>
