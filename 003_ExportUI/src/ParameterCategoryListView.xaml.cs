@@ -15,5 +15,14 @@ namespace ExportUI
             ViewModel = VEOExportUI.ExportParameterVM;
             this.DataContext = ViewModel;
         }
+
+        /// <summary>
+        /// Typing filters the listed categories (quick match); this button searches all categories
+        /// of the active file (thorough match).
+        /// </summary>
+        private void buttonThoroughMatch_Click(object sender, System.Windows.RoutedEventArgs e)
+        {
+            ViewModel.ThoroughMatch(searchTextBox.Text);
+        }
     }
 }

@@ -47,7 +47,8 @@ namespace ExportUI.UserControls
             ViewModel.SelectedModelStream = null;
             ViewModel.SelectedLinkSet = (ModelStreamGroupTreeViewItem)e.NewValue;
          }
-         MainWindow.ResetControlStatus();
+         // The older ModelStreamTab hosts this tree without a window to refresh.
+         MainWindow?.ResetControlStatus();
       }
 
       private bool CanRenameModelStream(object obj)

@@ -344,6 +344,7 @@ namespace ExportUI.ViewModels
         internal void ThoroughMatch(string searchText) {
             this.SearchText = searchText;
             ExportFile expFile = VEOExportUI.HostApp.GetActiveFile();
+            _categoriesInDoc.Clear();
             _categoriesInDoc.AddRange(new ObservableList<ExportParameterCategory>(VEOExportUI.HostApp.GetCompleteDocParameterCategoryList(expFile)));
             _categories.Clear();
             foreach (ExportParameterCategory cat in _categoriesInDoc) {

@@ -161,14 +161,14 @@ namespace ExportUI.ViewModels
                 _selectedProject = value;
 
                 OnPropertyChanged("SelectedProject");
+                OnPropertyChanged("SelectedProjectName");
             }
         }
 
         public string SelectedProjectName
         {
             get {
-                // This is rebuilt on every read and nothing raises a change event for it, so
-                // bindings update only when they read it again.
+                // This is rebuilt on every read; the SelectedProject setter announces its change.
                 _selectedProjectName = (_selectedProject != null) ? _selectedProject.Name : "<No Project Selected>";
                 return _selectedProjectName;
             }

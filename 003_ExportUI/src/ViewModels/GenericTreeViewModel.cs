@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using ExportUI.Extensions;
@@ -54,7 +55,7 @@ namespace ExportUI.ViewModels
 
         protected GenericTreeViewModel()
         {
-            
+            _searchCommand = new TreeNodeSearchCommand(this);
         }
 
         #endregion
@@ -92,6 +93,14 @@ namespace ExportUI.ViewModels
             get { return _searchCommand; }
         }
 
+        /// <summary>
+        /// The nodes a search starts from; a view model that keeps its own list of roots gives it here.
+        /// </summary>
+        protected virtual IEnumerable<T> SearchRoots
+        {
+            get { return new[] { RootNode }; }
+        }
+
         #endregion
 
         #region private methods
@@ -124,7 +133,7 @@ namespace ExportUI.ViewModels
 
         private void VerifyMatchingNodeEnumerator()
         {
-            var searchMatches = FindMatches(_searchText, RootNode);
+            var searchMatches = SearchRoots.SelectMany(root => FindMatches(_searchText, root));
             _matchNodeEnumerator = searchMatches.GetEnumerator();
 
             // Leaves the enumerator positioned on the first match, so PerformSearch can read
@@ -145,6 +154,8 @@ namespace ExportUI.ViewModels
 
             foreach (var child in node.Children)
             {
+                // The placeholder of children not loaded yet has no payload, hence no name.
+                if (child == node.DummyChild) continue;
                 foreach (var match in FindMatches(searchText, child.Node as T))
                     yield return match;
             }

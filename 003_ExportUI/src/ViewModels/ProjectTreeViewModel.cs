@@ -96,6 +96,11 @@ namespace ExportUI.ViewModels {
 
     public Dictionary<Guid, List<Project>> ProjectDictionary { get { return this._projectDictionary; } set { this._projectDictionary = value; this.OnPropertyChanged("ProjectDictionary"); } }
 
+    /// <summary>
+    /// The search walks the root projects the tree shows.
+    /// </summary>
+    protected override IEnumerable<ProjectTreeViewItem> SearchRoots { get { return ProjectList; } }
+
     public ExportUI.Extensions.ObservableList<ProjectTreeViewItem> ProjectList { get { return this._projectList; } set { this._projectList = value; this.OnPropertyChanged("ProjectList"); } }
     private Dictionary<Guid, List<Project>> _projectDictionary = new Dictionary<Guid, List<Project>>();
     private ExportUI.Extensions.ObservableList<ProjectTreeViewItem> _projectList = new ExportUI.Extensions.ObservableList<ProjectTreeViewItem>();
