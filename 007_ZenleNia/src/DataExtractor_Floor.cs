@@ -11,7 +11,7 @@ namespace ZenleNia
     {
         public static void Extract(Floor floor, MeshNode node)
         {
-            node.PhysicalType = SceneGraphNode.Types.PhysicalType.Slab;
+            node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Floor_Structural;
         }
     }
 }

@@ -31,12 +31,12 @@ namespace ZenleNia
         /// </summary>
         private static void processStairs(SceneGraphRootNode rootNode, Autodesk.Revit.DB.Element elem, MeshNode node)
         {
-            node.PhysicalType = SceneGraphNode.Types.PhysicalType.Stairs;
+            node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Stairs;
         }
 
         private static void processRailings(SceneGraphRootNode rootNode, Autodesk.Revit.DB.Element elem, MeshNode node)
         {
-            node.PhysicalType = SceneGraphNode.Types.PhysicalType.Railings;
+            node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Railings;
         }
     }
 }

@@ -7,6 +7,8 @@ using CyreDor;
 using CyreDor.Persistence;
 using CyreDor.Utility;
 using Guid = System.Guid;
+using User = CyreDor.Persistence.User;
+using PersistenceManagerItem = CyreDor.Persistence.PersistenceManagerItem;
 
 // We are using DiffLists to begin more finely tuning the sizes of our messages. We split them up by three options: MeshData, Nodes, and all other diffs on the ObjectProperties.
 
@@ -141,13 +143,13 @@ namespace ZenleNia
 
             switch (streamType)
             {
-                case SceneGraphStreamInfo.StreamType.md:
+                case SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshData:
                     list = meshDiffList;
                     break;
-                case SceneGraphStreamInfo.StreamType.node:
+                case SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshNode:
                     list = nodeDiffList;
                     break;
-                case SceneGraphStreamInfo.StreamType.ko:
+                case SceneGraphStreamInfo.StreamType.STREAM_TYPE_ObjectProperty:
                     list = propDiffList;
                     break;
                 default:
@@ -180,11 +182,11 @@ namespace ZenleNia
                 bool needsPreviousVersionInDMS = true;
 
                 // Mesh Data stream is sent before the node stream.
-                if (needsPreviousVersionInDMS && streamType == SceneGraphStreamInfo.StreamType.node)
+                if (needsPreviousVersionInDMS && streamType == SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshNode)
                 {
                     // Pending mesh data is written before a node batch so that the nodes never
                     // arrive ahead of meshes they may refer to.
-                    sendOff(SceneGraphStreamInfo.StreamType.md);
+                    sendOff(SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshData);
                 }
 
                 // Sequence numbers are kept per stream type in the stream info, so each type
@@ -197,7 +199,7 @@ namespace ZenleNia
 
                 PersistenceManagerItem item;
 
-                persistenceManager.WriteDiffStream(sgDiffList, this.diffStreamId, streamType, sgsi, projectId, user, needsPreviousVersionInDMS, out item);
+                persistenceManager.WriteDiffStream(sgDiffList, this.diffStreamId, streamType, sgsi, projectId, user, out item);
 
                 allSceneGraphDiffListItems.Add(item);
             }
@@ -252,9 +254,9 @@ namespace ZenleNia
         /// </summary>
         internal void Flush()
         {
-            sendOff(SceneGraphStreamInfo.StreamType.md);
-            sendOff(SceneGraphStreamInfo.StreamType.node);
-            sendOff(SceneGraphStreamInfo.StreamType.ko);
+            sendOff(SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshData);
+            sendOff(SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshNode);
+            sendOff(SceneGraphStreamInfo.StreamType.STREAM_TYPE_ObjectProperty);
         }
 
         // returns success.
@@ -293,12 +295,12 @@ namespace ZenleNia
 
                 if (parentSceneGuid == currentSceneId)
                 {
-                    if (dif.DiffType == SceneGraphDiff.Types.DiffType.Scene_Replace)
+                    if (dif.DiffType == SceneGraphDiff.Types.DiffType.REPLACE_SCENE)
                     {
                         dif = DiffHelper.ReplaceScene(parentSceneGuid, currentPMroot);
                         rootDiffHandled = true;
                     }
-                    else if (dif.DiffType == SceneGraphDiff.Types.DiffType.Node_Update)
+                    else if (dif.DiffType == SceneGraphDiff.Types.DiffType.UPDATE_NODE)
                     {
                         dif = DiffHelper.UpdateNode(parentSceneGuid, currentPMroot.ToProtoBuf(false));
                         rootDiffHandled = true;
@@ -316,13 +318,13 @@ namespace ZenleNia
 
                 // Sends the mesh batch first when adding would pass 100 diffs or the byte ceiling,
                 // so each diff lands in a batch that has room for it.
-                if (dif.DiffType == SceneGraphDiff.Types.DiffType.Node_MeshData)
+                if (dif.DiffType == SceneGraphDiff.Types.DiffType.ADD_MESH_DATA)
                 {
                     int byteSize = dif.SerializedSize;
 
                     if (meshDiffList.Count >= MAX_NUM_MESHDATA_DIFFS_PER_LIST || (currentByteSizeOfMeshDataList + byteSize) > MAX_BYTESIZE_PER_LIST)
                     {
-                        sendOff(SceneGraphStreamInfo.StreamType.md);
+                        sendOff(SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshData);
                         currentByteSizeOfMeshDataList = 0;
                     }
 
@@ -349,7 +351,7 @@ namespace ZenleNia
                         new_md.Guid = md.Guid;
                         // Build a new diff
                         SceneGraphDiff.Builder builder = SceneGraphDiff.CreateBuilder();
-                        builder.DiffType = SceneGraphDiff.Types.DiffType.Node_MeshData;
+                        builder.DiffType = SceneGraphDiff.Types.DiffType.ADD_MESH_DATA;
                         builder.MeshData = new_md.ToProtoBuf();
                         dif = builder.Build();
                         // Measured on the mesh data rather than the whole diff, so the running
@@ -360,25 +362,25 @@ namespace ZenleNia
                     currentByteSizeOfMeshDataList += byteSize;
                     meshDiffList.Add(dif);
                 }
-                else if (dif.DiffType == SceneGraphDiff.Types.DiffType.Node_MeshDataBatch)
+                else if (dif.DiffType == SceneGraphDiff.Types.DiffType.ADD_MESH_DATA)
                 {
                     // This diff could be really big since it contains a list of meshdatas.
                     meshDiffList.Add(dif);
                     if (meshDiffList.Count >= MAX_NUM_MESHDATA_DIFFS_PER_LIST)
                     {
-                        sendOff(SceneGraphStreamInfo.StreamType.md);
+                        sendOff(SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshData);
                     }
                 }
                 // Handle all object property diffs like material update, color group update, color update
-                else if (dif.DiffType == SceneGraphDiff.Types.DiffType.ObjectProperies_Material_Update ||
-                    dif.DiffType == SceneGraphDiff.Types.DiffType.ObjectProperies_ColorGroup_Update ||
-                    dif.DiffType == SceneGraphDiff.Types.DiffType.ObjectProperies_RGB_Update)
+                else if (dif.DiffType == SceneGraphDiff.Types.DiffType.ADD_OBJECT_PROPERTY ||
+                    dif.DiffType == SceneGraphDiff.Types.DiffType.UPDATE_OBJECT_PROPERTY ||
+                    dif.DiffType == SceneGraphDiff.Types.DiffType.REMOVE_OBJECT_PROPERTY)
                 {
                     int byteSize = dif.SerializedSize;
 
                     if (propDiffList.Count >= MAX_NUM_PROP_DIFFS_PER_LIST || (currentByteSizeOfObjectPropertyList + byteSize) > MAX_BYTESIZE_PER_LIST)
                     {
-                        sendOff(SceneGraphStreamInfo.StreamType.ko);
+                        sendOff(SceneGraphStreamInfo.StreamType.STREAM_TYPE_ObjectProperty);
                         currentByteSizeOfObjectPropertyList = 0;
                     }
 
@@ -392,7 +394,7 @@ namespace ZenleNia
 
                     if (nodeDiffList.Count >= MAX_NUM_NODE_DIFFS_PER_LIST || (currentByteSizeOfNodeList + byteSize) > MAX_BYTESIZE_PER_LIST)
                     {
-                        sendOff(SceneGraphStreamInfo.StreamType.node);
+                        sendOff(SceneGraphStreamInfo.StreamType.STREAM_TYPE_MeshNode);
                         currentByteSizeOfNodeList = 0;
                     }
 

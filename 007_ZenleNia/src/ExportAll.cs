@@ -43,7 +43,7 @@ namespace ZenleNia
             VEOInterop veo = VEOInterop.Instance;
             if (veo.PreLaunchCheck(out status)) {
                 logger.Debug("VEOInterop PreLaunchCheck passed");
-                Window window = new VEOExportUI(new ZenleNia.Interop.VEO.RevitExporter(), revit, EnumExportOption.EXPORT_ALL);
+                Window window = new VEOExportUI(new ZenleNia.Interop.VEO.RevitExporter(), revit, EnumExportOption.All);
                 window.WindowStartupLocation = WindowStartupLocation.CenterOwner;
                 window.Topmost = true;
                 window.ShowDialog();

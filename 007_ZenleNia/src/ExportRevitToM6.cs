@@ -22,12 +22,8 @@ using log4net.Layout;
 using CyreDor;
 using CyreDor.Utility;
 using CyreDor.Persistence;
-using CyreDor.Persistence.Hpdt;
-using CyreDor.Persistence.Sql;
 using CyreDor.ObjectProperties;
 using Google.ProtocolBuffers;
-using Autodesk.Revit.DB.Analysis;
-using ExportUI.Model;
 using ExportUI.Interop;
 using Autodesk.Revit.Attributes;
 using ExportUI.Base;
@@ -282,7 +278,7 @@ namespace ZenleNia
                     // sceneIdToName must hold an entry for every key in linksToUpdate, or this
                     // indexer throws KeyNotFoundException.
                     childLinkbuilder.Name = sceneIdToName[id];
-                    childLinkbuilder.SourceType = lanravan.FileInfo.Types.FileType.OTHER;
+                    childLinkbuilder.SourceType = lanravan.FileInfo.Types.FileType.UNKNOWN;
 
                     // Protocol buffer builders are copies, so the changed link has to be written
                     // back into the parent at the same index.
@@ -389,7 +385,7 @@ namespace ZenleNia
                 foreach (SceneGraphStreamInfo sgsi in dlist)
                 {
                     PersistenceManagerItem temp = new PersistenceManagerItem(); //for pushing version to project links
-                    temp.type = lanravan.PersistenceManagerItem.Types.ItemType.SCENEGRAPH;
+                    temp.type = lanravan.PersistenceManagerItem.Types.ItemType.SCENE_GRAPH_INFO;
                     temp.projectId = VEOprojectId;
                     temp.id = sgsi.id;
                     temp.version = sgsi.version;
@@ -429,7 +425,7 @@ namespace ZenleNia
                 link.SceneGraphId = lanravan.Guid.Convert(rootId);
                 link.SceneGraphVersion = lanravan.Guid.Convert(newVersion);
                 link.Name = sg.Name;
-                link.SourceType = lanravan.FileInfo.Types.FileType.OTHER;
+                link.SourceType = lanravan.FileInfo.Types.FileType.UNKNOWN;
                 newProjectLinkSet.AddLink(link);
             }
         }
@@ -535,7 +531,7 @@ namespace ZenleNia
                 }
                 project1sgrn = prevRootNode;
 
-                if (expOpt == EnumExportOption.SELECTED)
+                if (expOpt == EnumExportOption.Selected)
                 {
                     // If we're exporting only a selection, copy all tags from the
                     // old root node to the new root node to keep them in the new export,
@@ -689,7 +685,7 @@ namespace ZenleNia
 
                         // A selection export only adds or updates. It never removes anything,
                         // since elements outside the selection were not looked at.
-                        if (expOpt != EnumExportOption.SELECTED)
+                        if (expOpt != EnumExportOption.Selected)
                         {
                             // A stored level that produced no nodes this time is removed from the
                             // root as a whole, along with the object properties of its entire
@@ -724,7 +720,7 @@ namespace ZenleNia
                 }
 
                 // remove nodes that are no longer in the model
-                if (expOpt != EnumExportOption.SELECTED)
+                if (expOpt != EnumExportOption.Selected)
                 {
                     // Stored root children that are not among this export's levels are removed.
                     // The previous version's zone nodes also sit here as root children.
@@ -825,7 +821,7 @@ namespace ZenleNia
             // The tag and elevation are stored on the root as a side effect. The check below
             // throws afterwards for an unknown name, but by then the tag has already been added.
             rootNode.AddTagToNode(new TagNameValuePair(SceneGraphRootNode.TAG_LEVEL, levelName), levelNode.Guid);
-            (levelNode as MeshNode).PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.LEVEL;
+            (levelNode as MeshNode).PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Group_Level;
             if (!levelInfoMap.ContainsKey(levelName))
             {
                 throw new ArgumentOutOfRangeException("Unknown level name: " + levelName);
@@ -866,9 +862,9 @@ namespace ZenleNia
 
             foreach (Element r in ra)
             {
-                if (expOpt != EnumExportOption.SELECTED || selectedElements.Contains(r))
+                if (expOpt != EnumExportOption.Selected || selectedElements.Contains(r))
                 {
-                    if (expOpt != EnumExportOption.VISIBLE || isHidden(r))
+                    if (expOpt != EnumExportOption.Visible || !isHidden(r))
                     {
                         Room room = r as Room;
                         MeshNode roomNode = null;
@@ -1039,7 +1035,7 @@ namespace ZenleNia
                 // same node id across exports.
                 zoneNode.Guid = DeterministicGuidGenerator.MakeGuidFromName(zone.UniqueId);
                 zoneNode.Name = zone.Name;
-                zoneNode.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.ZONE_AIR_BOUNDARY;
+                zoneNode.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.ZoneVolume;
                 TagNameValuePair tag = new TagNameValuePair(SceneGraphRootNode.TAG_PHYSICAL_TYPE, "Zone Boundary");
                 int count = 0;
                 foreach (Curve c in zone.Boundary)
@@ -1051,7 +1047,7 @@ namespace ZenleNia
 
                     foreach (MeshNode meshNode in meshNodes)
                     {
-                        meshNode.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.ZONE_AIR_BOUNDARY;
+                        meshNode.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.ZoneVolume;
                         zoneNode.AddChild(meshNode);
                     }
                 }
@@ -1329,7 +1325,7 @@ namespace ZenleNia
         {
             CategoryHelper.Init(doc);
             ElemIterator it;
-            if (expOpt == EnumExportOption.SELECTED)
+            if (expOpt == EnumExportOption.Selected)
             {
                 UIDocument uidoc = new UIDocument(doc);
                 it = new ElemIterator( uidoc.Selection.Elements.ForwardIterator());
@@ -1674,7 +1670,7 @@ namespace ZenleNia
 
             logger.Debug("Processing element " + elemId + "|" + elem.Category.Name + ":" + elem.GetType().Name + ":" + elem.Name);
 
-            if (CurrentExportSettings.ExportOption == EnumExportOption.VISIBLE)
+            if (CurrentExportSettings.ExportOption == EnumExportOption.Visible)
             {
                 if (isHidden(elem))
                 {
@@ -1735,7 +1731,7 @@ namespace ZenleNia
                     return null;
                 }
 
-                if(CurrentExportSettings.DefaultTags[EnumDefaultTag.CATEGORIES])
+                if(CurrentExportSettings.DefaultTags[EnumDefaultTag.Physical])
                 {
                     finalizePhysicalType(node);
                 }
@@ -1762,7 +1758,7 @@ namespace ZenleNia
                     }
                 }
 
-                if (CurrentExportSettings.UseDefaultTags || CurrentExportSettings.DefaultTags[EnumDefaultTag.FAMILIES] || CurrentExportSettings.DefaultTags[EnumDefaultTag.FUNCTIONS])
+                if (CurrentExportSettings.UseDefaultTags || CurrentExportSettings.DefaultTags[EnumDefaultTag.RevitFamily] || CurrentExportSettings.DefaultTags[EnumDefaultTag.RevitFunction])
                 {
                     String tagValue = null;
                     String funcTag = null;
@@ -1780,13 +1776,13 @@ namespace ZenleNia
                         funcTag = RevitSystemFamilyHelper.CreateFunctionTagString(elem);
                     }
 
-                    if (CurrentExportSettings.DefaultTags[EnumDefaultTag.FAMILIES])
+                    if (CurrentExportSettings.DefaultTags[EnumDefaultTag.RevitFamily])
                     {
                         TagNameValuePair tag = new TagNameValuePair("Revit_Family_Type", tagValue);
                         project2sgrn.AddTagToNode(tag, node.Guid);
                     }
 
-                    if (funcTag != null && CurrentExportSettings.DefaultTags[EnumDefaultTag.FUNCTIONS])
+                    if (funcTag != null && CurrentExportSettings.DefaultTags[EnumDefaultTag.RevitFunction])
                     {
                         TagNameValuePair functTag = new TagNameValuePair("Revit_Function", funcTag);
                         project2sgrn.AddTagToNode(functTag, node.Guid);
@@ -1819,7 +1815,7 @@ namespace ZenleNia
                 return;
             }
 
-            if ((int)node.PhysicalType == (int)lanravan.SceneGraphNode.Types.PhysicalType.ROOM)
+            if ((int)node.PhysicalType == (int)lanravan.SceneGraphNode.Types.PhysicalType.RoomVolume)
             {
                 TagNameValuePair tag = new TagNameValuePair(SceneGraphRootNode.TAG_PHYSICAL_TYPE, "Room Volume");
                 project2sgrn.AddTagToNode(tag, node.Guid);
@@ -1834,11 +1830,11 @@ namespace ZenleNia
             {
                 foreach (SceneGraphNode child in node.Children)
                 {
-                    if (child.NodeType == lanravan.SceneGraphNode.Types.NodeType.MESH)
+                    if (child.NodeType == lanravan.SceneGraphNode.Types.NodeType.MESH_NODE)
                     {
                         MeshNode mesh = child as MeshNode;
 
-                        if ((int)lanravan.SceneGraphNode.Types.PhysicalType.UNDEFINED == (int)mesh.PhysicalType)
+                        if ((int)lanravan.SceneGraphNode.Types.PhysicalType.UNKNOWN == (int)mesh.PhysicalType)
                         {
                             mesh.PhysicalType = node.PhysicalType;
                             Project2sgrn.AddTagToNodeAndChildren(typeTag, mesh);
@@ -1862,7 +1858,7 @@ namespace ZenleNia
             lanravan.SceneGraphNode.Types.PhysicalType nodePhysicalType = CategoryHelper.GetPhysicalType(elem);
             // A physical type found from the category mapping ends processing, so the name-based
             // rules below are skipped.
-            if (nodePhysicalType != lanravan.SceneGraphNode.Types.PhysicalType.NONE)
+            if (nodePhysicalType != lanravan.SceneGraphNode.Types.PhysicalType.UNKNOWN)
             {
                 node.PhysicalType = nodePhysicalType;
                 return false;
@@ -1886,7 +1882,7 @@ namespace ZenleNia
                         //Check for System Panel choice and renderables.
                         if (elem is FamilyInstance)
                         {
-                            node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.WALL_SYSTEM_PANEL;
+                            node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.CurtainWall_Panel;
                         }
                         else
                         {
@@ -1896,7 +1892,7 @@ namespace ZenleNia
                         return false;
 
                     case "Curtain Panels":
-                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.WALL;
+                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Wall;
                         Autodesk.Revit.DB.Panel p = (Autodesk.Revit.DB.Panel)elem;
                         // Panels and mullions are attached to their host wall's group when there
                         // is one. The element loops then skip them as top-level children.
@@ -1909,7 +1905,7 @@ namespace ZenleNia
                         return false;
 
                     case "Curtain Wall Mullions":
-                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.WALL_SYSTEM_FRAME;
+                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.CurtainWall_Mullion;
                         Autodesk.Revit.DB.Mullion m = (Autodesk.Revit.DB.Mullion)elem;
                         SceneGraphNode o1 = CurtainWallHelper.LookupHostWallGroup(((FamilyInstance)m).Host.Id.IntegerValue);
                         if (o1 != null)
@@ -1925,7 +1921,7 @@ namespace ZenleNia
                         return false;
 
                 case "Planting":
-                    node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.PLANTING;
+                    node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Planting;
                     String matName = rootNode.GetTagValue(SceneGraphRootNode.TAG_MATERIALNAME_CAD, node.Guid);
                     if (matName == null)
                     {
@@ -1948,18 +1944,18 @@ namespace ZenleNia
                 default:
                     if (CategoryHelper.IsDucting(elem.Category))
                     {
-                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.DUCTING;
+                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Ducting;
                         return false;
                     }
                     if (CategoryHelper.IsPiping(elem.Category))
                     {
-                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.PIPING;
+                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Piping;
                         return false;
 
                     }
                     if (CategoryHelper.IsRebar(elem.Category))
                     {
-                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.REBAR;
+                        node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.Rebar;
                         return false;
                     }
 
@@ -1972,7 +1968,7 @@ namespace ZenleNia
 
             }
 
-            if (CurrentExportSettings.DefaultTags[EnumDefaultTag.CATEGORIES])
+            if (CurrentExportSettings.DefaultTags[EnumDefaultTag.Physical])
             {
                 TagNameValuePair categoryTag = new TagNameValuePair(SceneGraphRootNode.TAG_PHYSICAL_TYPE, elem.Category.Name);
                 rootNode.AddTagToNode(categoryTag , node.Guid);
@@ -2003,7 +1999,7 @@ namespace ZenleNia
                 if (geoObject is Solid)
                 {
                     Int32 solidCounter = solidObjectCounter++;
-                    Exporter_Solid.Go(elemName, solidCounter, meshNodes, elem, (Solid)geoObject, t, CurrentExportSettings.DefaultTags[EnumDefaultTag.MATERIALS]);
+                    Exporter_Solid.Go(elemName, solidCounter, meshNodes, elem, (Solid)geoObject, t, CurrentExportSettings.DefaultTags[EnumDefaultTag.Material]);
                 }
                 else if (geoObject is GeometryInstance)
                 {
@@ -2017,7 +2013,7 @@ namespace ZenleNia
                 else if (geoObject is Mesh)
                 {
                     Int32 meshCounter = meshObjectCounter++;
-                    Exporter_Mesh.Go(elemName, meshCounter, meshNodes, elem, (Mesh)geoObject, t, CurrentExportSettings.DefaultTags[EnumDefaultTag.MATERIALS]);
+                    Exporter_Mesh.Go(elemName, meshCounter, meshNodes, elem, (Mesh)geoObject, t, CurrentExportSettings.DefaultTags[EnumDefaultTag.Material]);
                     if (InstanceManager.InstanceActive)
                     {
                         logger.Warn("Encountered a Mesh while in instance mode");
@@ -2183,8 +2179,8 @@ namespace ZenleNia
             List<Record> objectProperties = new List<Record>();
 
             ExportParameterCategory epc = new ExportParameterCategory(element.Category.Name);
-            if (CurrentExportSettings.ExportParameters == EnumExportParameters.TYPE ||
-                CurrentExportSettings.ExportParameters == EnumExportParameters.INSTANCE)
+            if (CurrentExportSettings.ExportParameters == EnumExportParameters.Selected ||
+                CurrentExportSettings.ExportParameters == EnumExportParameters.Config)
             {
                 if (CurrentExportSettings.ParameterMap.ContainsKey(epc) ||
                     CurrentExportSettings.ParameterMap.ContainsKey(ExportParameterCategory.SPECIAL_REVIT_CAT))

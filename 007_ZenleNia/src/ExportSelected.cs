@@ -54,7 +54,7 @@ namespace ZenleNia
                 logger.Debug("VEOInterop PreLaunchCheck passed");
                 // Unlike the other export commands, this preset limits the export to the selected
                 // elements.
-                Window window = new VEOExportUI(new ZenleNia.Interop.VEO.RevitExporter(), revit, EnumExportOption.EXPORT_SELECTED);
+                Window window = new VEOExportUI(new ZenleNia.Interop.VEO.RevitExporter(), revit, EnumExportOption.Selected);
                 window.WindowStartupLocation = WindowStartupLocation.CenterOwner;
                 window.Topmost = true;
                 window.ShowDialog();

@@ -12,7 +12,6 @@ using ExportUI.Interop;
 using System.Windows;
 using System.Reflection;
 using ExportUI;
-using Autodesk.Revit.Exceptions;
 
 namespace ZenleNia
 {

@@ -11,7 +11,6 @@ using Autodesk.Revit.UI;
 
 using ExportUI.Interop;
 using CyreDor.Persistence;
-using CyreDor.Persistence.Translators;
 
 using ZenleNia.Interop.Revit;
 using System.Threading;

@@ -68,7 +68,7 @@ namespace ZenleNia
                 }
             }
 
-            Binding instanceBinding = application.Create.NewInstanceBinding(cset);
+            Autodesk.Revit.DB.Binding instanceBinding = application.Create.NewInstanceBinding(cset);
             BindingMap bm = uiApp.ActiveUIDocument.Document.ParameterBindings;
 
             List<Definition> defsThatFailedInsertion = new List<Definition>();

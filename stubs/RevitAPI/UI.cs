@@ -61,6 +61,8 @@ namespace Autodesk.Revit.UI
             panels.Add(panel);
             return panel;
         }
+        /// <summary>The tabs made so far, for the host to show (Revit's API has no such member).</summary>
+        public IEnumerable<string> TabNames => tabs.Keys;
         public List<RibbonPanel> GetRibbonPanels(string tabName)
             => tabs.TryGetValue(tabName, out var panels) ? panels.ToList() : throw new ArgumentException("There is no tab named " + tabName + ".");
     }

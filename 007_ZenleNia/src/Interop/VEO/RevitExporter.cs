@@ -126,7 +126,7 @@ namespace ZenleNia.Interop.VEO
             proposedName = CurrentExportSettings.ProjectName;
             projectHasBeenChosen = true;
             nameToDataStreamInfoMap = CurrentExportSettings.DocumentToStreamMap;
-            createNewProjectSelected = CurrentExportSettings.ExportTo == EnumExportTo.NewProject;
+            createNewProjectSelected = CurrentExportSettings.ExportTo == EnumExportTo.New;
             user = new CyreDor.Persistence.User
             {
                 UserName = CurrentExportSettings.UserName,
@@ -334,7 +334,7 @@ namespace ZenleNia.Interop.VEO
             // A new project keeps the configured id, or gets a fresh one if it is empty, and
             // always gets a fresh version. Exporting to an existing project clears the version and
             // the link set, so no new project record is built.
-            if (CurrentExportSettings.ExportTo == EnumExportTo.NewProject)
+            if (CurrentExportSettings.ExportTo == EnumExportTo.New)
             {
                 createNewProjectSelected = true;
                 VEOprojectId = VEOprojectId != Guid.Empty ? VEOprojectId : Guid.NewGuid();
