@@ -291,7 +291,7 @@ namespace ZenleNia
 
                 // If the first diff already affects the scene root, rebuild it from the current root; otherwise send an UpdateNode for the root first.
                 bool rootDiffHandled = false;
-                Guid parentSceneGuid = lanravan.Guid.Convert(dif.AffectedGuid);
+                Guid parentSceneGuid = dif.HasAffectedGuid ? lanravan.Guid.Convert(dif.AffectedGuid) : Guid.Empty; // a mesh data diff has none
 
                 if (parentSceneGuid == currentSceneId)
                 {

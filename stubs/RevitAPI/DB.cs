@@ -64,6 +64,13 @@ namespace Autodesk.Revit.DB
         public ProjectLocation ActiveProjectLocation { get; set; }
         public ModelPath GetWorksharingCentralModelPath() => centralModelPath;
         public Element GetElement(ElementId id) => id != null && byId.TryGetValue(id, out var e) ? e : null;
+        public ICollection<ElementId> Delete(ElementId elementId)
+        {
+            if (!byId.TryGetValue(elementId, out var e)) throw new ArgumentException("The element is not in the document.");
+            elements.Remove(e);
+            byId.Remove(elementId);
+            return new List<ElementId> { elementId };
+        }
 
         internal IEnumerable<Element> Elements => elements;
         internal ElementId NewId() => new ElementId(++lastId);

@@ -1,5 +1,6 @@
 // Plays Revit's part: the small model the host example opens, built with the Revit API stand-in
 // (stubs/RevitAPI) as a Revit document would hold it. The tests of 007_ZenleNia use it too.
+using System;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -82,9 +83,12 @@ namespace RevitHost
                 Geometry = new GeometryElement(new GeometryInstance(DeskSymbol, symbolGeometry, placement)),
             };
 
+        /// <summary>The model's parameters stand for Revit's built-in ones: one id per name (-2, -3, ...), as each of those has its own.</summary>
+        static readonly string[] builtIn = { "Function", "Comments", "Room Bounding", "Unconnected Height", "Base Constraint" };
+
         public static Parameter Param(string name, StorageType type, object value)
         {
-            var p = new Parameter(new InternalDefinition(name), type);
+            var p = new Parameter(new InternalDefinition(name), type) { Id = new ElementId(-2 - Array.IndexOf(builtIn, name)) };
             switch (value)
             {
                 case string s: p.Set(s); break;

@@ -255,10 +255,10 @@ namespace ZenleNia.Interop.VEO
 
         private static PreExportReport CheckCachePath()
         {
-            //Show error if VeoCachePath has no value
+            //Show error if VeoCachePath has no value (the getter gives null when it finds none)
             var path = VEOInterop.Instance.VeoCachePath;
             // A non-empty path passes and is carried as the report message.
-            if (path != string.Empty)
+            if (!string.IsNullOrEmpty(path))
             {
                 return new PreExportReport(true, path);
             }
@@ -332,7 +332,8 @@ namespace ZenleNia.Interop.VEO
             var exportList = CurrentExportSettings.DataStreams.Select(a => a.name).ToList();
             var newLinks = new List<DataStreamInfo>();
             // A new project keeps the configured id, or gets a fresh one if it is empty, and
-            // always gets a fresh version. Exporting to an existing project clears the version and
+            // always gets a fresh version; its streams, which the dialog could only give an empty
+            // project id, get that id. Exporting to an existing project clears the version and
             // the link set, so no new project record is built.
             if (CurrentExportSettings.ExportTo == EnumExportTo.New)
             {
@@ -340,6 +341,7 @@ namespace ZenleNia.Interop.VEO
                 VEOprojectId = VEOprojectId != Guid.Empty ? VEOprojectId : Guid.NewGuid();
                 VEOprojectVersion = Guid.NewGuid();
                 newProjectLinkSet = ProjectSGLinkSet.CreateBuilder();
+                CurrentExportSettings.DataStreams.ForEach(s => s.projectId = VEOprojectId);
             }
             else
             {
