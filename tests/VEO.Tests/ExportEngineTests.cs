@@ -272,6 +272,9 @@ namespace VEO.Tests
             lanravan.ProjectSGLink link = project.ProjectSgLinkSet.GetLink(0);
             Assert.Equal((scene, v1, "Small House.rvt"), (G(link.SceneGraphId), G(link.SceneGraphVersion), link.Name));
             Assert.Equal(new[] { "SCENE_GRAPH_INFO", "SCENE_GRAPH_DIFF_LIST", "PROJECT" }, Engine.Written.Select(i => i.type.ToString()).Distinct());
+            Assert.All(Engine.Written, i => Assert.Equal(projectId, i.projectId)); // the items of the catalog for the viewer
+            Assert.True(pm.GetModelStreamRevisionInfo(scene, v1, user, out DateTime _, out Guid by, out string byName, out string file, out string _).Success);
+            Assert.Equal((user.UserId, "ann", "Small House.rvt"), (by, byName, file));
         }
         /// <summary>
         /// The edits between two exports: one wall moved, one desk removed, a line added, a wall's
