@@ -75,7 +75,8 @@ namespace Messenger_CSharp
             {
                 Hostname = serverUrl; //This will set the RmUri for us.
             }
-            rmUri = new UriBuilder("https", Hostname, rmPort).Uri;
+            else
+                rmUri = new UriBuilder("https", Hostname, rmPort).Uri;
             rmSessionId = Guid.Empty;
 
             if (WebRequest.DefaultWebProxy != null)
@@ -152,7 +153,7 @@ namespace Messenger_CSharp
             {
                 System.Windows.Threading.Dispatcher dispatcher = nmCallback.GetDispatcher();
                 handleMessageOnUIThreadDelegate d = new handleMessageOnUIThreadDelegate(_handleMessageOnUIThread);
-                dispatcher.BeginInvoke(d, m);
+                dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, d, m);
             }
         }
 
@@ -168,7 +169,7 @@ namespace Messenger_CSharp
                 {
                     System.Windows.Threading.Dispatcher dispatcher = nmCallback.GetDispatcher();
                     handleExceptionOnUIThreadDelegate d = new handleExceptionOnUIThreadDelegate(_handleExceptionOnUIThread);
-                    dispatcher.BeginInvoke(d, sessionId, e);
+                    dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Normal, d, sessionId, e);
                 }
             }
         }
@@ -519,11 +520,11 @@ namespace Messenger_CSharp
                         User.Builder userBuilder = User.CreateBuilder();
                         userBuilder.UserId = loginReply.UserId;
                         userBuilder.FirmId = loginReply.FirmId;
-                        if (loginReply.UserType == Msg_LoginReply.Types.UserType.ADMIN)
+                        if (loginReply.UserType == Msg_LoginReply.Types.UserType.USER_TYPE_FIRM_ADMIN)
                         {
                             userBuilder.IsAdmin = true;
                         }
-                        else if (loginReply.UserType == Msg_LoginReply.Types.UserType.READONLY)
+                        else if (loginReply.UserType == Msg_LoginReply.Types.UserType.USER_TYPE_READ_ONLY)
                         {
                             userBuilder.IsReadOnly = true;
                         }
@@ -558,6 +559,7 @@ namespace Messenger_CSharp
             var req = (HttpWebRequest)WebRequest.Create(uriBuilder.Uri);
             req.Method = "POST";
             req.UserAgent = "VEO";
+            req.ContentLength = 0; // Mono sends a bodiless POST without Content-Length, which servers refuse (411)
             try
             {
                 var response = (HttpWebResponse)req.GetResponse();
