@@ -48,6 +48,9 @@ namespace VEO
 
         protected virtual void HandleAsync(Session session, Message message) { }
 
+        /// <summary>Serves a request outside the messenger paths (no session); false when not handled.</summary>
+        protected virtual bool HandleOther(HttpListenerContext context) { return false; }
+
         public Session GetSession(Guid clientId)
         {
             lock (sessions)
@@ -82,6 +85,8 @@ namespace VEO
         {
             try
             {
+                if (HandleOther(context))
+                    return;
                 Guid clientId = new Guid(context.Request.Headers["X-Session-Id"]);
                 string path = context.Request.Url.AbsolutePath;
                 Session session;
@@ -190,7 +195,7 @@ namespace VEO
         }
 
         /// <summary>Ends the waiting receive requests, then stops listening.</summary>
-        public void Dispose()
+        public virtual void Dispose()
         {
             stopping = true;
             List<Session> all;

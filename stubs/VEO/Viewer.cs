@@ -1,6 +1,7 @@
 // Stand-in for the VEO viewer (VEO.exe), another program: it answers the add-in's viewer link
 // (ExportUI ViewerClientMessenger) on 127.0.0.1 through the project's own messaging, from a
-// cache folder, user and current project given on its command line.
+// cache folder, user and current project given on its command line. "VEO.exe server ..." plays the
+// VEO server instead (Server.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -72,10 +73,16 @@ namespace VEO
         }
 
         /// <summary>
-        /// VEO.exe [--port N] [--cache DIR] [--user NAME [--user-id GUID] [--firm-id GUID]] [--project GUID]
+        /// VEO.exe [--port N] [--cache DIR] [--user NAME [--user-id GUID] [--firm-id GUID]] [--project GUID];
+        /// VEO.exe server ... plays the VEO server (Server.Run)
         /// </summary>
         public static void Main(string[] args)
         {
+            if (args.Length > 0 && args[0] == "server")
+            {
+                Server.Run(args);
+                return;
+            }
             Dictionary<string, string> options = new Dictionary<string, string>();
             for (int i = 0; i + 1 < args.Length; i += 2)
                 options[args[i]] = args[i + 1];
