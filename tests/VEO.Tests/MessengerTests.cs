@@ -34,7 +34,7 @@ namespace VEO.Tests
             Directory.Delete(folder, true);
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
