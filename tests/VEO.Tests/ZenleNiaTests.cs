@@ -240,8 +240,8 @@ namespace VEO.Tests
         [Fact]
         public void LaunchVEOStartsTheViewerFromTheRegistryLocation()
         {
-            string registry = Path.Combine(Path.GetTempPath(), "veo-registry-" + Guid.NewGuid());
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry); // Mono keeps the machine registry in files
+            string registry = Path.Combine(Path.GetTempPath(), "veo-registry-" + Guid.NewGuid()); // never made: a Location that is gone
+            Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\MITAREL\VEO", false); // Mono keeps the registry in files
             VEOApplication.Init();
             string message = "", box = null;
             ExternalCommandData data = Data(Model());
@@ -274,13 +274,13 @@ namespace VEO.Tests
                 }
                 finally
                 {
-                    viewer.Kill();
+                    if (!viewer.HasExited) viewer.Kill();
                     viewer.WaitForExit();
                 }
             }
             finally
             {
-                Directory.Delete(registry, true);
+                Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\MITAREL\VEO", false);
             }
         }
 
