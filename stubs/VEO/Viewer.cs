@@ -1,7 +1,8 @@
 // Stand-in for the VEO viewer (VEO.exe), another program: it answers the add-in's viewer link
 // (ExportUI ViewerClientMessenger) on 127.0.0.1 through the project's own messaging, from a
-// cache folder, user and current project given on its command line. "VEO.exe server ..." plays the
-// VEO server instead (Server.cs).
+// cache folder, user and current project given on its command line; with a model stream of that
+// cache loaded (--scene) it also answers the remote control's /ExternalRequest (ExternalRequest.cs).
+// "VEO.exe server ..." plays the VEO server instead (Server.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -11,7 +12,7 @@ using Guid = System.Guid;
 
 namespace VEO
 {
-    public class Viewer : MessengerServer
+    public partial class Viewer : MessengerServer
     {
         public readonly string CachePath;   // ends with a separator
         public readonly User User;
@@ -73,7 +74,8 @@ namespace VEO
         }
 
         /// <summary>
-        /// VEO.exe [--port N] [--cache DIR] [--user NAME [--user-id GUID] [--firm-id GUID]] [--project GUID];
+        /// VEO.exe [--port N] [--cache DIR] [--user NAME [--user-id GUID] [--firm-id GUID]] [--project GUID]
+        /// [--scene GUID [--scene-version GUID]] (the model stream loaded, its latest version by default);
         /// VEO.exe server ... plays the VEO server (Server.Run)
         /// </summary>
         public static void Main(string[] args)
@@ -100,6 +102,8 @@ namespace VEO
 
             using (Viewer viewer = new Viewer(port, cache, user.Build(), project))
             {
+                if (options.TryGetValue("--scene", out value))
+                    viewer.LoadScene(new Guid(value), options.TryGetValue("--scene-version", out value) ? new Guid(value) : Guid.Empty);
                 Console.WriteLine("VEO stand-in on port " + port + ", cache " + viewer.CachePath + ", user " + (viewer.IsUserOnline ? viewer.User.UserName : "(none)") + "; Ctrl-C ends it");
                 ManualResetEvent end = new ManualResetEvent(false);
                 Console.CancelKeyPress += (sender, e) => { e.Cancel = true; end.Set(); };
