@@ -94,13 +94,7 @@ namespace CyreDor
 
         public static Matrix CreateFromAxisAngle(Vector3 axis, double angle)
         {
-            Vector3 u = new Vector3(axis);
-            u.Normalize();
-            double c = Math.Cos(angle), s = Math.Sin(angle), t = 1.0 - c;
-            double x = u.X, y = u.Y, z = u.Z;
-            return fromRotation(c + x * x * t, x * y * t - z * s, x * z * t + y * s,
-                                x * y * t + z * s, c + y * y * t, y * z * t - x * s,
-                                x * z * t - y * s, y * z * t + x * s, c + z * z * t);
+            return CreateFromQuaternion(Quaternion.CreateFromAxisAngle(axis, angle));
         }
 
         public static Matrix CreateFromQuaternion(Quaternion q)

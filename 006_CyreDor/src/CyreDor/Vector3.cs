@@ -159,13 +159,9 @@ namespace CyreDor
             double angle = Angle(from, to);
             if (axis.Magnitude() <= 1e-12 * from.Magnitude() * to.Magnitude())
             {
-                // Parallel directions: no turn, or a half turn about any axis normal to from.
+                // Parallel directions (Angle gives 0 or PI): turn about an axis normal to from, which
+                // is Revit's up axis where ShapeGenerator calls this.
                 axis = cross(from, new Vector3(1, 0, 0));
-                if (axis.Magnitude() <= 1e-6 * from.Magnitude())
-                {
-                    axis = cross(from, new Vector3(0, 1, 0));
-                }
-                angle = dot(from, to) < 0.0 ? Math.PI : 0.0;
             }
             return Quaternion.CreateFromAxisAngle(axis, angle);
         }
