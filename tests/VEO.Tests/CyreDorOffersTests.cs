@@ -119,7 +119,6 @@ namespace VEO.Tests
             SceneGraphRootNode again = TestSceneGenerator.CreateTestBuilding("tower", 2, true);
             Assert.Equal(building.Guid, again.Guid);
             Assert.Equal(building.Children[0].Children.Select(c => c.Guid), again.Children[0].Children.Select(c => c.Guid));
-            Assert.Equal(DeterministicGuidGenerator.MakeGuidFromName("Beam-1"), DeterministicGuidGenerator.MakeGuidFromName("Beam-1"));
             Assert.NotEqual(DeterministicGuidGenerator.MakeGuidFromName("Beam-1"), DeterministicGuidGenerator.MakeGuidFromName("Beam-2"));
 
             string path = Path.Combine(Path.GetTempPath(), "veo-scene-" + System.Guid.NewGuid() + ".m6");

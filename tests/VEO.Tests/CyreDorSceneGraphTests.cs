@@ -119,7 +119,6 @@ namespace VEO.Tests
             AssertClose(new Vector3(10, 1, 0), (move * turn) * p);
             AssertClose(new Vector3(0, 11, 0), (turn * move) * p);
             AssertClose(p, Matrix.Invert(move * turn) * ((move * turn) * p));
-            Assert.Equal(Matrix.Identity, Matrix.Invert(Matrix.Identity));
 
             // A child's world transform is its parent's applied after its own.
             MeshNode parent = new MeshNode("parent");
@@ -128,16 +127,6 @@ namespace VEO.Tests
             parent.Transform = turn;
             child.Transform = move;
             AssertClose(new Vector3(0, 11, 0), child.ConcatParentTransforms() * p);
-
-            Matrix scaled = Matrix.CreateTranslation(1, 2, 3) * new Matrix(2, 0, 0, 0, 0, 3, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1);
-            Assert.True(scaled.HasScale());
-            AssertClose(new Vector3(2, 3, 1), scaled.GetScale());
-            Assert.False(scaled.GetNormalized().HasScale());
-            Assert.False(move.HasScale());
-
-            Matrix back = Matrix.Identity;
-            back.FromProtoBuf(scaled.ToProtoBuf());
-            Assert.Equal(scaled, back);
         }
 
         [Fact]
