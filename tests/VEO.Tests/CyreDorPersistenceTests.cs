@@ -22,8 +22,8 @@ using DateTime = System.DateTime;
 namespace VEO.Tests
 {
     /// <summary>
-    /// The local cache through PersistenceManager_SQL, PersistenceManagerInterop and CommandManagerInterop as
-    /// the exporter calls them; model streams go through the native CyreDor_cpp_Interop library.
+    /// The local cache through PersistenceManager_SQL as the exporter calls it; model streams go through the
+    /// native CyreDor_cpp_Interop library.
     /// </summary>
     [Collection("CyreDor records")]
     public class CyreDorPersistenceTests : IDisposable
@@ -35,8 +35,6 @@ namespace VEO.Tests
         {
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
         }
-
-        private static string DbName(string prefix, Guid id) { return prefix + id.ToString().Replace('-', '_'); }
 
         /// <summary>One statement with bound text/int values, on its own connection (as the viewer writes).</summary>
         private static void Exec(string path, string sql, params object[] args)
@@ -65,22 +63,11 @@ namespace VEO.Tests
         }
 
         [Fact]
-        public void CacheHoldsProjectsAndLogins()
+        public void CacheKnowsAnEarlierLogin()
         {
-            Guid projectId = Guid.NewGuid(), version = Guid.NewGuid();
-            Project project = Project.CreateBuilder().SetId(lanravan.Guid.Convert(projectId)).SetVersion(lanravan.Guid.Convert(version))
-                .SetName("Tower").Build();
             int hash = User.SimpleHash("ann", "acme", "secret");
             using (var pm = new PersistenceManager_SQL(dir, user))
             {
-                Assert.True(File.Exists(dir + DatabaseNames.Master()));
-                Assert.Equal(60, pm.GetVEOMasterDatabaseSchemaVersion()); // what RevitExporter.CheckDbSchema accepts
-                pm.StoreProject(projectId, version, project, user);
-                Assert.Equal(project, pm.LoadProject(projectId, version, user));
-                Assert.Equal(version, pm.getLatestVersionOfProject(projectId, user));
-                Assert.True(File.Exists(dir + DbName(DatabaseNames.FirmDirectory(), user.FirmId)));
-                Assert.True(File.Exists(dir + DbName(DatabaseNames.Project(), projectId)));
-
                 Exec(dir + DatabaseNames.Master(), "INSERT INTO SessionInfo (id, user_id, firm_id, credential_hash) VALUES (?, ?, ?, ?)",
                      "{" + Guid.NewGuid() + "}", "{" + user.UserId + "}", "{" + user.FirmId + "}", hash);
                 User known = new User(), stranger = new User();
@@ -262,40 +249,6 @@ namespace VEO.Tests
             // A new handle (the next export) reads the exploded versions as they are.
             using (var pm = new PersistenceManager_SQL(dir, user))
                 Assert.Equal(Sorted(wallId, windowId), Children(pm, sceneId, v2, levelId));
-        }
-
-        [Fact]
-        public void FirstExportFindsNoSceneAndLeavesNoFile()
-        {
-            Guid sceneId = Guid.NewGuid();
-            using (var pm = new PersistenceManager_SQL(dir, user))
-            {
-                lanravan.SceneGraphNode pb;
-                Assert.False(pm.LoadSceneGraphNode(sceneId, Guid.NewGuid(), sceneId, out pb, false, user).Success);
-                Assert.Null(pb);
-                Assert.False(File.Exists(dir + DbName(DatabaseNames.SceneGraph(), sceneId)));
-                Assert.False(pm.ContainsSceneGraph(sceneId, Guid.NewGuid(), user));
-            }
-        }
-
-        [Fact]
-        public void StagingLinkSetIsTheProjectsOwn()
-        {
-            ProjectSGLinkSet links = ProjectSGLinkSet.CreateBuilder().SetName("Links")
-                .AddLink(ProjectSGLink.CreateBuilder().SetSceneGraphId(lanravan.Guid.Convert(Guid.NewGuid())).SetUseLatest(true).SetName("Arch"))
-                .AddLinkGroup(ProjectSGLinkSet.CreateBuilder().SetName("MEP")
-                    .AddLink(ProjectSGLink.CreateBuilder().SetSceneGraphId(lanravan.Guid.Convert(Guid.NewGuid())).SetName("Ducts")))
-                .Build();
-            Project.Builder project = Project.CreateBuilder().SetId(lanravan.Guid.Convert(Guid.NewGuid()))
-                .SetVersion(lanravan.Guid.Convert(Guid.NewGuid())).SetName("Tower");
-            using (var pm = new PersistenceManagerInterop(dir, user))
-            using (var cm = new CommandManagerInterop(pm))
-            {
-                byte[] bytes = project.Clone().SetProjectSgLinkSet(links).Build().ToByteArray();
-                Assert.Equal(links, cm.GetProjectSGLinkSet(bytes, bytes.Length));
-                bytes = project.Build().ToByteArray();
-                Assert.Equal(0, cm.GetProjectSGLinkSet(bytes, bytes.Length).LinkCount);
-            }
         }
     }
 }

@@ -83,7 +83,6 @@ typedef struct { uint8_t *b; size_t n, cap; } pb_buf;
 int pb_next(pb_rd *r, pb_fld *f);          /* 1 field read, 0 end, -1 malformed */
 bool pb_find(const uint8_t *msg, size_t len, int num, pb_fld *f); /* last occurrence of a field */
 void pb_put(pb_buf *o, const void *p, size_t n);
-void pb_varint(pb_buf *o, uint64_t v);
 void pb_lenfield(pb_buf *o, int num, const void *p, size_t n);
 void pb_varfield(pb_buf *o, int num, uint64_t v);
 bool pb_copy_except(pb_buf *o, const uint8_t *msg, size_t len, int skip1, int skip2);
@@ -105,9 +104,8 @@ typedef struct cd_pm {
     bool has_node;
     bool versioned;             /* setRecordTableVersioningPolicy */
 } cd_pm;
-typedef struct cd_cm { cd_pm *pm; cd_guid user, firm; pb_buf staging; } cd_cm;
-sqlite3 *scene_db(cd_pm *pm, const char *scene);  /* opens an existing scene file, never creates one */
-/* Master (id NULL), firm and project files, opened or created with C#'s tables (cachedb.c). */
+typedef struct cd_cm { cd_pm *pm; pb_buf staging; } cd_cm;
+/* Master (id NULL), firm and project files, opened or created with C#'s tables; scene files opened, never created (cachedb.c). */
 sqlite3 *cache_db(cd_pm *pm, const char *prefix, const char *id);
 void db_name(char out[64], const char *prefix, const char *id);
 bool tx_begin(sqlite3 *db);          /* BEGIN IMMEDIATE */
@@ -119,6 +117,10 @@ bool resp_get(cd_guid id, uint8_t *out);
 void resp_drop(cd_guid id);
 sqlite3_stmt *sql(sqlite3 *db, const char *text, const char *fmt, ...); /* fmt: t text, s text+len (NULL: null), b blob+len, i int64, n null */
 bool sql_run(sqlite3 *db, const char *text, const char *fmt, ...);
+bool sql_has(sqlite3 *db, const char *text, const char *fmt, ...);   /* the statement finds a row */
+#define Q_PARENT_OF "SELECT parent_id FROM SceneGraphNode_Parent WHERE id = ? AND version = ?"
+cd_id *children(sqlite3 *db, const char *id, const char *version, int *n); /* child ids in insertion order */
+bool newest_node(sqlite3 *db, const char *id, cd_id *ch, int nc, pb_buf *o); /* appends the node's newest row along ch */
 int chain(sqlite3 *db, const char *scene, const char *version, cd_id **out, int *first_done);
 bool explode(cd_pm *pm, const char *scene, const char *version);
 

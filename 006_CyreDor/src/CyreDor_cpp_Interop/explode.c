@@ -28,8 +28,8 @@ typedef struct {
 } ctx;
 
 #define Q_REPLACE_NODE "REPLACE INTO SceneGraphNode (id, version, protobuf_bytes, name, meshDataId, minX, minY, minZ, maxX, maxY, maxZ, is_pm_root) VALUES (:id, :version, :protobuf_bytes, :name, :meshDataId, :minX, :minY, :minZ, :maxX, :maxY, :maxZ, :is_pm_root)"
-#define Q_PARENT_OF "SELECT parent_id FROM SceneGraphNode_Parent WHERE id = ? AND version = ?"
-#define Q_CHILDREN "SELECT child_id FROM SceneGraphNode_Child WHERE id = :id AND version = :version"
+#define Q_ADD_PARENT "REPLACE INTO SceneGraphNode_Parent (id, version, parent_id) VALUES (:id, :version, :parent_id)"
+#define Q_PROPS_OF "SELECT property_id FROM ObjectProperty WHERE object_id = :object_id AND version = :version"
 #define Q_ADD_PROP "REPLACE INTO ObjectProperty (object_id, version, property_id) VALUES (:object_id, :version, :property_id)"
 #define Q_DEL_PROP "DELETE FROM ObjectProperty WHERE object_id = :object_id AND version = :version AND property_id = :property_id"
 
@@ -138,14 +138,10 @@ static bool load_root(ctx *c)
 {
     if (c->root_loaded) return true;
     c->root_loaded = true;
-    for (int i = 0; i < c->nprev; i++) {
-        sqlite3_stmt *st = sql(c->db, "SELECT id, protobuf_bytes FROM SceneGraphNode WHERE id = :id AND version = :version", "tt", c->s, c->prev[i]);
-        bool ok = true, found = st && sqlite3_step(st) == SQLITE_ROW;
-        if (found) ok = split_root(c, sqlite3_column_blob(st, 1), (size_t)sqlite3_column_bytes(st, 1));
-        sqlite3_finalize(st);
-        if (found) return ok;
-    }
-    return true;
+    pb_buf b = {0};
+    bool ok = !newest_node(c->db, c->s, c->prev, c->nprev, &b) || split_root(c, b.b, b.n);
+    free(b.b);
+    return ok;
 }
 
 /* One SceneGraphNode row (and its Revit id); bytes are the node without children. */
@@ -212,16 +208,13 @@ static bool start_snapshot(ctx *c)
     if (c->snap) return true;
     c->snap = true;
     for (int i = 0; i < c->nprev; i++) {
-        sqlite3_stmt *st = sql(c->db, Q_PARENT_OF, "tt", c->s, c->prev[i]);
-        bool found = st && sqlite3_step(st) == SQLITE_ROW;
-        sqlite3_finalize(st);
-        if (!found) continue;
+        if (!sql_has(c->db, Q_PARENT_OF, "tt", c->s, c->prev[i])) continue;
         if (!sql_run(c->db, "INSERT INTO SceneGraphNode_Parent (id, version, parent_id) SELECT id, ?, parent_id FROM SceneGraphNode_Parent WHERE version = ?", "tt", c->v, c->prev[i]) ||
             !sql_run(c->db, "INSERT INTO SceneGraphNode_Child (id, version, child_id) SELECT id, ?, child_id FROM SceneGraphNode_Child WHERE version = ? ORDER BY rowid", "tt", c->v, c->prev[i]))
             return false;
         break;
     }
-    return sql_run(c->db, "REPLACE INTO SceneGraphNode_Parent (id, version, parent_id) VALUES (:id, :version, :parent_id)", "ttt", c->s, c->v, EMPTY_ID);
+    return sql_run(c->db, Q_ADD_PARENT, "ttt", c->s, c->v, EMPTY_ID);
 }
 
 static bool clear_snapshot(ctx *c)
@@ -238,7 +231,7 @@ static bool flatten(ctx *c, const uint8_t *m, size_t n, const char *parent)
     pb_fld f;
     pb_rd r = { m, m + n };
     if (!pb_guid_field(m, n, SGN_GUID, id) || !put_node(c, id, m, n) ||
-        !sql_run(c->db, "REPLACE INTO SceneGraphNode_Parent (id, version, parent_id) VALUES (:id, :version, :parent_id)", "ttt", id, c->v, parent) ||
+        !sql_run(c->db, Q_ADD_PARENT, "ttt", id, c->v, parent) ||
         !sql_run(c->db, "REPLACE INTO SceneGraphNode_Child (id, version, child_id) VALUES (:id, :version, :child_id)", "ttt", parent, c->v, id))
         return false;
     while (pb_next(&r, &f) > 0)
@@ -248,14 +241,9 @@ static bool flatten(ctx *c, const uint8_t *m, size_t n, const char *parent)
 
 static bool drop_subtree(ctx *c, const char *id)
 {
-    cd_id *kids = NULL; int nk = 0;
+    int nk;
+    cd_id *kids = children(c->db, id, c->v, &nk);
     bool ok = true;
-    sqlite3_stmt *st = sql(c->db, Q_CHILDREN, "tt", id, c->v);
-    while (st && sqlite3_step(st) == SQLITE_ROW) {
-        kids = realloc(kids, sizeof(cd_id) * (nk + 1));
-        snprintf(kids[nk++], sizeof(cd_id), "%s", (const char *)sqlite3_column_text(st, 0));
-    }
-    sqlite3_finalize(st);
     for (int i = 0; i < nk && ok; i++) ok = drop_subtree(c, kids[i]);
     free(kids);
     return ok && sql_run(c->db, "DELETE FROM SceneGraphNode_Parent WHERE id = :id AND version = :version", "tt", id, c->v) &&
@@ -303,10 +291,7 @@ static bool put_mesh(ctx *c, const uint8_t *m, size_t n)
 /* Gives the object its own property set in this version (a copy of its newest set, or the tombstone). */
 static bool touch_object(ctx *c, const char *obj)
 {
-    const char *has = "SELECT property_id FROM ObjectProperty WHERE object_id = :object_id AND version = :version";
-    sqlite3_stmt *st = sql(c->db, has, "tt", obj, c->v);
-    bool found = st && sqlite3_step(st) == SQLITE_ROW;
-    sqlite3_finalize(st);
+    bool found = sql_has(c->db, Q_PROPS_OF, "tt", obj, c->v);
     for (int i = 0; i < c->nprev && !found; i++) {
         if (!sql_run(c->db, "INSERT INTO ObjectProperty (object_id, version, property_id) SELECT object_id, ?, property_id FROM ObjectProperty WHERE object_id = ? AND version = ?",
                      "ttt", c->v, obj, c->prev[i]))
@@ -318,11 +303,8 @@ static bool touch_object(ctx *c, const char *obj)
 
 static bool remove_property(ctx *c, const char *obj, const char *prop)
 {
-    if (!touch_object(c, obj) || !sql_run(c->db, Q_DEL_PROP, "ttt", obj, c->v, prop)) return false;
-    sqlite3_stmt *st = sql(c->db, "SELECT property_id FROM ObjectProperty WHERE object_id = :object_id AND version = :version", "tt", obj, c->v);
-    bool left = st && sqlite3_step(st) == SQLITE_ROW;
-    sqlite3_finalize(st);
-    return left || sql_run(c->db, Q_ADD_PROP, "ttt", obj, c->v, EMPTY_ID);
+    return touch_object(c, obj) && sql_run(c->db, Q_DEL_PROP, "ttt", obj, c->v, prop) &&
+           (sql_has(c->db, Q_PROPS_OF, "tt", obj, c->v) || sql_run(c->db, Q_ADD_PROP, "ttt", obj, c->v, EMPTY_ID));
 }
 
 /* ADD/UPDATE_OBJECT_PROPERTY: the record's row, the object's set, and the Revit parameter id lookup. */
@@ -380,7 +362,7 @@ static bool apply_diff(ctx *c, const uint8_t *m, size_t n)
     switch (type) {
     case DT_REPLACE_SCENE: {
         pb_rd sr = { x[SGD_SCENE].data, x[SGD_SCENE].data + x[SGD_SCENE].len };
-        if (!clear_snapshot(c) || !sql_run(c->db, "REPLACE INTO SceneGraphNode_Parent (id, version, parent_id) VALUES (:id, :version, :parent_id)", "ttt", c->s, c->v, EMPTY_ID))
+        if (!clear_snapshot(c) || !sql_run(c->db, Q_ADD_PARENT, "ttt", c->s, c->v, EMPTY_ID))
             return false;
         while (pb_next(&sr, &f) > 0)
             if (f.wt == 2 && !(f.num == SG_MESH_REPOSITORY ? put_mesh(c, f.data, f.len) : f.num == SG_ROOT_NODE ? flatten(c, f.data, f.len, EMPTY_ID) : true))
@@ -431,7 +413,7 @@ static bool explode_version(cd_pm *pm, sqlite3 *db, const char *s, cd_id *ch, in
     ctx c = { .db = db, .s = s, .v = ch[0], .prev = ch + 1, .nprev = n - 1 };
     int num[3] = {0};
     if (pm->cb) pm->cb(s, "explode", ch[0]);
-    if (!sql_run(db, "BEGIN IMMEDIATE", "")) return false;
+    if (!tx_begin(db)) return false;
     sqlite3_stmt *st = sql(db, "SELECT num_node_diff_lists, num_mesh_data_diff_lists, num_object_property_diff_lists FROM SceneGraphInfo WHERE id = ? AND version = ?", "tt", s, c.v);
     bool ok = st && sqlite3_step(st) == SQLITE_ROW;
     for (int i = 0; ok && i < 3; i++) num[i] = sqlite3_column_int(st, i);
@@ -439,10 +421,8 @@ static bool explode_version(cd_pm *pm, sqlite3 *db, const char *s, cd_id *ch, in
     ok = ok && clear_snapshot(&c) && sql_run(db, "DELETE FROM ObjectProperty WHERE version = ?", "t", c.v);
     c.snap = false;
     for (int i = 0; ok && i < 3; i++) ok = apply_stream(&c, streams[i], num[i]);
-    ok = ok && (!c.root_dirty || write_root(&c)) &&
-         sql_run(db, "UPDATE SceneGraphInfo SET has_exploded_scene_graph_nodes = 1, has_exploded_mesh_data = 1, has_exploded_object_properties = 1 WHERE id = ? AND version = ?", "tt", s, c.v) &&
-         sql_run(db, "COMMIT", "");
-    if (!ok) sql_run(db, "ROLLBACK", "");
+    ok = tx_end(db, ok && (!c.root_dirty || write_root(&c)) &&
+         sql_run(db, "UPDATE SceneGraphInfo SET has_exploded_scene_graph_nodes = 1, has_exploded_mesh_data = 1, has_exploded_object_properties = 1 WHERE id = ? AND version = ?", "tt", s, c.v));
     free_tags(&c); free(c.root.b); free(c.rd.b);
     return ok;
 }
@@ -454,7 +434,7 @@ bool explode(cd_pm *pm, const char *scene, const char *version)
     snprintf(key, sizeof key, "%s%s", scene, version);
     for (int i = 0; i < pm->nexploded; i++)
         if (!strcmp(pm->exploded[i], key)) return true;
-    sqlite3 *db = scene_db(pm, scene);
+    sqlite3 *db = cache_db(pm, DBNAME_SCENE_GRAPH, scene);
     cd_id *ch;
     int done, n = db ? chain(db, scene, version, &ch, &done) : -1;
     if (n < 0) return false;

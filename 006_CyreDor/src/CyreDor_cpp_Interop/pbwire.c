@@ -56,7 +56,7 @@ void pb_put(pb_buf *o, const void *p, size_t n)
     o->n += n;
 }
 
-void pb_varint(pb_buf *o, uint64_t v)
+static void pb_varint(pb_buf *o, uint64_t v)
 {
     uint8_t t[10]; int n = 0;
     do { t[n++] = (uint8_t)((v & 0x7f) | (v > 0x7f ? 0x80 : 0)); v >>= 7; } while (v);

@@ -9,7 +9,6 @@
 /* Handles alive: C# Dispose runs twice (the wrappers keep the pointer), so delete ignores unknown ones. */
 static pthread_mutex_t live_mu = PTHREAD_MUTEX_INITIALIZER;
 static void **live; static int nlive;
-static char *library_path;
 
 static void live_add(void *p)
 {
@@ -29,12 +28,8 @@ static bool live_take(void *p)
     return found;
 }
 
-/* Linux links libsqlite3 directly, so the path is only kept. */
-API void SetLibraryPath(const uint16_t *path)
-{
-    free(library_path);
-    library_path = utf16_to_utf8(path);
-}
+/* Linux links libsqlite3 directly: no path is needed. */
+API void SetLibraryPath(const uint16_t *path) { (void)path; }
 
 /* No I/O here: C# creates the cache folder only after this call. */
 API cd_pm *createPersistenceManager_SQLiteWithJobProgressReporter(const uint16_t *cacheDirectory, cd_guid userId, cd_guid firmId, cd_progress_cb cb)
@@ -56,12 +51,6 @@ API void deletePersistenceManager(cd_pm *pm)
     if (!live_take(pm)) return;
     for (int i = 0; i < pm->nconns; i++) sqlite3_close(pm->conns[i].db);
     free(pm->conns); free(pm->exploded); free(pm->node.b); free(pm->dir); free(pm);
-}
-
-/* The scene file is opened read-write without create: C# makes the tables only for a file it does not find. */
-sqlite3 *scene_db(cd_pm *pm, const char *scene)
-{
-    return cache_db(pm, DBNAME_SCENE_GRAPH, scene);
 }
 
 static sqlite3_stmt *vsql(sqlite3 *db, const char *text, const char *fmt, va_list ap)
@@ -92,14 +81,52 @@ sqlite3_stmt *sql(sqlite3 *db, const char *text, const char *fmt, ...)
     return st;
 }
 
+/* One step of text: SQLITE_DONE, SQLITE_ROW or an error code. */
+static int vstep(sqlite3 *db, const char *text, const char *fmt, va_list ap)
+{
+    sqlite3_stmt *st = vsql(db, text, fmt, ap);
+    int rc = st ? sqlite3_step(st) : SQLITE_ERROR;
+    sqlite3_finalize(st);
+    return rc;
+}
+
 bool sql_run(sqlite3 *db, const char *text, const char *fmt, ...)
 {
     va_list ap; va_start(ap, fmt);
-    sqlite3_stmt *st = vsql(db, text, fmt, ap);
+    int rc = vstep(db, text, fmt, ap);
     va_end(ap);
-    int rc = st ? sqlite3_step(st) : SQLITE_ERROR;
-    sqlite3_finalize(st);
     return rc == SQLITE_DONE || rc == SQLITE_ROW;
+}
+
+bool sql_has(sqlite3 *db, const char *text, const char *fmt, ...)
+{
+    va_list ap; va_start(ap, fmt);
+    int rc = vstep(db, text, fmt, ap);
+    va_end(ap);
+    return rc == SQLITE_ROW;
+}
+
+cd_id *children(sqlite3 *db, const char *id, const char *version, int *n)
+{
+    cd_id *kids = NULL;
+    sqlite3_stmt *st = sql(db, "SELECT child_id FROM SceneGraphNode_Child WHERE id = :id AND version = :version ORDER BY rowid", "tt", id, version);
+    for (*n = 0; st && sqlite3_step(st) == SQLITE_ROW; (*n)++) {
+        kids = realloc(kids, sizeof *kids * (*n + 1));
+        snprintf(kids[*n], sizeof *kids, "%s", (const char *)sqlite3_column_text(st, 0));
+    }
+    sqlite3_finalize(st);
+    return kids;
+}
+
+bool newest_node(sqlite3 *db, const char *id, cd_id *ch, int nc, pb_buf *o)
+{
+    bool found = false;
+    for (int i = 0; i < nc && !found; i++) {
+        sqlite3_stmt *st = sql(db, "SELECT id, protobuf_bytes FROM SceneGraphNode WHERE id = :id AND version = :version", "tt", id, ch[i]);
+        if ((found = st && sqlite3_step(st) == SQLITE_ROW)) pb_put(o, sqlite3_column_blob(st, 1), (size_t)sqlite3_column_bytes(st, 1));
+        sqlite3_finalize(st);
+    }
+    return found;
 }
 
 /* The revision chain of version, newest to oldest, without Empty; *first_done is the index of the newest
@@ -129,34 +156,13 @@ done:
     return n;
 }
 
-static bool exists(sqlite3 *db, const char *text, const char *a, const char *b)
-{
-    sqlite3_stmt *st = sql(db, text, "tt", a, b);
-    bool r = st && sqlite3_step(st) == SQLITE_ROW;
-    sqlite3_finalize(st);
-    return r;
-}
-
 /* The node's newest row along the chain, with its children at the snapshot version nested in field 9. */
-static bool assemble(sqlite3 *db, const char *id, cd_id *ch, int nc, const char *snap, bool children, pb_buf *o)
+static bool assemble(sqlite3 *db, const char *id, cd_id *ch, int nc, const char *snap, bool deep, pb_buf *o)
 {
-    bool found = false;
-    for (int i = 0; i < nc && !found; i++) {
-        sqlite3_stmt *st = sql(db, "SELECT id, protobuf_bytes FROM SceneGraphNode WHERE id = :id AND version = :version", "tt", id, ch[i]);
-        if (st && sqlite3_step(st) == SQLITE_ROW) {
-            pb_put(o, sqlite3_column_blob(st, 1), (size_t)sqlite3_column_bytes(st, 1));
-            found = true;
-        }
-        sqlite3_finalize(st);
-    }
-    if (!found || !children) return found;
-    cd_id *kids = NULL; int nk = 0;
-    sqlite3_stmt *st = sql(db, "SELECT child_id FROM SceneGraphNode_Child WHERE id = ? AND version = ? ORDER BY rowid", "tt", id, snap);
-    while (st && sqlite3_step(st) == SQLITE_ROW) {
-        kids = realloc(kids, sizeof(cd_id) * (nk + 1));
-        snprintf(kids[nk++], sizeof(cd_id), "%s", (const char *)sqlite3_column_text(st, 0));
-    }
-    sqlite3_finalize(st);
+    bool found = newest_node(db, id, ch, nc, o);
+    if (!found || !deep) return found;
+    int nk;
+    cd_id *kids = children(db, id, snap, &nk);
     for (int i = 0; i < nk && found; i++) {
         pb_buf sub = {0};
         found = assemble(db, kids[i], ch, nc, snap, true, &sub);
@@ -173,12 +179,12 @@ API bool loadSceneGraphNode(cd_pm *pm, cd_guid sceneId, cd_guid sceneVersion, cd
     cd_id s, v, n, *ch = NULL;
     guid_text(sceneId, s); guid_text(sceneVersion, v); guid_text(nodeId, n);
     pm->node.n = 0; pm->has_node = false;
-    sqlite3 *db = scene_db(pm, s);
+    sqlite3 *db = cache_db(pm, DBNAME_SCENE_GRAPH, s);
     if (!db || !explode(pm, s, v)) return false;
     int nc = chain(db, s, v, &ch, NULL), ss = 0;
-    while (ss < nc && !exists(db, "SELECT id FROM SceneGraphNode_Parent WHERE id = ? AND version = ?", s, ch[ss])) ss++;
+    while (ss < nc && !sql_has(db, Q_PARENT_OF, "tt", s, ch[ss])) ss++;
     /* a node is part of the version only when the structure snapshot lists it */
-    bool ok = ss < nc && (!strcmp(n, s) || exists(db, "SELECT id FROM SceneGraphNode_Parent WHERE id = ? AND version = ?", n, ch[ss]))
+    bool ok = ss < nc && (!strcmp(n, s) || sql_has(db, Q_PARENT_OF, "tt", n, ch[ss]))
               && assemble(db, n, ch, nc, ch[ss], includeChildren, &pm->node);
     free(ch);
     pm->has_node = ok;
@@ -209,7 +215,8 @@ API bool explodeObjectPropertiesIfNecessary(cd_pm *pm, cd_guid sceneId, cd_guid 
 API cd_cm *createCommandManager(cd_pm *pm, cd_guid userId, cd_guid firmId)
 {
     cd_cm *cm = calloc(1, sizeof *cm);
-    cm->pm = pm; cm->user = userId; cm->firm = firmId;
+    (void)userId; (void)firmId;
+    cm->pm = pm;
     live_add(cm);
     return cm;
 }
