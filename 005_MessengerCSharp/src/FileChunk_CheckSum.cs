@@ -11,7 +11,6 @@ namespace Messenger_CSharp
         private uint a = 1;
         private uint b = 0;
 
-        [CLSCompliant(false)]
         public uint Value
         {
             get { return (b << 16) | a; }

@@ -32,7 +32,7 @@ namespace VEO
         private readonly Thread acceptThread;
         private readonly Dictionary<Guid, Session> sessions = new Dictionary<Guid, Session>();
         private volatile bool stopping;
-        protected int PollSeconds = 10; // how long a receive request waits for messages
+        private const int PollSeconds = 10; // how long a receive request waits for messages
 
         protected MessengerServer(params string[] prefixes)
         {

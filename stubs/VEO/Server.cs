@@ -46,13 +46,11 @@ namespace VEO
         public readonly List<Record> Records = new List<Record>(); // answered to record queries by table (type id)
         private readonly Dictionary<Session, ServerUser> loggedIn = new Dictionary<Session, ServerUser>();
         private readonly Dictionary<Session, HashSet<Guid>> subscriptions = new Dictionary<Session, HashSet<Guid>>();
-        private readonly int port;
 
         /// <summary>Users of one account share its firm id.</summary>
         public Server(int port, IEnumerable<ServerUser> users, IEnumerable<Guid> projects, string redirectUrl)
             : base(MakeCertificate(port))
         {
-            this.port = port;
             Uri = new Uri("https://127.0.0.1:" + port + "/");
             Certificate = new X509Certificate2(CertificateFile(port, ".cer"));
             Users = users.ToList();
@@ -122,11 +120,7 @@ namespace VEO
             Message.Builder reply = Message.CreateBuilder().SetType(message.Type);
             if (message.Type == Message.Types.MessageType.LOGOUT)
             {
-                lock (loggedIn)
-                {
-                    loggedIn.Remove(session);
-                    subscriptions.Remove(session);
-                }
+                logOut(session);
                 return reply.SetMsgLogout(Msg_Logout.CreateBuilder());
             }
             if (message.Type != Message.Types.MessageType.LOGIN)
@@ -223,14 +217,19 @@ namespace VEO
             return subscribers.Count;
         }
 
-        /// <summary>Logs the session out from the server side.</summary>
-        public void ForceLogout(Session session)
+        private void logOut(Session session)
         {
             lock (loggedIn)
             {
                 loggedIn.Remove(session);
                 subscriptions.Remove(session);
             }
+        }
+
+        /// <summary>Logs the session out from the server side.</summary>
+        public void ForceLogout(Session session)
+        {
+            logOut(session);
             Push(session, Message.CreateBuilder().SetType(Message.Types.MessageType.LOGOUT).SetMessageId(lanravan.Guid.Convert(Guid.NewGuid()))
                 .SetMsgLogout(Msg_Logout.CreateBuilder().SetLogoutForcedByServer(true)).Build());
         }
@@ -238,8 +237,8 @@ namespace VEO
         public override void Dispose()
         {
             base.Dispose();
-            File.Delete(CertificateFile(port, ".cer"));
-            File.Delete(CertificateFile(port, ".pvk"));
+            File.Delete(CertificateFile(Uri.Port, ".cer"));
+            File.Delete(CertificateFile(Uri.Port, ".pvk"));
         }
 
         /// <summary>

@@ -16,9 +16,7 @@ namespace VEO
     {
         public readonly string CachePath;   // ends with a separator
         public readonly User User;
-        public readonly bool IsUserOnline;
         public readonly Guid CurrentProject; // Guid.Empty when none
-        public readonly List<ProjectItemCatalog> Catalogs = new List<ProjectItemCatalog>(); // items it was told about
 
         /// <summary>A user without a name is nobody logged in: empty ids and offline.</summary>
         public Viewer(int port, string cacheFolder, User user, Guid currentProject)
@@ -26,7 +24,6 @@ namespace VEO
         {
             CachePath = Path.GetFullPath(Directory.CreateDirectory(cacheFolder).FullName).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
             User = user;
-            IsUserOnline = user.HasUserName;
             CurrentProject = currentProject;
         }
 
@@ -36,8 +33,6 @@ namespace VEO
             reply.Type = message.Type;
             if (message.Type == Message.Types.MessageType.REVIT_PLUGIN_PERSISTENCE_MANAGER_ITEM_CATALOG)
             {
-                lock (Catalogs)
-                    Catalogs.AddRange(message.MsgPmItemCatalog.Catalog.ProjectCatalogList);
                 reply.Type = Message.Types.MessageType.ACK;
                 reply.MsgAck = Msg_Ack.CreateBuilder().SetSuccess(true).Build();
                 return reply;
@@ -55,7 +50,7 @@ namespace VEO
                 case Msg_RevitPlugin.Types.Subtype.IDENTIFIERS_REQUEST:
                     plugin.Subtype = Msg_RevitPlugin.Types.Subtype.IDENTIFIERS_REPLY;
                     plugin.User = User;
-                    plugin.IsUserOnline = IsUserOnline;
+                    plugin.IsUserOnline = User.HasUserName;
                     break;
                 case Msg_RevitPlugin.Types.Subtype.CURRENT_PROJECT_REQUEST:
                     plugin.Subtype = Msg_RevitPlugin.Types.Subtype.CURRENT_PROJECT_REPLY;
@@ -104,7 +99,7 @@ namespace VEO
             {
                 if (options.TryGetValue("--scene", out value))
                     viewer.LoadScene(new Guid(value), options.TryGetValue("--scene-version", out value) ? new Guid(value) : Guid.Empty);
-                Console.WriteLine("VEO stand-in on port " + port + ", cache " + viewer.CachePath + ", user " + (viewer.IsUserOnline ? viewer.User.UserName : "(none)") + "; Ctrl-C ends it");
+                Console.WriteLine("VEO stand-in on port " + port + ", cache " + viewer.CachePath + ", user " + (viewer.User.HasUserName ? viewer.User.UserName : "(none)") + "; Ctrl-C ends it");
                 ManualResetEvent end = new ManualResetEvent(false);
                 Console.CancelKeyPress += (sender, e) => { e.Cancel = true; end.Set(); };
                 end.WaitOne();

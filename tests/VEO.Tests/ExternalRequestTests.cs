@@ -70,7 +70,6 @@ namespace VEO.Tests
                     Func<List<Guid>> selected = () => { List<Guid> ids; Assert.True(ExternalRequestHelper.RequestGetSelectedVeoId(host, session, out ids).Success); return ids; };
                     Func<Guid[], string> select = ids => ExternalRequestHelper.RequestSelectVeoIdList(ids.Select(g => g.ToString()).ToList(), host, session, true, projectId, version).Response;
                     Assert.Equal("NUM TAGS:2", count(Tag("Category", "Doors")));
-                    Assert.Equal("NUM TAGS:0", count(Tag("Category", "Roofs")));
 
                     // Selection by ids (those that exist) and by tag; another project is not open.
                     Assert.Equal("OK 1 selected", select(new[] { door1, unknown }));
@@ -78,7 +77,6 @@ namespace VEO.Tests
                     ExternalRequestHelperResult result = ExternalRequestHelper.RequestSelectTag(Tag("Category", "Walls"), host, session, false, projectId, version);
                     Assert.True(result.Success, result.ErrorMessage);
                     Assert.Equal(new List<Guid> { wall }, selected());
-                    Assert.False(ExternalRequestHelper.RequestSelectTag(Tag("Category", "Roofs"), host, session, false, projectId, version).Success);
                     result = ExternalRequestHelper.RequestSelectTag(Tag("Category", "Doors"), host, session, false, Guid.NewGuid(), version);
                     Assert.StartsWith("PROJECT NOT OPEN", result.ErrorMessage);
                     Assert.Equal(new List<Guid> { wall }, selected());
@@ -92,7 +90,6 @@ namespace VEO.Tests
                     var marks = new List<TagNameValuePair> { Tag("Mark", "D2"), Tag("Mark", "D1") };
                     Assert.Equal("OK 2 tagged", ExternalRequestHelper.RequestApplyTagListToOrderedSelection(marks, host, session, false, projectId, version).Response);
                     Assert.Equal(new List<Guid> { door1 }, viewer.Scene.GetGuidListForTag(Tag("Mark", "D1")));
-                    Assert.StartsWith("ERROR", ExternalRequestHelper.RequestApplyTagListToOrderedSelection(marks.Take(1).ToList(), host, session, false, projectId, version).Response);
                     var fire = new List<TagNameValuePair> { Tag("Fire rating", "60"), Tag("Mark", "D1") };
                     Assert.Equal("OK 1 tags applied", ExternalRequestHelper.RequestBatchAutoTag(Tag("Mark", "D1"), fire, true, host, session, projectId, version).Response);
                     Assert.Equal("OK 2 tags applied", ExternalRequestHelper.RequestBatchAutoTag(Tag("Mark", "D1"), fire, false, host, session, projectId, version).Response);

@@ -72,18 +72,6 @@ namespace VEO.Tests
                 Assert.Equal(Message.Types.MessageStatus.MESSAGE_COMPLETE, reply.Status);
                 Assert.Equal(Msg_RevitPlugin.Types.Subtype.CACHE_PATH_REPLY, reply.MsgRevitPlugin.Subtype);
                 Assert.Equal(Path.Combine(folder, "cache") + Path.DirectorySeparatorChar, reply.MsgRevitPlugin.CachePath);
-
-                PersistenceManagerItem item = PersistenceManagerItem.CreateBuilder().SetType(PersistenceManagerItem.Types.ItemType.SCENE_GRAPH_DIFF_LIST).SetId(lanravan.Guid.Convert(Guid.NewGuid())).Build();
-                Message catalog = Message.CreateBuilder().SetType(Message.Types.MessageType.REVIT_PLUGIN_PERSISTENCE_MANAGER_ITEM_CATALOG)
-                    .SetMessageId(lanravan.Guid.Convert(Guid.Empty))
-                    .SetMsgPmItemCatalog(Msg_PersistenceManagerItemCatalog.CreateBuilder().SetUser(viewer.User)
-                        .SetCatalog(PersistenceManagerItemCatalog.CreateBuilder().SetId(lanravan.Guid.Convert(Guid.NewGuid()))
-                            .AddProjectCatalog(ProjectItemCatalog.CreateBuilder().SetProjectId(lanravan.Guid.Convert(Guid.NewGuid())).AddItem(item))))
-                    .Build();
-                messenger.SendSynchronousMessage(session, catalog, ref reply);
-                Assert.Equal(Message.Types.MessageType.ACK, reply.Type);
-                Assert.True(reply.MsgAck.Success);
-                Assert.Equal(item, viewer.Catalogs.Single().ItemList.Single());
             }
             finally
             {
