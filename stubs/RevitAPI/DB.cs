@@ -36,10 +36,8 @@ namespace Autodesk.Revit.DB
         readonly Dictionary<ElementId, Element> byId = new Dictionary<ElementId, Element>();
         readonly Guid episode = Guid.NewGuid();
         readonly ModelPath centralModelPath = new ModelPath();
-        internal readonly List<Workset> worksets = new List<Workset>();
         internal readonly SelElementSet selection = new SelElementSet();
         int lastId;
-        string title;
 
         public Document()
         {
@@ -49,8 +47,7 @@ namespace Autodesk.Revit.DB
         }
 
         public string PathName { get; set; } = "";
-        /// <summary>The file name without extension unless set.</summary>
-        public string Title { get => title ?? Path.GetFileNameWithoutExtension(PathName); set => title = value; }
+        public string Title => Path.GetFileNameWithoutExtension(PathName);
         public bool IsReadOnly { get; set; }
         public bool IsReadOnlyFile { get; set; }
         public bool IsWorkshared { get; set; }
@@ -66,8 +63,7 @@ namespace Autodesk.Revit.DB
         public Element GetElement(ElementId id) => id != null && byId.TryGetValue(id, out var e) ? e : null;
         public ICollection<ElementId> Delete(ElementId elementId)
         {
-            if (!byId.TryGetValue(elementId, out var e)) throw new ArgumentException("The element is not in the document.");
-            elements.Remove(e);
+            elements.Remove(byId[elementId]);
             byId.Remove(elementId);
             return new List<ElementId> { elementId };
         }
@@ -146,11 +142,7 @@ namespace Autodesk.Revit.DB
             => Parameters.Cast<Parameter>().FirstOrDefault(p => p.Definition is InternalDefinition d && d.BuiltInParameter == parameterId);
 
         public Entity GetEntity(Schema schema) => entities.TryGetValue(schema.GUID, out var e) ? new Entity(e) : new Entity();
-        public void SetEntity(Entity entity)
-        {
-            if (entity.Schema == null) throw new ArgumentException("The entity has no schema.");
-            entities[entity.Schema.GUID] = new Entity(entity);
-        }
+        public void SetEntity(Entity entity) => entities[entity.Schema.GUID] = new Entity(entity);
     }
 
     public class ElementType : Element { public ElementType(Document document) : base(document) { } }
@@ -214,26 +206,11 @@ namespace Autodesk.Revit.DB
         public double Elevation { get; }
         public double Angle { get; }
     }
-    /// <summary>
-    /// Holds the shared position of the internal origin; a point's position is the point rotated
-    /// by Angle about Z and then moved by the origin's position.
-    /// </summary>
+    /// <summary>A location whose shared coordinates are the internal ones (Revit's default).</summary>
     public class ProjectLocation : Element
     {
-        ProjectPosition origin = new ProjectPosition(0, 0, 0, 0);
         public ProjectLocation(Document document) : base(document) { }
-        public ProjectPosition get_ProjectPosition(XYZ point)
-        {
-            double c = Math.Cos(origin.Angle), s = Math.Sin(origin.Angle);
-            return new ProjectPosition(origin.EastWest + point.X * c - point.Y * s, origin.NorthSouth + point.X * s + point.Y * c,
-                origin.Elevation + point.Z, origin.Angle);
-        }
-        public void set_ProjectPosition(XYZ point, ProjectPosition position)
-        {
-            double c = Math.Cos(position.Angle), s = Math.Sin(position.Angle);
-            origin = new ProjectPosition(position.EastWest - (point.X * c - point.Y * s), position.NorthSouth - (point.X * s + point.Y * c),
-                position.Elevation - point.Z, position.Angle);
-        }
+        public ProjectPosition get_ProjectPosition(XYZ point) => new ProjectPosition(point.X, point.Y, point.Z, 0);
     }
 
     public class WorksetId
@@ -243,21 +220,15 @@ namespace Autodesk.Revit.DB
     }
     public class Workset
     {
-        Workset(WorksetId id, string name) { Id = id; Name = name; }
+        Workset() { }
         public WorksetId Id { get; }
         public string Name { get; }
-        public static Workset Create(Document document, string name)
-        {
-            var workset = new Workset(new WorksetId(document.worksets.Count), name);
-            document.worksets.Add(workset);
-            return workset;
-        }
     }
+    /// <summary>The models built here are not workshared: they have no worksets.</summary>
     public class FilteredWorksetCollector : IEnumerable<Workset>
     {
-        readonly Document document;
-        public FilteredWorksetCollector(Document document) { this.document = document; }
-        public IEnumerator<Workset> GetEnumerator() => document.worksets.GetEnumerator();
+        public FilteredWorksetCollector(Document document) { }
+        public IEnumerator<Workset> GetEnumerator() => Enumerable.Empty<Workset>().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
@@ -333,7 +304,6 @@ namespace Autodesk.Revit.DB
         public bool IsEmpty => items.Count == 0;
         public bool Insert(Element element) { if (Contains(element)) return false; items.Add(element); return true; }
         public bool Contains(Element element) => items.Contains(element);
-        public void Clear() => items.Clear();
         public ElementSetIterator ForwardIterator() => new ElementSetIterator(items);
         public IEnumerator GetEnumerator() => items.GetEnumerator();
     }
@@ -457,25 +427,14 @@ namespace Autodesk.Revit.DB
     public class Transaction : IDisposable
     {
         TransactionStatus status = TransactionStatus.Uninitialized;
-        string name;
         public Transaction(Document document) { }
-        public Transaction(Document document, string name) { this.name = name; }
-        public TransactionStatus Start() => Start(name);
-        public TransactionStatus Start(string transactionName)
-        {
-            if (status != TransactionStatus.Uninitialized) throw new InvalidOperationException("The transaction has already been started.");
-            name = transactionName;
-            return status = TransactionStatus.Started;
-        }
-        public TransactionStatus Commit() => End(TransactionStatus.Committed);
-        public TransactionStatus RollBack() => End(TransactionStatus.RolledBack);
+        public Transaction(Document document, string name) { }
+        public TransactionStatus Start() => status = TransactionStatus.Started;
+        public TransactionStatus Start(string transactionName) => Start();
+        public TransactionStatus Commit() => status = TransactionStatus.Committed;
+        public TransactionStatus RollBack() => status = TransactionStatus.RolledBack;
         public bool HasStarted() => status != TransactionStatus.Uninitialized;
         public bool HasEnded() => status == TransactionStatus.Committed || status == TransactionStatus.RolledBack;
-        public void Dispose() { if (status == TransactionStatus.Started) RollBack(); }
-        TransactionStatus End(TransactionStatus end)
-        {
-            if (status != TransactionStatus.Started) throw new InvalidOperationException("The transaction has not been started or has ended.");
-            return status = end;
-        }
+        public void Dispose() { }
     }
 }

@@ -13,13 +13,13 @@ namespace Autodesk.Revit.DB.Structure
         public double BarDiameter { get; set; }
     }
 
-    /// <summary>A rebar set: GetBendData, GetDistributionPath and GetCenterlineCurves give the data it was built with.</summary>
-    public class Rebar : Element
+    /// <summary>The bars of Rebar and RebarInSystem (the stand-in's own base): GetBendData, GetDistributionPath and GetCenterlineCurves give the data they were built with.</summary>
+    public abstract class RebarBars : Element
     {
         readonly RebarBendData bendData;
         readonly Curve distributionPath;
         readonly IList<Curve> centerlineCurves;
-        public Rebar(Document document, RebarBendData bendData, Curve distributionPath, IList<Curve> centerlineCurves) : base(document)
+        internal RebarBars(Document document, RebarBendData bendData, Curve distributionPath, IList<Curve> centerlineCurves) : base(document)
         {
             this.bendData = bendData; this.distributionPath = distributionPath; this.centerlineCurves = centerlineCurves;
         }
@@ -28,22 +28,17 @@ namespace Autodesk.Revit.DB.Structure
         public Curve GetDistributionPath() => distributionPath;
         public IList<Curve> GetCenterlineCurves(bool adjustForSelfIntersection, bool suppressHooks, bool suppressBendRadius) => centerlineCurves.ToList();
     }
+    public class Rebar : RebarBars
+    {
+        public Rebar(Document document, RebarBendData bendData, Curve distributionPath, IList<Curve> centerlineCurves) : base(document, bendData, distributionPath, centerlineCurves) { }
+    }
 
     /// <summary>Rebar of an area or path reinforcement (SystemId).</summary>
-    public class RebarInSystem : Element
+    public class RebarInSystem : RebarBars
     {
-        readonly RebarBendData bendData;
-        readonly Curve distributionPath;
-        readonly IList<Curve> centerlineCurves;
-        public RebarInSystem(Document document, ElementId systemId, RebarBendData bendData, Curve distributionPath, IList<Curve> centerlineCurves) : base(document)
-        {
-            SystemId = systemId; this.bendData = bendData; this.distributionPath = distributionPath; this.centerlineCurves = centerlineCurves;
-        }
+        public RebarInSystem(Document document, ElementId systemId, RebarBendData bendData, Curve distributionPath, IList<Curve> centerlineCurves)
+            : base(document, bendData, distributionPath, centerlineCurves) { SystemId = systemId; }
         public ElementId SystemId { get; }
-        public int NumberOfBarPositions { get; set; } = 1;
-        public RebarBendData GetBendData() => bendData;
-        public Curve GetDistributionPath() => distributionPath;
-        public IList<Curve> GetCenterlineCurves(bool adjustForSelfIntersection, bool suppressHooks, bool suppressBendRadius) => centerlineCurves.ToList();
         internal static IList<ElementId> IdsOfSystem(Element system)
             => system.Document.Elements.OfType<RebarInSystem>().Where(r => r.SystemId == system.Id).Select(r => r.Id).ToList();
     }
@@ -94,16 +89,15 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
     {
         readonly Schema schema;
         public SchemaBuilder(Guid guid) { schema = new Schema(guid); }
-        public SchemaBuilder SetReadAccessLevel(AccessLevel readAccessLevel) { schema.ReadAccessLevel = readAccessLevel; return this; }
-        public SchemaBuilder SetWriteAccessLevel(AccessLevel writeAccessLevel) { schema.WriteAccessLevel = writeAccessLevel; return this; }
-        public SchemaBuilder SetVendorId(string vendorId) { schema.VendorId = vendorId; return this; }
-        public SchemaBuilder SetApplicationGUID(Guid applicationGUID) { schema.ApplicationGUID = applicationGUID; return this; }
-        public SchemaBuilder SetSchemaName(string schemaName) { schema.SchemaName = schemaName; return this; }
+        public SchemaBuilder SetReadAccessLevel(AccessLevel readAccessLevel) => this;
+        public SchemaBuilder SetWriteAccessLevel(AccessLevel writeAccessLevel) => this;
+        public SchemaBuilder SetVendorId(string vendorId) => this;
+        public SchemaBuilder SetApplicationGUID(Guid applicationGUID) => this;
+        public SchemaBuilder SetSchemaName(string schemaName) => this;
         public FieldBuilder AddSimpleField(string fieldName, Type fieldType)
         {
-            var field = new Field(fieldName, fieldType);
-            schema.fields.Add(field);
-            return new FieldBuilder(field);
+            schema.fields.Add(new Field(fieldName));
+            return new FieldBuilder();
         }
         public Schema Finish()
         {
@@ -116,9 +110,8 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
     }
     public class FieldBuilder
     {
-        readonly Field field;
-        internal FieldBuilder(Field field) { this.field = field; }
-        public FieldBuilder SetDocumentation(string documentation) { field.Documentation = documentation; return this; }
+        internal FieldBuilder() { }
+        public FieldBuilder SetDocumentation(string documentation) => this;
     }
     public class Schema
     {
@@ -126,19 +119,12 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         internal readonly List<Field> fields = new List<Field>();
         internal Schema(Guid guid) { GUID = guid; }
         public Guid GUID { get; }
-        public string SchemaName { get; internal set; }
-        public string VendorId { get; internal set; }
-        public Guid ApplicationGUID { get; internal set; }
-        public AccessLevel ReadAccessLevel { get; internal set; }
-        public AccessLevel WriteAccessLevel { get; internal set; }
         public Field GetField(string fieldName) => fields.FirstOrDefault(f => f.FieldName == fieldName);
     }
     public class Field
     {
-        internal Field(string fieldName, Type valueType) { FieldName = fieldName; ValueType = valueType; }
+        internal Field(string fieldName) { FieldName = fieldName; }
         public string FieldName { get; }
-        public Type ValueType { get; }
-        public string Documentation { get; internal set; }
     }
     /// <summary>Field values of one schema; a field never set reads as its type's default.</summary>
     public class Entity

@@ -1,7 +1,7 @@
 // Stand-in for Revit's API (Autodesk.Revit.DB geometry), the API of Revit, a host program these
 // machines lack. Geometry is plain data built by the test: a solid is its faces, a face gives the
-// mesh it was built with, an instance holds its symbol geometry and transform. Point and transform
-// math and the tessellation of lines and arcs are computed.
+// mesh it was built with, an instance holds its symbol geometry and transform. Transforms are
+// applied and composed, and a line tessellates to its end points.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,11 +17,7 @@ namespace Autodesk.Revit.DB
         public double Z { get; }
         public static XYZ Zero => new XYZ(0, 0, 0);
         public static XYZ operator +(XYZ a, XYZ b) => new XYZ(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
-        public static XYZ operator -(XYZ a, XYZ b) => new XYZ(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
         public static XYZ operator *(XYZ a, double s) => new XYZ(a.X * s, a.Y * s, a.Z * s);
-        public static XYZ operator *(double s, XYZ a) => a * s;
-        public double DotProduct(XYZ source) => X * source.X + Y * source.Y + Z * source.Z;
-        public XYZ CrossProduct(XYZ source) => new XYZ(Y * source.Z - Z * source.Y, Z * source.X - X * source.Z, X * source.Y - Y * source.X);
         public override string ToString() => "(" + X + ", " + Y + ", " + Z + ")";
     }
 
@@ -41,18 +37,6 @@ namespace Autodesk.Revit.DB
         /// <summary>this * right: right is applied first.</summary>
         public Transform Multiply(Transform right)
             => new Transform(OfPoint(right.Origin), OfVector(right.BasisX), OfVector(right.BasisY), OfVector(right.BasisZ));
-        public Transform Inverse
-        {
-            get
-            {
-                XYZ a = BasisY.CrossProduct(BasisZ), b = BasisZ.CrossProduct(BasisX), c = BasisX.CrossProduct(BasisY);
-                double det = BasisX.DotProduct(a);
-                if (Math.Abs(det) < 1e-12) throw new InvalidOperationException("The transform is not invertible.");
-                var inverse = new Transform(XYZ.Zero, new XYZ(a.X, b.X, c.X) * (1 / det), new XYZ(a.Y, b.Y, c.Y) * (1 / det), new XYZ(a.Z, b.Z, c.Z) * (1 / det));
-                inverse.Origin = inverse.OfVector(Origin) * -1;
-                return inverse;
-            }
-        }
         static bool Near(XYZ v, double x, double y, double z) => Math.Abs(v.X - x) < 1e-9 && Math.Abs(v.Y - y) < 1e-9 && Math.Abs(v.Z - z) < 1e-9;
     }
 
@@ -117,8 +101,6 @@ namespace Autodesk.Revit.DB
         readonly int[] indices;
         public Mesh(IList<XYZ> vertices, params int[] triangleIndices)
         {
-            if (triangleIndices.Length % 3 != 0 || triangleIndices.Any(i => i < 0 || i >= vertices.Count))
-                throw new ArgumentException("Triangles need three indices of existing vertices each.");
             Vertices = vertices.ToList().AsReadOnly();
             indices = triangleIndices.ToArray();
         }
@@ -145,29 +127,6 @@ namespace Autodesk.Revit.DB
         Line(XYZ start, XYZ end) { this.start = start; this.end = end; }
         public static Line CreateBound(XYZ endpoint1, XYZ endpoint2) => new Line(endpoint1, endpoint2);
         public override IList<XYZ> Tessellate() => new List<XYZ> { start, end };
-    }
-    /// <summary>Points at center + radius * (cos t * xAxis + sin t * yAxis); tessellated in steps of at most 10 degrees.</summary>
-    public class Arc : Curve
-    {
-        readonly XYZ center, xAxis, yAxis;
-        readonly double radius, startAngle, endAngle;
-        Arc(XYZ center, double radius, double startAngle, double endAngle, XYZ xAxis, XYZ yAxis)
-        {
-            this.center = center; this.radius = radius; this.startAngle = startAngle; this.endAngle = endAngle; this.xAxis = xAxis; this.yAxis = yAxis;
-        }
-        public static Arc Create(XYZ center, double radius, double startAngle, double endAngle, XYZ xAxis, XYZ yAxis)
-            => new Arc(center, radius, startAngle, endAngle, xAxis, yAxis);
-        public override IList<XYZ> Tessellate()
-        {
-            int steps = Math.Max(1, (int)Math.Ceiling(Math.Abs(endAngle - startAngle) / (Math.PI / 18)));
-            var points = new List<XYZ>();
-            for (int i = 0; i <= steps; i++)
-            {
-                double t = startAngle + (endAngle - startAngle) * i / steps;
-                points.Add(center + (xAxis * Math.Cos(t) + yAxis * Math.Sin(t)) * radius);
-            }
-            return points;
-        }
     }
     public class CurveArray : IEnumerable
     {

@@ -76,12 +76,11 @@ namespace Autodesk.Revit.DB
     }
 
     public abstract class Binding { }
-    public abstract class ElementBinding : Binding
+    public class InstanceBinding : Binding
     {
-        internal ElementBinding(CategorySet categories) { Categories = categories; }
+        public InstanceBinding(CategorySet categories) { Categories = categories; }
         public CategorySet Categories { get; }
     }
-    public class InstanceBinding : ElementBinding { public InstanceBinding(CategorySet categories) : base(categories) { } }
 
     /// <summary>The document's bound definitions; a definition is bound at most once.</summary>
     public class BindingMap
@@ -197,9 +196,9 @@ namespace Autodesk.Revit.DB
         internal readonly List<ExternalDefinition> items = new List<ExternalDefinition>();
         internal Definitions(DefinitionFile file) { this.file = file; }
         public Definition this[string name] => items.FirstOrDefault(d => d.Name == name);
+        /// <summary>A text parameter (the only type the add-in creates).</summary>
         public Definition Create(string name, ParameterType type)
         {
-            if (type != ParameterType.Text) throw new ArgumentException("The stand-in writes text parameters only.");
             var definition = new ExternalDefinition(Guid.NewGuid(), name, "TEXT");
             items.Add(definition);
             file.Write();

@@ -3,7 +3,6 @@
 // made on it; the selection belongs to the document, so every UIDocument of it sees the same one.
 // PushButton.LargeImage is a WPF ImageSource as in Revit; it is kept in an object field so that
 // the class itself loads where WPF does not (Mono).
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.ApplicationServices;
@@ -48,23 +47,16 @@ namespace Autodesk.Revit.UI
         readonly Dictionary<string, List<RibbonPanel>> tabs = new Dictionary<string, List<RibbonPanel>>();
         public UIControlledApplication(ControlledApplication controlledApplication) { ControlledApplication = controlledApplication; }
         public ControlledApplication ControlledApplication { get; }
-        public void CreateRibbonTab(string tabName)
-        {
-            if (tabs.ContainsKey(tabName)) throw new ArgumentException("A tab named " + tabName + " already exists.");
-            tabs.Add(tabName, new List<RibbonPanel>());
-        }
+        public void CreateRibbonTab(string tabName) => tabs.Add(tabName, new List<RibbonPanel>());
         public RibbonPanel CreateRibbonPanel(string tabName, string panelName)
         {
-            if (!tabs.TryGetValue(tabName, out var panels)) throw new ArgumentException("There is no tab named " + tabName + ".");
-            if (panels.Any(p => p.Name == panelName)) throw new ArgumentException("The tab " + tabName + " already has a panel " + panelName + ".");
             var panel = new RibbonPanel(panelName);
-            panels.Add(panel);
+            tabs[tabName].Add(panel);
             return panel;
         }
         /// <summary>The tabs made so far, for the host to show (Revit's API has no such member).</summary>
         public IEnumerable<string> TabNames => tabs.Keys;
-        public List<RibbonPanel> GetRibbonPanels(string tabName)
-            => tabs.TryGetValue(tabName, out var panels) ? panels.ToList() : throw new ArgumentException("There is no tab named " + tabName + ".");
+        public List<RibbonPanel> GetRibbonPanels(string tabName) => tabs[tabName].ToList();
     }
 
     public class RibbonPanel
@@ -74,7 +66,6 @@ namespace Autodesk.Revit.UI
         public string Name { get; }
         public RibbonItem AddItem(RibbonItemData itemData)
         {
-            if (items.Any(i => i.Name == itemData.Name)) throw new ArgumentException("The panel already has an item " + itemData.Name + ".");
             var item = new PushButton((PushButtonData)itemData);
             items.Add(item);
             return item;
@@ -117,16 +108,12 @@ namespace Autodesk.Revit.UI
 
 namespace Autodesk.Revit.UI.Selection
 {
-    /// <summary>The selection of a document (Elements may be read, changed or replaced).</summary>
+    /// <summary>The selection of a document (its Elements may be changed).</summary>
     public class Selection
     {
         readonly Document document;
         internal Selection(Document document) { this.document = document; }
-        public SelElementSet Elements
-        {
-            get => document.selection;
-            set { document.selection.Clear(); foreach (Element e in value) document.selection.Insert(e); }
-        }
+        public SelElementSet Elements => document.selection;
     }
     public class SelElementSet : ElementSet { internal SelElementSet() { } }
 }

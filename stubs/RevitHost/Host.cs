@@ -32,7 +32,7 @@ namespace RevitHost
                 .Select(a => (type: (string)a.Attribute("Type"), text: (string)a.Element("Text") ?? (string)a.Element("Name"),
                     assembly: Path.Combine(folder, (string)a.Element("Assembly")), className: (string)a.Element("FullClassName"))).ToList();
 
-            var model = new SmallModel(Path.Combine(Path.GetTempPath(), "Small House.rvt"));
+            var model = new SmallModel();
             Console.WriteLine("Model " + model.Document.PathName + ":");
             foreach (Element e in new FilteredElementCollector(model.Document).WhereElementIsNotElementType().Where(e => e.Geometry != null))
                 Console.WriteLine("  " + e.Category.Name + ": " + e.Name + " (" + e.GetType().Name + ") on " + e.Level.Name);
@@ -76,7 +76,7 @@ namespace RevitHost
                 return 2;
             }
             Console.WriteLine("Running " + type.FullName + (command.className != null ? "" : " (a command of the add-in that neither the manifest nor the ribbon made here names)"));
-            var data = new ExternalCommandData { Application = model.UIApplication };
+            var data = model.CommandData;
             string message = "";
             using (AnswerDialogs(box => { Console.WriteLine("  message box \"" + box.Text + "\": " + MessageText(box) + " -> OK"); box.DialogResult = DialogResult.OK; }))
                 if (!Run(type.FullName + ".Execute", () => "Result: " + ((IExternalCommand)Activator.CreateInstance(type)).Execute(data, ref message, new ElementSet()) + (message == "" ? "" : ", message: " + message)))

@@ -1,6 +1,7 @@
 // Plays Revit's part: the small model the host example opens, built with the Revit API stand-in
 // (stubs/RevitAPI) as a Revit document would hold it. The tests of 007_ZenleNia use it too.
 using System;
+using System.IO;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -10,7 +11,8 @@ namespace RevitHost
     /// <summary>
     /// Two levels; two walls (faces of two materials) and a floor with box solids; two desks, family
     /// instances whose symbol geometry holds a mesh and a nested lamp instance; a model line. The
-    /// walls carry parameters of each storage type. Lengths in feet, as in Revit.
+    /// walls carry parameters of each storage type. Lengths in feet, as in Revit. Its file is
+    /// "Small House.rvt" in the temp folder.
     /// </summary>
     public class SmallModel
     {
@@ -25,9 +27,12 @@ namespace RevitHost
         public readonly FamilyInstance Desk1, Desk2;
         public readonly ModelCurve Line;
 
-        public SmallModel(string pathName)
+        /// <summary>The data Revit hands a command run on this model.</summary>
+        public ExternalCommandData CommandData => new ExternalCommandData { Application = UIApplication };
+
+        public SmallModel()
         {
-            Document doc = Document = new Document { PathName = pathName };
+            Document doc = Document = new Document { PathName = Path.Combine(Path.GetTempPath(), "Small House.rvt") };
             Application.Documents.Insert(doc);
             UIApplication = new UIApplication(Application) { ActiveUIDocument = new UIDocument(doc) };
             doc.ActiveView = new View(doc) { Name = "Level 1" };
@@ -86,7 +91,7 @@ namespace RevitHost
         /// <summary>The model's parameters stand for Revit's built-in ones: one id per name (-2, -3, ...), as each of those has its own.</summary>
         static readonly string[] builtIn = { "Function", "Comments", "Room Bounding", "Unconnected Height", "Base Constraint" };
 
-        public static Parameter Param(string name, StorageType type, object value)
+        static Parameter Param(string name, StorageType type, object value)
         {
             var p = new Parameter(new InternalDefinition(name), type) { Id = new ElementId(-2 - Array.IndexOf(builtIn, name)) };
             switch (value)

@@ -24,10 +24,6 @@ namespace VEO.Tests
     [Collection("Revit exporter")] // the exporter keeps its state in statics
     public class ZenleNiaTests
     {
-        private static SmallModel Model() => new SmallModel(Path.Combine(Path.GetTempPath(), "Small House.rvt"));
-
-        private static ExternalCommandData Data(SmallModel m) => new ExternalCommandData { Application = m.UIApplication };
-
         /// <summary>The exporter's state for a first export, as ExportSceneMain and ExportScene set it up.</summary>
         private class Exporter : ExportRevitToM6
         {
@@ -69,13 +65,13 @@ namespace VEO.Tests
         [Fact]
         public void AddParametersBindsBothSharedParametersToEveryCategoryThatAllowsThem()
         {
-            SmallModel m = Model();
+            SmallModel m = new SmallModel();
             m.Application.SharedParametersFilename = "/home/someone/their-parameters.txt";
             string file = Path.Combine(Path.GetDirectoryName(typeof(AddParameters).Assembly.Location), "VEO_SharedParameterFile.txt");
             File.Delete(file);
             string message = "", box = null;
             using (Host.AnswerDialogs(f => { box = Host.MessageText(f); f.DialogResult = WinForms.DialogResult.OK; }))
-                Assert.Equal(Result.Succeeded, new AddParameters().Execute(Data(m), ref message, new ElementSet()));
+                Assert.Equal(Result.Succeeded, new AddParameters().Execute(m.CommandData, ref message, new ElementSet()));
             Assert.StartsWith("All VEO parameters are accessible", box);
             Assert.Equal("/home/someone/their-parameters.txt", m.Application.SharedParametersFilename);
 
@@ -94,7 +90,7 @@ namespace VEO.Tests
         [Fact]
         public void VEOMetaDataKeepsTheIdsOnTheProjectInformation()
         {
-            Document doc = Model().Document;
+            Document doc = new SmallModel().Document;
             var meta = new VEOMetaData();
             Guid scene = Guid.NewGuid(), project = Guid.NewGuid(), version = Guid.NewGuid();
             Assert.Equal(Guid.Empty, meta.GetProjectId(doc));
@@ -113,7 +109,7 @@ namespace VEO.Tests
         [Fact]
         public void CategoryHelperTypesTheModelsElementsByCategory()
         {
-            SmallModel m = Model();
+            SmallModel m = new SmallModel();
             CategoryHelper.Init(m.Document);
             Assert.Equal(PT.Floor_Structural, CategoryHelper.GetPhysicalType(m.Floor));
             Assert.Equal(PT.Furniture, CategoryHelper.GetPhysicalType(m.Desk1));
@@ -128,7 +124,7 @@ namespace VEO.Tests
         [Fact]
         public void ElemToNodeConvertsAWallAFamilyInstanceAndALine()
         {
-            SmallModel m = Model();
+            SmallModel m = new SmallModel();
             SceneGraphRootNode root = Exporter.Start(m.Document);
             Options opt = m.Application.Create.NewGeometryOptions();
 
@@ -186,7 +182,7 @@ namespace VEO.Tests
         [Fact]
         public void ExporterSolidTriangulatesItsFacesIntoOneMeshPerMaterial()
         {
-            SmallModel m = Model();
+            SmallModel m = new SmallModel();
             SceneGraphRootNode root = Exporter.Start(m.Document);
             var nodes = new List<MeshNode>();
             Solid box = SmallModel.Box(new XYZ(0, 0, 0), new XYZ(1, 2, 3), m.Concrete.Id, m.Plaster.Id);
@@ -205,7 +201,7 @@ namespace VEO.Tests
         [Fact]
         public void InstanceManagerSharesTheMeshDataOfIdenticalSymbolGeometry()
         {
-            SmallModel m = Model();
+            SmallModel m = new SmallModel();
             Exporter.Start(m.Document);
             Options opt = m.Application.Create.NewGeometryOptions();
             var lamp1 = (MeshNode)ExportRevitToM6.ElemToNode(m.Desk1, opt).Children[1];
@@ -222,11 +218,9 @@ namespace VEO.Tests
         public void ConvertTransformMovesTheOriginToSceneUnitsAndSplitsOffTheScale()
         {
             ExportRevitToM6.sceneUnitConversionScalar = SceneGraphRootNode.ConvertFeetToMeters(1.0);
-            Transform turned = SmallModel.Move(Transform.Identity, 10, 0, 0);
-            turned.BasisX = new XYZ(0, 1, 0);
-            turned.BasisY = new XYZ(-1, 0, 0);
+            Transform turned = ((GeometryInstance)new SmallModel().Desk2.Geometry.Single()).Transform; // a quarter turn about z, at (15, 8, 0)
             Matrix r = ExportRevitToM6.ConvertTransform(turned, out Vector3 s);
-            Assert.Equal(new double[] { 0, 1, -1, 0, 3.048 }, new[] { r.M11, r.M12, r.M21, r.M22, r.M41 }, new Near());
+            Assert.Equal(new double[] { 0, 1, -1, 0, 15 * 0.3048 }, new[] { r.M11, r.M12, r.M21, r.M22, r.M41 }, new Near());
             Assert.Equal(0.3048, s.X, 9);
 
             Transform doubled = Transform.Identity;
@@ -244,7 +238,7 @@ namespace VEO.Tests
             Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\MITAREL\VEO", false); // Mono keeps the registry in files
             VEOApplication.Init();
             string message = "", box = null;
-            ExternalCommandData data = Data(Model());
+            ExternalCommandData data = new SmallModel().CommandData;
             try
             {
                 Assert.Equal(Result.Failed, new LaunchVEO().Execute(data, ref message, null)); // no key

@@ -235,6 +235,9 @@ namespace ZenleNia.Interop.VEO
                          };
         }
 
+        /// <summary>A WPF message box; kept out of ExportProjectMain's body, which then runs where WPF does not (Mono).</summary>
+        private static void ShowMessage(string text) => System.Windows.MessageBox.Show(text, "VEO Exporter");
+
         private static void DisplayErrorBox(Dictionary<string, PreExportReport> exportReport)
         {
             var output = new StringBuilder();
@@ -451,7 +454,7 @@ namespace ZenleNia.Interop.VEO
                     // column.
                     failedSb.Append(element.Category.Name + "\t\t\t" + element.Name + "\t\t" + id + (missing ? "\t*\n" : "\n"));
                 }
-                System.Windows.MessageBox.Show(failedSb.ToString(), "VEO Exporter");
+                ShowMessage(failedSb.ToString());
             }
             if (failedMeshes.Count > 0)
             {
@@ -461,7 +464,7 @@ namespace ZenleNia.Interop.VEO
                 {
                     failedSb.Append("\t" + failed.Value + "\n");
                 }
-                System.Windows.MessageBox.Show(failedSb.ToString(), "VEO Exporter");
+                ShowMessage(failedSb.ToString());
             }
 
             if (allItemsWrittenToProject.Count > 0)
