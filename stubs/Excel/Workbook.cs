@@ -308,8 +308,6 @@ namespace Microsoft.Office.Interop.Excel
         public string Name => text;
         public object Value => own["Value"];
 
-        internal XlFormatConditionType type;
-        internal string formula;
         Bag interior, font;
         public Interior Interior => interior ?? (interior = new Bag());
         public Font Font => font ?? (font = new Bag());
@@ -321,7 +319,7 @@ namespace Microsoft.Office.Interop.Excel
         readonly List<FormatCondition> list = new List<FormatCondition>();
         public FormatCondition Add(XlFormatConditionType Type, object Operator = null, object Formula1 = null, object Formula2 = null)
         {
-            var c = new Bag { type = Type, formula = (string) Formula1 };
+            var c = new Bag();
             list.Add(c);
             return c;
         }
@@ -421,10 +419,8 @@ namespace Microsoft.Office.Interop.Excel
         public int RGB { get; set; }
         public MsoThemeColorIndex ObjectThemeColor { get; set; }
         public float Brightness { get; set; }
-        internal bool solid;
-        internal MsoPresetTexture? texture;
-        public void Solid() { solid = true; }
-        public void PresetTextured(MsoPresetTexture PresetTexture) { texture = PresetTexture; }
+        public void Solid() { }
+        public void PresetTextured(MsoPresetTexture PresetTexture) { }
     }
 
     public class PivotCacheImpl : PivotCache
@@ -468,7 +464,7 @@ namespace Microsoft.Office.Interop.Excel
             var source = (PivotFieldImpl) Field;
             string name = WorkbookImpl.Given(Caption) ? (string) Caption : "Sum of " + source.Name;
             if (data.Any(d => d.Name == name)) throw new COMException("Data field name taken: " + name);
-            var f = new PivotFieldImpl { table = this, Name = name, column = source.column, function = (XlConsolidationFunction) Function };
+            var f = new PivotFieldImpl { table = this, Name = name, column = source.column };
             f.orientation = XlPivotFieldOrientation.xlDataField;
             data.Add(f);
             return f;
@@ -508,13 +504,11 @@ namespace Microsoft.Office.Interop.Excel
         internal PivotTableImpl table;
         internal int column, order;
         internal XlPivotFieldOrientation orientation;
-        internal XlConsolidationFunction function;
-        object subtotals;
         public string Name { get; set; }
         public string Value { get => Name; set => Name = value; }
         public XlPivotFieldOrientation Orientation { get => orientation; set { orientation = value; order = ++placed; } }
         public int Position => orientation == XlPivotFieldOrientation.xlDataField ? table.data.IndexOf(this) + 1 : table.Of(orientation).IndexOf(this) + 1;
-        public void set_Subtotals(object Index, object RHS) { subtotals = RHS; }
+        public void set_Subtotals(object Index, object RHS) { }
         public Range DataRange => table.DataRangeOf(this);
     }
 }

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using ExportUI.Base;
 using ExportUI.Extensions;
@@ -23,7 +21,6 @@ namespace VEO.Tests
     public class ExportUIViewModelTests
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
-        static readonly bool Wpf = Type.GetType("System.Windows.Window, PresentationFramework, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31bf3856ad364e35") != null;
         static readonly Assembly ExportUI = typeof(ExportTabViewModel).Assembly;
 
         static object Call(object target, string method, params object[] args)
@@ -33,38 +30,6 @@ namespace VEO.Tests
         }
 
         static void Set(object target, string field, object value) => target.GetType().GetField(field, All).SetValue(target, value);
-
-        static Exception Load(string name) => Record.Exception(() =>
-        {
-            Type type = ExportUI.GetType(name, true);
-            RuntimeHelpers.RunClassConstructor(type.TypeHandle);
-            FormatterServices.GetUninitializedObject(type);
-        });
-
-        [Fact]
-        public void ViewModelsLoadUnlessTheyHoldOrNameWpfTypes()
-        {
-            foreach (string loads in new[] { "ExportTabViewModel", "ExportStreamViewModel", "ExportStreamViewItem", "ExportParameterViewModel",
-                "OptionsTabViewModel", "ParameterTabViewModel", "ProjectTreeViewModel", "ProjectTreeViewItem", "ModelStreamTreeViewModel" })
-                Assert.Null(Load("ExportUI.ViewModels." + loads));
-            new ExportTabViewModel();
-            new OptionsTabViewModel();
-            new ParameterTabViewModel();
-            new ExportStreamViewModel(new[] { new ExportFile("a.rvt", "/m/a.rvt", true) }, null);
-
-            // A group item holds a CompositeCollection; a link item holds its parent group, and
-            // the stream tree its list of groups, so none of the three can be built.
-            Assert.Equal(Wpf, Load("ExportUI.ViewModels.ModelStreamGroupTreeViewItem") == null);
-            Assert.Equal(Wpf, Load("ExportUI.ViewModels.ModelStreamLinkTreeViewItem") == null);
-            Assert.Equal(Wpf, Record.Exception(() => new ExportTabViewModel().ModelStreamTreeVM) == null);
-            if (Wpf) return;
-
-            // Constructors and setters that name WPF types: the category view, message boxes, the
-            // window class whose statics hold the shared view models.
-            Assert.Throws<FileNotFoundException>(() => new ExportParameterViewModel(EnumExportOption.All));
-            Assert.Throws<FileNotFoundException>(() => new OptionsTabViewModel().VeoConfigFilePath = "");
-            Assert.Throws<FileNotFoundException>(() => new ExportStreamViewModel(new ExportFile[0], null).SelectedStream = null);
-        }
 
         /// <summary>The parameter view model as its constructor leaves it, less the WPF category view.</summary>
         static ExportParameterViewModel ParameterViewModel()

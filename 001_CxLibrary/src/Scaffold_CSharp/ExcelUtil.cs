@@ -74,7 +74,7 @@ namespace Scaffold_CSharp
         /// <summary>
         /// Writes the records from (row, col): a header row of the fields' display names (those of
         /// the metadata's default UI descriptor), then one row per record of its fields as Excel
-        /// values. Columns holding dates get dateFormat.
+        /// values. Date fields' columns get dateFormat.
         /// </summary>
         public static void populateWorksheet(Worksheet worksheet, RecordMetadata rmd, List<Record> records, int row, int col, string dateFormat)
         {
@@ -84,6 +84,7 @@ namespace Scaffold_CSharp
             foreach (FieldMetadata fmd in rmd.FieldMetadataList)
             {
                 FieldUIDescriptor fuid = Record.GetFUID(rmd.DefaultRuid, fmd);
+                if (fmd.ValueStorageType == FieldMetadata.Types.FieldValueStorageType.TIMESTAMP) dateColumns.Add(rows[0].Count);
                 rows[0].Add(fuid != null && fuid.HasFieldDisplayName ? fuid.FieldDisplayName : Record.GetDefaultFieldDisplayName(rmdId, fmd));
             }
             foreach (Record record in records)
@@ -92,7 +93,6 @@ namespace Scaffold_CSharp
                 foreach (FieldMetadata fmd in rmd.FieldMetadataList)
                 {
                     Field.Builder field = record.GetField(fmd);
-                    if (field != null && Record.GetFieldValueObject(field) is System.DateTime) dateColumns.Add(values.Count);
                     values.Add(field == null ? null : Record.GetFieldValueAsExcelObject(field, Record.GetFUID(rmd.DefaultRuid, fmd)));
                 }
                 rows.Add(values);

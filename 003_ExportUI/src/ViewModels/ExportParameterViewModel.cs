@@ -164,7 +164,7 @@ namespace ExportUI.ViewModels
             set
             {
                 _parameterExportOption = value;
-                // All and Config discard the current selection. Config then reloads it from the
+                // None and Config discard the current selection. Config then reloads it from the
                 // file. Selected keeps the map as it is.
                 switch (_parameterExportOption) {
                     case EnumExportParameters.None:
