@@ -58,7 +58,7 @@ namespace Google.ProtocolBuffers {
 
     public static CodedInputStream CreateInstance(byte[] data) { return new CodedInputStream(new gp.CodedInputStream(data)); }
 
-    /// <summary>Reads a varint length prefix straight from a stream, as written by WriteDelimitedTo.</summary>
+    /// <summary>Reads the varint length prefix of a delimited message straight from a stream.</summary>
     internal static uint ReadRawVarint32(Stream input) {
       uint result = 0;
       for (int shift = 0; shift < 35; shift += 7) {

@@ -58,13 +58,6 @@ namespace Google.ProtocolBuffers {
       WriteTo(new CodedOutputStream(inner));
       inner.Flush();
     }
-
-    public void WriteDelimitedTo(Stream output) {
-      gp.CodedOutputStream inner = new gp.CodedOutputStream(output, true);
-      inner.WriteLength(SerializedSize);
-      WriteTo(new CodedOutputStream(inner));
-      inner.Flush();
-    }
   }
 
   /// <summary>Adds unknown fields, value equality and a readable dump.</summary>

@@ -44,10 +44,6 @@ namespace Google.ProtocolBuffers {
       foreach (byte b in bytes) hash = hash * 31 + b;
       return hash;
     }
-    public static bool operator ==(ByteString a, ByteString b) {
-      return ReferenceEquals(a, b) || (!ReferenceEquals(a, null) && a.Equals(b));
-    }
-    public static bool operator !=(ByteString a, ByteString b) { return !(a == b); }
   }
 
   /// <summary>

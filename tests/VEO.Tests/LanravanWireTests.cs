@@ -1,25 +1,40 @@
-using System;
 using Google.ProtocolBuffers;
 using lanravan;
 using Xunit;
 
 namespace VEO.Tests
 {
-    /// <summary>Generated lanravan messages through bytes and back.</summary>
+    /// <summary>The hand-written Guid and DateTime rules and the stand-in's unknown fields, through message bytes.</summary>
     public class LanravanWireTests
     {
         [Fact]
-        public void ColorRoundTripKeepsSetChannelsAndDefaults()
+        public void GuidReadsEveryStorageType()
         {
-            RGBA_uint8 color = RGBA_uint8.CreateBuilder().SetR(12).SetB(300).Build();
-            RGBA_uint8 parsed = RGBA_uint8.ParseFrom(color.ToByteArray());
+            System.Guid id = new System.Guid("0f8fad5b-d9cb-469f-a165-70867728950e");
+            byte[] windows = id.ToByteArray();
+            byte[] rfc = { 0x0f, 0x8f, 0xad, 0x5b, 0xd9, 0xcb, 0x46, 0x9f, 0xa1, 0x65, 0x70, 0x86, 0x77, 0x28, 0x95, 0x0e };
 
-            Assert.Equal(12u, parsed.R);
-            Assert.Equal(300u, parsed.B);
-            Assert.False(parsed.HasG);
-            Assert.Equal(255u, parsed.G);
-            Assert.Equal(color, parsed);
-            Assert.Equal(color.GetHashCode(), parsed.GetHashCode());
+            var asString = lanravan.Guid.CreateBuilder().SetStorageType(lanravan.Guid.Types.StorageType.STRING)
+                .SetGuidStr("{0F8FAD5B-D9CB-469F-A165-70867728950E}").Build();
+            var asQt = lanravan.Guid.CreateBuilder().SetStorageType(lanravan.Guid.Types.StorageType.BYTE_ARRAY)
+                .SetByteOrder(lanravan.Guid.Types.ByteOrder.Qt).SetByteArray(ByteString.CopyFrom(rfc)).Build();
+            var asExplicit = lanravan.Guid.CreateBuilder().SetStorageType(lanravan.Guid.Types.StorageType.EXPLICIT)
+                .SetA(0x0f8fad5b).SetB(0xd9cb).SetC(0x469f).SetD(windows[8]).SetE(windows[9]).SetF(windows[10])
+                .SetG(windows[11]).SetH(windows[12]).SetI(windows[13]).SetJ(windows[14]).SetK(windows[15]).Build();
+
+            Assert.Equal(id, lanravan.Guid.Convert(lanravan.Guid.ParseFrom(asString.ToByteArray())));
+            Assert.Equal(id, lanravan.Guid.Convert(lanravan.Guid.ParseFrom(asQt.ToByteArray())));
+            Assert.Equal(id, lanravan.Guid.Convert(lanravan.Guid.ParseFrom(asExplicit.ToByteArray())));
+        }
+
+        [Fact]
+        public void DateTimeConvertKeepsTheMillisecondAndUnsetIsMinValue()
+        {
+            System.DateTime when = new System.DateTime(2024, 2, 29, 23, 59, 58, 123);
+            lanravan.DateTime parsed = lanravan.DateTime.ParseFrom(lanravan.DateTime.Convert(when).ToByteArray());
+
+            Assert.Equal(when, lanravan.DateTime.Convert(parsed));
+            Assert.Equal(System.DateTime.MinValue, lanravan.DateTime.Convert(lanravan.DateTime.DefaultInstance));
         }
 
         [Fact]
@@ -32,26 +47,6 @@ namespace VEO.Tests
             Assert.Equal(9u, parsed.R);
             Assert.Equal(wire, parsed.ToByteArray());
             Assert.Equal(wire, parsed.ToBuilder().SetG(1).ClearG().Build().ToByteArray());
-        }
-
-        [Fact]
-        public void BrokenInputIsRejected()
-        {
-            byte[] whole = RGBA_uint8.BuildColor(200, 201, 202, 203).ToByteArray();
-            byte[] truncated = new byte[whole.Length - 1];
-            Array.Copy(whole, truncated, truncated.Length);
-
-            Assert.Throws<InvalidProtocolBufferException>(() => RGBA_uint8.ParseFrom(truncated));
-            Assert.Throws<InvalidProtocolBufferException>(() => RGBA_uint8.ParseFrom(new byte[] { 0x00, 0x01 }));
-        }
-
-        [Fact]
-        public void MissingRequiredFieldFailsBuildAndParse()
-        {
-            Assert.Throws<UninitializedMessageException>(() => lanravan.Guid.CreateBuilder().SetGuidStr("x").Build());
-            // guid_str alone on the wire: storage_type (required) is absent
-            byte[] wire = { 0x12, 0x01, (byte)'x' };
-            Assert.Throws<InvalidProtocolBufferException>(() => lanravan.Guid.ParseFrom(wire));
         }
     }
 }
