@@ -165,6 +165,28 @@ namespace VEO.Tests
         private static List<Guid> Sorted(params Guid[] ids) { return ids.OrderBy(g => g).ToList(); }
 
         [Fact]
+        public void FirmStoresKeepProxyObjectsAndRenderRequestsById()
+        {
+            Guid scene = Guid.NewGuid(), v1 = Guid.NewGuid(), v2 = Guid.NewGuid(), render = Guid.NewGuid();
+            using (var pm = new PersistenceManager_SQL(dir, user))
+            {
+                pm.StoreProxyObject(scene, v1, new SceneGraphRootNode("chair"));
+                pm.StoreProxyObject(scene, v2, new SceneGraphRootNode("chair, reupholstered"));
+                Assert.Equal("chair", pm.LoadProxyObject(scene, v1).Name);
+                Assert.Equal("chair, reupholstered", pm.LoadProxyObject(scene, Guid.Empty).Name); // the version stored last
+                Assert.False(pm.ContainsProxyObject(scene, Guid.NewGuid()));
+                Assert.Equal(new[] { v1, v2 }, pm.GetProxyObjectList().Select(i => i.version).OrderBy(v => v == v2));
+
+                pm.StoreRenderRequest(render, Msg_RenderRequest.DefaultInstance);
+                Assert.True(pm.ContainsRenderRequest(render));
+                Assert.Equal(render, Assert.Single(pm.GetRenderRequestList()).id);
+                pm.DeleteRenderRequest(render);
+                Assert.False(pm.ContainsRenderRequest(render));
+                Assert.Null(pm.LoadRenderRequest(render));
+            }
+        }
+
+        [Fact]
         public void ModelStreamVersionsReadBackAsStored()
         {
             Guid sceneId = Guid.NewGuid(), levelId = Guid.NewGuid(), wallId = Guid.NewGuid(), doorId = Guid.NewGuid(), windowId = Guid.NewGuid();
