@@ -9,12 +9,40 @@ namespace ZenleNia
     /// </summary>
     public class RevitCommandData
     {
-        public static RevitCommandData Instance { get; } = new RevitCommandData();
+        private static RevitCommandData instance = new RevitCommandData();
+
+        public static RevitCommandData Instance
+        {
+            get
+            {
+                return instance;
+            }
+        }
 
         public ExternalCommandData CommandData { get; set; }
 
-        public UIApplication UIApplication => CommandData?.Application;
+        public UIApplication UIApplication
+        {
+            get
+            {
+                if (CommandData == null)
+                {
+                    return null;
+                }
+                return CommandData.Application;
+            }
+        }
 
-        public Application Application => UIApplication?.Application;
+        public Application Application
+        {
+            get
+            {
+                if (UIApplication == null)
+                {
+                    return null;
+                }
+                return UIApplication.Application;
+            }
+        }
     }
 }

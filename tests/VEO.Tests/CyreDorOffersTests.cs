@@ -104,6 +104,8 @@ namespace VEO.Tests
             Assert.Contains(PhysicalType.Door, counter.PhysicalTypesFound);
             Assert.Equal(0, counter.GetPhysicalTypeCount(PhysicalType.Roof));
             Assert.Contains("Total number of nodes: " + total, counter.ToString());
+            // Rooms, stairs and railings carry no material tag and add no material line.
+            Assert.DoesNotContain("    \t", counter.ToString());
             Assert.Equal("Foundation", building.GetTagValue(SceneGraphRootNode.TAG_PHYSICAL_TYPE,
                 building.GetNodes(new BasicFilter(new PhysicalTypeIs(PhysicalType.Foundation)))[0].Guid));
 

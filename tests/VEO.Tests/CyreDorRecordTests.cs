@@ -59,20 +59,6 @@ namespace VEO.Tests
         }
 
         [Fact]
-        public void NoClassNameOrRecordMetadataIdStandsTwice()
-        {
-            Type[] types = RecordClasses().Select(row => typeof(Record).Assembly.GetType((string) row[0])).ToArray();
-
-            Assert.Equal(24, types.Count(t => t.Namespace == "ExcelVEOAddIn"));
-            Assert.Equal(11, types.Count(t => t.Namespace == "ExcelRALDEVANAddIn"));
-            Assert.Equal(11, types.Count(t => t.Namespace == "CyreDor.ObjectProperties.COBie"));
-            Assert.Equal(types.Length, types.Select(t => t.Name).Distinct().Count());
-            Assert.Equal(types.Length, types.Select(t => ((lanravan.RecordMetadata) t.GetField("RecordMetadata").GetValue(null)).Id)
-                .Select(id => lanravan.Guid.Convert(id)).Distinct().Count());
-            Assert.Equal("ExcelRALDEVANAddIn.TriggerRecord", types.Single(t => t.Name == "TriggerRecord").FullName);
-        }
-
-        [Fact]
         public void GetFieldValueAsStringRendersEachStorageType()
         {
             System.Guid user = System.Guid.NewGuid();

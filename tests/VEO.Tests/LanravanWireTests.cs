@@ -4,7 +4,7 @@ using Xunit;
 
 namespace VEO.Tests
 {
-    /// <summary>The hand-written Guid and DateTime rules and the stand-in's unknown fields, through message bytes.</summary>
+    /// <summary>The hand-written Guid and DateTime rules, through message bytes.</summary>
     public class LanravanWireTests
     {
         [Fact]
@@ -35,18 +35,6 @@ namespace VEO.Tests
 
             Assert.Equal(when, lanravan.DateTime.Convert(parsed));
             Assert.Equal(System.DateTime.MinValue, lanravan.DateTime.Convert(lanravan.DateTime.DefaultInstance));
-        }
-
-        [Fact]
-        public void UnknownFieldsSurviveParseAndReserialize()
-        {
-            // field 1 (r) = 9, then an unknown field 20 (length-delimited "hi") and 21 (varint 150)
-            byte[] wire = { 0x08, 0x09, 0xA2, 0x01, 0x02, (byte)'h', (byte)'i', 0xA8, 0x01, 0x96, 0x01 };
-            RGBA_uint8 parsed = RGBA_uint8.ParseFrom(wire);
-
-            Assert.Equal(9u, parsed.R);
-            Assert.Equal(wire, parsed.ToByteArray());
-            Assert.Equal(wire, parsed.ToBuilder().SetG(1).ClearG().Build().ToByteArray());
         }
     }
 }

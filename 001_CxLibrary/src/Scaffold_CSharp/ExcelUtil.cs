@@ -19,7 +19,10 @@ namespace Scaffold_CSharp
         /// </summary>
         public static void ApplyNameToWorksheet(string name, Worksheet worksheet)
         {
-            foreach (char c in @":\/?*[]") name = name.Replace(c, ' ');
+            foreach (char c in @":\/?*[]")
+            {
+                name = name.Replace(c, ' ');
+            }
             for (int n = 1; ; n++)
             {
                 string suffix = n == 1 ? "" : " (" + n + ")";
@@ -28,8 +31,12 @@ namespace Scaffold_CSharp
                     worksheet.Name = (name.Length + suffix.Length > 31 ? name.Substring(0, 31 - suffix.Length) : name) + suffix;
                     return;
                 }
-                catch (COMException) when (n < 100)
+                catch (COMException)
                 {
+                    if (n >= 100)
+                    {
+                        throw;
+                    }
                 }
             }
         }
@@ -38,10 +45,18 @@ namespace Scaffold_CSharp
         public static object[,] To2dArray(List<List<object>> rows)
         {
             int columns = 0;
-            foreach (List<object> row in rows) columns = Math.Max(columns, row.Count);
+            foreach (List<object> row in rows)
+            {
+                columns = Math.Max(columns, row.Count);
+            }
             object[,] block = new object[rows.Count, columns];
             for (int r = 0; r < rows.Count; r++)
-                for (int c = 0; c < rows[r].Count; c++) block[r, c] = rows[r][c];
+            {
+                for (int c = 0; c < rows[r].Count; c++)
+                {
+                    block[r, c] = rows[r][c];
+                }
+            }
             return block;
         }
 
@@ -64,8 +79,12 @@ namespace Scaffold_CSharp
                     action();
                     return;
                 }
-                catch (COMException) when (attempt < retries)
+                catch (COMException)
                 {
+                    if (attempt >= retries)
+                    {
+                        throw;
+                    }
                     Thread.Sleep(sleepMs);
                 }
             }
@@ -84,7 +103,10 @@ namespace Scaffold_CSharp
             foreach (FieldMetadata fmd in rmd.FieldMetadataList)
             {
                 FieldUIDescriptor fuid = Record.GetFUID(rmd.DefaultRuid, fmd);
-                if (fmd.ValueStorageType == FieldMetadata.Types.FieldValueStorageType.TIMESTAMP) dateColumns.Add(rows[0].Count);
+                if (fmd.ValueStorageType == FieldMetadata.Types.FieldValueStorageType.TIMESTAMP)
+                {
+                    dateColumns.Add(rows[0].Count);
+                }
                 rows[0].Add(fuid != null && fuid.HasFieldDisplayName ? fuid.FieldDisplayName : Record.GetDefaultFieldDisplayName(rmdId, fmd));
             }
             foreach (Record record in records)

@@ -3,9 +3,11 @@ using System.Text;
 
 namespace CyreDor
 {
-    // Convention: stored like XNA (basis vectors in rows 1-3, translation in M41..M43, a point p maps to p*M), composed like column algebra: a * b = Multiply(a, b) applies b first, then a (the row product b*a), and M * p transforms p.
     /// <summary>
     /// A 4x4 affine transform of doubles. Equals, == and != compare the 16 values exactly.
+    /// Convention: stored like XNA (basis vectors in rows 1-3, translation in M41..M43, a point p
+    /// maps to p*M), composed like column algebra: a * b = Multiply(a, b) applies b first, then a
+    /// (the row product b*a), and M * p transforms p.
     /// </summary>
     [Serializable]
     public class Matrix

@@ -114,7 +114,7 @@ namespace CyreDor.Utility
             }
 
             string material = root.GetTagValue(SceneGraphRootNode.TAG_MATERIALNAME_CAD, meshNode.Guid);
-            if (material == null)
+            if (string.IsNullOrEmpty(material))
             {
                 return;
             }

@@ -236,7 +236,10 @@ namespace ZenleNia.Interop.VEO
         }
 
         /// <summary>A WPF message box; kept out of ExportProjectMain's body, which then runs where WPF does not (Mono).</summary>
-        private static void ShowMessage(string text) => System.Windows.MessageBox.Show(text, "VEO Exporter");
+        private static void ShowMessage(string text)
+        {
+            System.Windows.MessageBox.Show(text, "VEO Exporter");
+        }
 
         private static void DisplayErrorBox(Dictionary<string, PreExportReport> exportReport)
         {
