@@ -114,13 +114,16 @@ namespace CxLibrary.Reports
             int numRows = content.GetLength(0);
             int numColumns = content.GetLength(1);
 
-            Microsoft.Office.Interop.Excel.Range cxItemArea = worksheet.get_Range(worksheet.Cells[firstRow, 1],
-                                                                                  worksheet.Cells[firstRow + numRows - 1, numColumns]);
-            ExcelUtil.ExcelTryCatchRepeat(() =>
+            if (numRows > 0 && numColumns > 0)
             {
-                // This uses the same repeat wrapper as the header write.
-                cxItemArea.Value2 = content;
-            }, 20, 50);
+                Microsoft.Office.Interop.Excel.Range cxItemArea = worksheet.get_Range(worksheet.Cells[firstRow, 1],
+                                                                                      worksheet.Cells[firstRow + numRows - 1, numColumns]);
+                ExcelUtil.ExcelTryCatchRepeat(() =>
+                {
+                    // This uses the same repeat wrapper as the header write.
+                    cxItemArea.Value2 = content;
+                }, 20, 50);
+            }
 
             for (int c = 1; c <= numColumns; c++)
             {
