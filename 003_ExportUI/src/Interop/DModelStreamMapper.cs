@@ -133,7 +133,7 @@ namespace ExportUI.Interop
                 {
                     if (pair.IsMatch(file.FileName, stream.Name))
                     {
-                        foundIndex = modelStreamList.IndexOf(stream);
+                        return modelStreamList.IndexOf(stream);
                     }
                 }
             }
