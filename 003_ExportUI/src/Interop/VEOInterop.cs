@@ -421,7 +421,7 @@ namespace ExportUI.Interop
             }
 
             ExportSettings settings = VeoExportSettings;
-            if (!(string.IsNullOrEmpty(VeoCachePath) && string.IsNullOrEmpty(settings.UserName) && string.IsNullOrEmpty(settings.Account) && string.IsNullOrEmpty(settings.Password)))
+            if (!(string.IsNullOrEmpty(VeoCachePath) || string.IsNullOrEmpty(settings.UserName) || string.IsNullOrEmpty(settings.Account) || string.IsNullOrEmpty(settings.Password)))
             {
                 // User name and account are lowercased before hashing and the password is not. So
                 // only the password is case-sensitive for the cache match.
@@ -960,7 +960,7 @@ namespace ExportUI.Interop
 
                 List<Guid[]> idList = GetChildProjectIds(project.ProjectStructureNode, false);
                 var projectsFound = from p in projectGroupList
-                                    where idList[0].Contains(lanravan.Guid.Convert(p.Id))
+                                    where idList.Any(ids => ids[0] == lanravan.Guid.Convert(p.Id))
                                     select p;
                 childProjs.AddRange(projectsFound);
 
@@ -1057,8 +1057,8 @@ namespace ExportUI.Interop
                 if (lanravan.Guid.Convert(child.ProjectId) == orphanId)
                 {
                     parentIdList.Add(new Guid[] {
-                    lanravan.Guid.Convert(prevNode.ProjectId),
-                    lanravan.Guid.Convert(prevNode.ProjectVersion)
+                    lanravan.Guid.Convert(projectStructureNode.ProjectId),
+                    lanravan.Guid.Convert(projectStructureNode.ProjectVersion)
                 });
                 }
                 prevNode = child;
@@ -1167,7 +1167,7 @@ namespace ExportUI.Interop
 
         internal List<PersistenceManagerItem> GetProjectPmItems(bool latestOnly)
         {
-            List<PersistenceManagerItem> pList = GetProjectPmItems(true, Guid.Empty);
+            List<PersistenceManagerItem> pList = GetProjectPmItems(latestOnly, Guid.Empty);
             return pList;
         }
 
@@ -1333,7 +1333,7 @@ namespace ExportUI.Interop
                 mappings.Add(pmCat, pmParams);
             }
 
-            // Stored values other than Selected, Config included, come back as None.
+            // Stored values other than Selected or Config come back as None.
             EnumExportParameters eeParam = EnumExportParameters.None;
             switch (sgExportSettings.ExportParameters)
             {
@@ -1342,6 +1342,9 @@ namespace ExportUI.Interop
                     break;
                 case lanravan.SceneGraphExportSettings.Types.ExportParameters.Selected:
                     eeParam = EnumExportParameters.Selected;
+                    break;
+                case lanravan.SceneGraphExportSettings.Types.ExportParameters.Config:
+                    eeParam = EnumExportParameters.Config;
                     break;
             }
 
