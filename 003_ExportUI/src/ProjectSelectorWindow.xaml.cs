@@ -110,6 +110,8 @@ namespace ExportUI
             // Relies on ProjectSelectCanExecute having required a non-null selection before this
             // runs.
             logger.Debug("Project selected: " + this.NestedProjectTreeView.CurrentSelection.Name);
+            // Set before SetProjectSelection closes the window, so that Closing copies true.
+            _dialogResult = true;
             NestedProjectTreeView.SetProjectSelection(NestedProjectTreeView.CurrentSelection);
         }
 
