@@ -18,7 +18,7 @@ namespace ExportUI
     {
         private static readonly ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
         /// <summary>
-        /// Static, so it carries over between dialog instances; Export sets it to true, Cancel to
+        /// Static, but reset to false by each new dialog instance; Export sets it to true, Cancel to
         /// false, and closing copies it to DialogResult.
         /// </summary>
         private static bool _dialogResult;
@@ -48,6 +48,7 @@ namespace ExportUI
         public VEOExportUI(IGeometryExporter exporter, IApplicationInterop hostApp, IModelStreamMapper streamMapper)
         {
             logger.Debug("VEOExportUI initializing");
+            _dialogResult = false;
 
             Exporter = exporter;
             HostApp = hostApp;
@@ -90,6 +91,7 @@ namespace ExportUI
             if (Exporter.IsExporting)
             {
                 e.Cancel = true;
+                return;
             }
 
             try
