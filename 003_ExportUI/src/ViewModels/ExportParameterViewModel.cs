@@ -190,7 +190,7 @@ namespace ExportUI.ViewModels
             Dictionary<ExportParameterCategory, List<ExportParameter>> pCatMap
               = new Dictionary<ExportParameterCategory, List<ExportParameter>>();
             try {
-                using (Stream fileStream = File.Open(veoConfigFile, FileMode.Open)) {
+                using (Stream fileStream = File.Open(veoConfigFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) {
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                     // No external resources referenced by the file are fetched while loading.
                     doc.XmlResolver = null;
