@@ -45,9 +45,8 @@ namespace ExportUI.ViewModels
 
         protected GenericTreeViewModel(T node)
         {
-            // A fresh T is built from the given node's Payload; the passed instance itself is
-            // never placed in the tree.
-            var rootItem = new T {Payload = node.Payload};
+            // The passed instance itself becomes the root of the tree.
+            var rootItem = node;
             RootNode = rootItem;
             _topLevelNodes = new ObservableList<T>(new[] {RootNode});
             _searchCommand = new TreeNodeSearchCommand(this);
