@@ -130,6 +130,11 @@ namespace VEO.Tests
                 Assert.False(reread.UseCurrentProjectForExport);
                 Assert.Equal(2, reread.CredentialOption);
                 Assert.Equal("params.veo", reread.VeoConfigFile);
+                // The name of the export settings comes first; without one the saved name is used.
+                login.UserName = "bob";
+                Assert.Equal("bob", reread.UserName);
+                login.UserName = "";
+                Assert.Equal("alice", reread.UserName);
 
                 vm.ConfirmOnExportNow = true;
                 Call(vm, "SaveCurrentSettings");

@@ -92,7 +92,7 @@ namespace ExportUI.ViewModels
             get
             {
                 string exportUI = VEOInterop.Instance.VeoExportSettings.UserName;
-                _userName = (!String.IsNullOrEmpty(exportUI)) ? Properties.Settings.Default.UserName : exportUI;
+                _userName = (!String.IsNullOrEmpty(exportUI)) ? exportUI : Properties.Settings.Default.UserName;
                 return _userName ?? (_userName = User.UserName);
             }
 
@@ -113,7 +113,7 @@ namespace ExportUI.ViewModels
             {
                 string exportUI = VEOInterop.Instance.VeoExportSettings.Account;
 
-                _account = (!String.IsNullOrEmpty(exportUI)) ? Properties.Settings.Default.Account : exportUI;
+                _account = (!String.IsNullOrEmpty(exportUI)) ? exportUI : Properties.Settings.Default.Account;
                 return _account;
             }
 
@@ -131,7 +131,7 @@ namespace ExportUI.ViewModels
             get
             {
                 string exportUI = VEOInterop.Instance.VeoExportSettings.Password;
-                _password = (!String.IsNullOrEmpty(exportUI)) ? Properties.Settings.Default.Password : exportUI;
+                _password = (!String.IsNullOrEmpty(exportUI)) ? exportUI : Properties.Settings.Default.Password;
                 return _password;
             }
 
