@@ -39,7 +39,19 @@ namespace Messenger_CSharp
         /// </summary>
         public m6pb::FileChunk ReadSequentialChunk()
         {
-            int bytesRead = fileStream.Read(chunkBuffer, 0, chunkSize);
+            if (fileStream == null)
+                return null;
+
+            int bytesRead;
+            try
+            {
+                bytesRead = fileStream.Read(chunkBuffer, 0, chunkSize);
+            }
+            catch
+            {
+                CloseStream();
+                throw;
+            }
 
             if (bytesRead > 0)
             {
@@ -52,9 +64,15 @@ namespace Messenger_CSharp
                 // Only the chunk that reaches the file length is marked last; for a 10-byte file
                 // with chunkSize 4 the chunks hold 4, 4 and 2 bytes.
                 if (totalBytesRead >= fileLength)
+                {
                     chunk_builder.IsLastREMOVEME = true;
+                    CloseStream();
+                }
                 else if (bytesRead < chunkSize)
+                {
+                    CloseStream();
                     throw new Exception("read less than chunkSize bytes but eof has not been reached");
+                }
 
                 m6pb::FileChunk fc = chunk_builder.Build();
                 // The checksum covers the chunk without the checksum field, matching how the
@@ -73,7 +91,17 @@ namespace Messenger_CSharp
                 return fc;
             }
 
+           CloseStream();
            return null;
+        }
+
+        private void CloseStream()
+        {
+            if (fileStream != null)
+            {
+                fileStream.Close();
+                fileStream = null;
+            }
         }
     }
 }
