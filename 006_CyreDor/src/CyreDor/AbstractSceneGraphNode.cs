@@ -587,6 +587,8 @@ namespace CyreDor
                     root.UnregisterNestedSceneGraphRootNode(node as SceneGraphRootNode);
                 }
             }
+
+            node.Parent = null;
         }
 
         /// <summary>
