@@ -101,9 +101,21 @@ namespace CyreDor
 
         public void Dispose()
         {
-            // Dispose frees the native handle but leaves cmPtr set, so a second Dispose or any
-            // call after it passes a released pointer back to native code.
-            deleteCommandManager(cmPtr);
+            // Dispose frees the native handle once and clears cmPtr, so a second Dispose does
+            // nothing and later calls throw instead of reaching native code.
+            if (cmPtr != IntPtr.Zero)
+            {
+                deleteCommandManager(cmPtr);
+                cmPtr = IntPtr.Zero;
+            }
+        }
+
+        private void checkNotDisposed()
+        {
+            if (cmPtr == IntPtr.Zero)
+            {
+                throw new ObjectDisposedException(GetType().Name);
+            }
         }
 
         /// <summary>
@@ -116,6 +128,7 @@ namespace CyreDor
         {
             // Size query and copy are two native calls: the first builds the set and reports its
             // byte length, the second copies it into a buffer of exactly that length.
+            checkNotDisposed();
             int linkset_size;
             if (buildStagingSGLinkSet(cmPtr, project_bytes, project_size, out linkset_size))
             {
@@ -141,6 +154,7 @@ namespace CyreDor
             byte[] linksetAfterBytes = linksetAfter.ToByteArray();
             // Same two-step pattern as GetProjectSGLinkSet: build and report the size, then copy
             // the bytes out.
+            checkNotDisposed();
             int projectDiffListSize;
             if (buildSGLinkSetDiffList(cmPtr, linksetBeforeBytes, linksetBeforeBytes.Length,
                 linksetAfterBytes, linksetAfterBytes.Length, out projectDiffListSize))
@@ -168,6 +182,7 @@ namespace CyreDor
         /// <returns></returns>
         public bool ApplyPersistedRecordTableProjectDiffs(Project project, Guid lastBakedRevision, Guid firmId)
         {
+            checkNotDisposed();
             byte[] serializedProject = project.ToByteArray();
             // 255 is both the buffer size and the capacity passed to native code, so longer native
             // messages are limited to what fits.
@@ -239,6 +254,7 @@ namespace CyreDor
                 logger.InfoFormat("   {0} ProjectDiff:  {1}", verb, pd.SummaryText);
             }
 
+            checkNotDisposed();
             byte[] projectDiffListBytes = pendingProjectDiffListBuilder.Build().ToByteArray();
             // Same 255-character error buffer rule as in ApplyPersistedRecordTableProjectDiffs.
             StringBuilder errorMessage = new StringBuilder(255);
