@@ -95,6 +95,14 @@ namespace VEO.Tests
             Assert.Null(applied.GetNode(door.Guid));
             Assert.Equal("Window", applied.GetNode(window.Guid).Name);
 
+            // Mesh data diffs name no node: the mesh store takes a mesh and lets it go again.
+            MeshData extra = new MeshData();
+            extra.Guid = Guid.NewGuid();
+            DiffHelper.ApplyTo(DiffHelper.AddMeshData(extra), applied);
+            Assert.NotNull(MeshDataRepository.Get(extra.Guid));
+            DiffHelper.ApplyTo(DiffHelper.RemoveMeshData(extra.Guid), applied);
+            Assert.Null(MeshDataRepository.Get(extra.Guid));
+
             List<lanravan.SceneGraphDiff> tagDiffs = SceneGraphDiffCompute.GetTagDiffs(v1, v2);
             lanravan.SceneGraphDiff removed = tagDiffs.Single(d => d.DiffType == DiffType.REMOVE_TAGS);
             Assert.Equal("Category", removed.CatTagSet.TagCategoryName);

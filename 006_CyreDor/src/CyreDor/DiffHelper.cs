@@ -472,19 +472,21 @@ namespace CyreDor
             Guid affectedGuid = Guid.Empty;
             if (dif.HasAffectedGuid) affectedGuid = lanravan.Guid.Convert(dif.AffectedGuid);
 
-            // Only REPLACE_SCENE and ADD_MESH_DATA may omit the affected guid; they then act on
-            // the root passed in. A missing guid and an explicit Guid.Empty are treated the same.
+            // Only REPLACE_SCENE, ADD_MESH_DATA and REMOVE_MESH_DATA may omit the affected guid;
+            // they then act on the root passed in. A missing guid and an explicit Guid.Empty are
+            // treated the same.
             if (affectedGuid.Equals(Guid.Empty))
             {
                 switch (diffType)
                 {
                     case SceneGraphDiff.Types.DiffType.REPLACE_SCENE:
                     case SceneGraphDiff.Types.DiffType.ADD_MESH_DATA:
+                    case SceneGraphDiff.Types.DiffType.REMOVE_MESH_DATA:
                         affectedNode = root;
                         affectedRoot = root;
                         break;
                     default:
-                        throw new Exception("diff has an empty affected guid and is not REPLACE_SCENE or ADD_MESH_DATA");
+                        throw new Exception("diff has an empty affected guid and is not REPLACE_SCENE, ADD_MESH_DATA or REMOVE_MESH_DATA");
                 }
             }
             else
