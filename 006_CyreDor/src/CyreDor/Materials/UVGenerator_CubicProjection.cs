@@ -208,11 +208,11 @@ namespace CyreDor.Materials
 					face = uvmap.GetWrapFace();
 					switch (face)
 					{
-						case CubeFace.TOP: u = lengthZ * 0.5; v = lengthX * 0.5; break;
-						// In WRAP_Z the faces run along V in the order TOP, RIGHT, BOTTOM, LEFT.
-						case CubeFace.RIGHT: u = lengthZ * 0.5; v = lengthX + lengthY * 0.5; break;
-						case CubeFace.BOTTOM: u = lengthZ * 0.5; v = lengthX + lengthY + lengthX * 0.5; break;
-						case CubeFace.LEFT: u = lengthZ * 0.5; v = lengthX + lengthY + lengthX + lengthY * 0.5; break;
+						case CubeFace.TOP: u = lengthZ * 0.5; v = lengthY + lengthX * 0.5; break;
+						// In WRAP_Z the faces run along V in the order RIGHT, TOP, LEFT, BOTTOM.
+						case CubeFace.RIGHT: u = lengthZ * 0.5; v = lengthY * 0.5; break;
+						case CubeFace.BOTTOM: u = lengthZ * 0.5; v = lengthY + lengthX + lengthY + lengthX * 0.5; break;
+						case CubeFace.LEFT: u = lengthZ * 0.5; v = lengthY + lengthX + lengthY * 0.5; break;
 						case CubeFace.FRONT:
 						case CubeFace.BACK: u = lengthX * 0.5; v = lengthY * 0.5; break;
 						default: throw new ArgumentOutOfRangeException();
