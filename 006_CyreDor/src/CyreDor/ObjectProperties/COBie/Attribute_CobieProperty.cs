@@ -39,24 +39,28 @@ public class Attribute_CobieProperty : AbstractCobieProperty
         fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
         FMD_SHEET_NAME = fmd.Build();
         SetDefaultFieldDisplayName( RecordMetadataId, FMD_SHEET_NAME, "SheetName" );
+        rmd.AddFieldMetadata( FMD_SHEET_NAME );
         fmd = FieldMetadata.CreateBuilder();
         fmd.Index = findex++;
         fmd.FieldName = "rowName";
         fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
         FMD_ROW_NAME = fmd.Build();
         SetDefaultFieldDisplayName( RecordMetadataId, FMD_ROW_NAME, "RowName" );
+        rmd.AddFieldMetadata( FMD_ROW_NAME );
         fmd = FieldMetadata.CreateBuilder();
         fmd.Index = findex++;
         fmd.FieldName = "value";
         fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
         FMD_VALUE = fmd.Build();
         SetDefaultFieldDisplayName( RecordMetadataId, FMD_VALUE, "Value" );
+        rmd.AddFieldMetadata( FMD_VALUE );
         fmd = FieldMetadata.CreateBuilder();
         fmd.Index = findex++;
         fmd.FieldName = "unit";
         fmd.ValueStorageType = FieldMetadata.Types.FieldValueStorageType.STRING;
         FMD_UNIT = fmd.Build();
         SetDefaultFieldDisplayName( RecordMetadataId, FMD_UNIT, "Unit" );
+        rmd.AddFieldMetadata( FMD_UNIT );
 
         RecordUIDescriptor.Builder ruidb = RecordUIDescriptor.CreateBuilder();
         int  colidx = 0;
