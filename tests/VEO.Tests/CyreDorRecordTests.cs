@@ -118,6 +118,9 @@ namespace VEO.Tests
             FieldMetadata capped = FieldMetadata.CreateBuilder(Fmd(StorageType.STRING)).SetStringColumnCapacity(4).Build();
             Assert.Equal("abc", Record.CreateFieldFromExcelValue("abc", capped, null).ValueString);
             Assert.Throws<Exception>(() => Record.CreateFieldFromExcelValue("abcd", capped, null));
+
+            // Text that is no number names the field, also without a UI descriptor.
+            Assert.Contains("'FMD_VALUE'", Assert.Throws<FormatException>(() => FromExcel("twelve", StorageType.INT)).Message);
         }
 
         [Fact]

@@ -894,8 +894,8 @@ namespace CyreDor.ObjectProperties
                         // Only FormatException is rewrapped; an OverflowException (for example
                         // 3000000000 into an int) or InvalidCastException passes out unchanged.
                         // GetFUID returns null when ruid is null or has no matching descriptor,
-                        // and this message then dereferences it.
-                        throw new FormatException(string.Format("Could not convert value '{0}' to type Integer in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
+                        // and this message then falls back to the field name.
+                        throw new FormatException(string.Format("Could not convert value '{0}' to type Integer in field '{1}'\n{2}", valueObject.ToString(), getFieldDisplayName(ruid, fmd), x.Message));
                     }
                     break;
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.UNSIGNED_INT:
@@ -905,7 +905,7 @@ namespace CyreDor.ObjectProperties
                     }
                     catch (FormatException x)
                     {
-                        throw new FormatException(string.Format("Could not convert value '{0}' to type Unsigned Integer in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
+                        throw new FormatException(string.Format("Could not convert value '{0}' to type Unsigned Integer in field '{1}'\n{2}", valueObject.ToString(), getFieldDisplayName(ruid, fmd), x.Message));
                     }
                     break;
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.LONG:
@@ -914,7 +914,7 @@ namespace CyreDor.ObjectProperties
                     }
                     catch (FormatException x)
                     {
-                        throw new FormatException(string.Format("Could not convert value '{0}' to type Long in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
+                        throw new FormatException(string.Format("Could not convert value '{0}' to type Long in field '{1}'\n{2}", valueObject.ToString(), getFieldDisplayName(ruid, fmd), x.Message));
                     }
                     break;
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.FLOAT:
@@ -923,7 +923,7 @@ namespace CyreDor.ObjectProperties
                     }
                     catch (FormatException x)
                     {
-                        throw new FormatException(string.Format("Could not convert value '{0}' to type Float in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
+                        throw new FormatException(string.Format("Could not convert value '{0}' to type Float in field '{1}'\n{2}", valueObject.ToString(), getFieldDisplayName(ruid, fmd), x.Message));
                     }
                     break;
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.DOUBLE:
@@ -932,7 +932,7 @@ namespace CyreDor.ObjectProperties
                     }
                     catch (FormatException x)
                     {
-                        throw new FormatException(string.Format("Could not convert value '{0}' to type Double in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
+                        throw new FormatException(string.Format("Could not convert value '{0}' to type Double in field '{1}'\n{2}", valueObject.ToString(), getFieldDisplayName(ruid, fmd), x.Message));
                     }
                     break;
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.GUID:
@@ -1003,7 +1003,7 @@ namespace CyreDor.ObjectProperties
                     }
                     catch (FormatException x)
                     {
-                        throw new FormatException(string.Format("Could not convert value '{0}' to type Guid in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
+                        throw new FormatException(string.Format("Could not convert value '{0}' to type Guid in field '{1}'\n{2}", valueObject.ToString(), getFieldDisplayName(ruid, fmd), x.Message));
                     }
                     break;
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP:
@@ -1032,7 +1032,7 @@ namespace CyreDor.ObjectProperties
                     }
                     catch (FormatException x)
                     {
-                        throw new FormatException(string.Format("Could not convert value '{0}' to type Timestamp in field '{1}'\n{2}", valueObject.ToString(), GetFUID(ruid, fmd).FieldDisplayName, x.Message));
+                        throw new FormatException(string.Format("Could not convert value '{0}' to type Timestamp in field '{1}'\n{2}", valueObject.ToString(), getFieldDisplayName(ruid, fmd), x.Message));
                     }
                     break;
                 default:
@@ -1376,6 +1376,12 @@ namespace CyreDor.ObjectProperties
                 }
             }
             return null;
+        }
+
+        private static string getFieldDisplayName(M6ProtoB.RecordUIDescriptor ruid, M6ProtoB.FieldMetadata fmd)
+        {
+            M6ProtoB.FieldUIDescriptor fuid = GetFUID(ruid, fmd);
+            return fuid != null ? fuid.FieldDisplayName : fmd.FieldName;
         }
 
         #region Registered Record Maintenance
