@@ -225,10 +225,12 @@ namespace CyreDor.Persistence
         /// </summary>
         public void Dispose()
         {
-            // Frees the native store. The handle is not cleared, so calling Dispose twice passes
-            // the same pointer to native code again, and any call after Dispose uses a freed
-            // handle.
-            deletePersistenceManager(pmPtr);
+            // Frees the native store once and clears the handle, so a second Dispose does nothing.
+            if (pmPtr != IntPtr.Zero)
+            {
+                deletePersistenceManager(pmPtr);
+                pmPtr = IntPtr.Zero;
+            }
         }
 
         /// <summary>
