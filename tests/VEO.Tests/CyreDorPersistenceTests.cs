@@ -266,6 +266,7 @@ namespace VEO.Tests
                 DateTime when; Guid by; string byName, file, note;
                 Assert.True(pm.GetModelStreamRevisionInfo(sceneId, v2, user, out when, out by, out byName, out file, out note).Success);
                 Assert.Equal(Tuple.Create(user.UserId, "Ann", "tower.rvt", "second"), Tuple.Create(by, byName, file, note));
+                Assert.Equal(sceneId, Assert.Single(pm.GetAllDataStreamsInProject(projectId, user)).id); // one entry for both versions
             }
 
             // A new handle (the next export) reads the exploded versions as they are.

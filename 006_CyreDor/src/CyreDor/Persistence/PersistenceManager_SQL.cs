@@ -44,7 +44,6 @@ namespace CyreDor.Persistence
         public PersistenceManager_SQL(string cacheDirectory)
             : this(cacheDirectory, new User())
         {
-            pmInterop = null;
         }
 
         public PersistenceManager_SQL(string cacheDirectory, User user)
@@ -91,9 +90,12 @@ namespace CyreDor.Persistence
                 }
 
                 // close all the database connections
-                foreach (IntPtr db in this.databaseConnectionNameMap.Values)
+                lock (this.databaseConnectionNameMap)
                 {
-                    SQLiteNativeMethods.sqlite3_close(db);
+                    foreach (IntPtr db in this.databaseConnectionNameMap.Values)
+                    {
+                        SQLiteNativeMethods.sqlite3_close(db);
+                    }
                 }
 
                 _disposed = true;
@@ -369,7 +371,7 @@ namespace CyreDor.Persistence
             List<Guid> idList = this.GetSceneGraphIdListForProject(projectId, user);
             List<PersistenceManagerItem> rv = new List<PersistenceManagerItem>();
 
-            foreach (Guid id in idList)
+            foreach (Guid id in idList.Distinct())
             {
                 string streamName;
                 DateTime timestamp;
@@ -1423,9 +1425,12 @@ namespace CyreDor.Persistence
             string sqliteConnectionName = this.getSQLiteConnectionName(fullPath);
 
             // return the db if its present
-            if (this.databaseConnectionNameMap.ContainsKey(sqliteConnectionName))
+            lock (this.databaseConnectionNameMap)
             {
-                return this.databaseConnectionNameMap[sqliteConnectionName];
+                if (this.databaseConnectionNameMap.ContainsKey(sqliteConnectionName))
+                {
+                    return this.databaseConnectionNameMap[sqliteConnectionName];
+                }
             }
 
             bool mustCreateTables = ((File.Exists(fullPath)) == false) ? true : false;
@@ -1442,7 +1447,7 @@ namespace CyreDor.Persistence
 
             // enable multithreaded safe accesses and wait for up to 60 seconds if busy
             SQLiteNativeMethods.sqlite3_busy_timeout(db, PersistenceManager_SQL.database_busy_timeout_ms);
-            this.databaseConnectionNameMap.Add(sqliteConnectionName, db);
+            lock (this.databaseConnectionNameMap) { this.databaseConnectionNameMap.Add(sqliteConnectionName, db); }
 
             if (mustCreateTables)
             {
@@ -1461,10 +1466,13 @@ namespace CyreDor.Persistence
             string fullPath = this.cacheDirectory + databaseName;
             string connectionName = this.getSQLiteConnectionName(fullPath);
 
-            if (this.databaseConnectionNameMap.ContainsKey(connectionName))
+            lock (this.databaseConnectionNameMap)
             {
-                SQLiteNativeMethods.sqlite3_close(this.databaseConnectionNameMap[connectionName]);
-                this.databaseConnectionNameMap.Remove(connectionName);
+                if (this.databaseConnectionNameMap.ContainsKey(connectionName))
+                {
+                    SQLiteNativeMethods.sqlite3_close(this.databaseConnectionNameMap[connectionName]);
+                    this.databaseConnectionNameMap.Remove(connectionName);
+                }
             }
         }
 
@@ -1584,9 +1592,12 @@ namespace CyreDor.Persistence
             string sqliteConnectionName = this.getSQLiteConnectionName(fullPath);
 
             // return the db if its present
-            if (this.databaseConnectionNameMap.ContainsKey(sqliteConnectionName))
+            lock (this.databaseConnectionNameMap)
             {
-                return this.databaseConnectionNameMap[sqliteConnectionName];
+                if (this.databaseConnectionNameMap.ContainsKey(sqliteConnectionName))
+                {
+                    return this.databaseConnectionNameMap[sqliteConnectionName];
+                }
             }
 
             bool mustCreateTables = ((File.Exists(fullPath))==false) ? true : false;
@@ -1602,7 +1613,7 @@ namespace CyreDor.Persistence
 
             // enable multithreaded safe accesses and wait for up to 60 seconds if busy
             SQLiteNativeMethods.sqlite3_busy_timeout(db, PersistenceManager_SQL.database_busy_timeout_ms);
-            this.databaseConnectionNameMap.Add(sqliteConnectionName, db);
+            lock (this.databaseConnectionNameMap) { this.databaseConnectionNameMap.Add(sqliteConnectionName, db); }
 
             if (mustCreateTables)
             {
@@ -1621,10 +1632,13 @@ namespace CyreDor.Persistence
             string fullPath = this.cacheDirectory + databaseName;
             string connectionName = this.getSQLiteConnectionName(fullPath);
 
-            if (this.databaseConnectionNameMap.ContainsKey(connectionName))
+            lock (this.databaseConnectionNameMap)
             {
-                SQLiteNativeMethods.sqlite3_close(this.databaseConnectionNameMap[connectionName]);
-                this.databaseConnectionNameMap.Remove(connectionName);
+                if (this.databaseConnectionNameMap.ContainsKey(connectionName))
+                {
+                    SQLiteNativeMethods.sqlite3_close(this.databaseConnectionNameMap[connectionName]);
+                    this.databaseConnectionNameMap.Remove(connectionName);
+                }
             }
         }
 
@@ -1725,9 +1739,12 @@ namespace CyreDor.Persistence
             string sqliteConnectionName = getSQLiteConnectionName(fullPath);
 
             // return the db if its present
-            if (this.databaseConnectionNameMap.ContainsKey(sqliteConnectionName))
+            lock (this.databaseConnectionNameMap)
             {
-                return this.databaseConnectionNameMap[sqliteConnectionName];
+                if (this.databaseConnectionNameMap.ContainsKey(sqliteConnectionName))
+                {
+                    return this.databaseConnectionNameMap[sqliteConnectionName];
+                }
             }
 
             bool mustCreateTables = (File.Exists(fullPath) == false) ? true : false;
@@ -1743,7 +1760,7 @@ namespace CyreDor.Persistence
 
             // enable multithreaded safe accesses and wait for up to 60 seconds if busy
             SQLiteNativeMethods.sqlite3_busy_timeout(db, PersistenceManager_SQL.database_busy_timeout_ms);
-            this.databaseConnectionNameMap.Add(sqliteConnectionName, db);
+            lock (this.databaseConnectionNameMap) { this.databaseConnectionNameMap.Add(sqliteConnectionName, db); }
 
             if (mustCreateTables)
             {
@@ -1764,10 +1781,13 @@ namespace CyreDor.Persistence
             string fullPath = this.cacheDirectory + databaseName;
             string connectionName = this.getSQLiteConnectionName(fullPath);
 
-            if (this.databaseConnectionNameMap.ContainsKey(connectionName))
+            lock (this.databaseConnectionNameMap)
             {
-                SQLiteNativeMethods.sqlite3_close(this.databaseConnectionNameMap[connectionName]);
-                this.databaseConnectionNameMap.Remove(connectionName);
+                if (this.databaseConnectionNameMap.ContainsKey(connectionName))
+                {
+                    SQLiteNativeMethods.sqlite3_close(this.databaseConnectionNameMap[connectionName]);
+                    this.databaseConnectionNameMap.Remove(connectionName);
+                }
             }
         }
 
@@ -2946,9 +2966,12 @@ namespace CyreDor.Persistence
             string sqliteConnectionName = this.getSQLiteConnectionName(fullPath);
 
             // return the db if its present
-            if (this.databaseConnectionNameMap.ContainsKey(sqliteConnectionName))
+            lock (this.databaseConnectionNameMap)
             {
-                return this.databaseConnectionNameMap[sqliteConnectionName];
+                if (this.databaseConnectionNameMap.ContainsKey(sqliteConnectionName))
+                {
+                    return this.databaseConnectionNameMap[sqliteConnectionName];
+                }
             }
 
             bool mustCreateTables = (File.Exists(fullPath) == false) ? true : false;
@@ -2964,7 +2987,7 @@ namespace CyreDor.Persistence
 
             // enable multithreaded safe accesses and wait for up to 60 seconds if busy
             SQLiteNativeMethods.sqlite3_busy_timeout(db, PersistenceManager_SQL.database_busy_timeout_ms);
-            this.databaseConnectionNameMap.Add(sqliteConnectionName, db);
+            lock (this.databaseConnectionNameMap) { this.databaseConnectionNameMap.Add(sqliteConnectionName, db); }
 
             if (mustCreateTables)
             {
