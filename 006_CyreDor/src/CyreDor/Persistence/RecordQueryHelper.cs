@@ -32,7 +32,7 @@ namespace CyreDor.Persistence {
 
       public static QueryParticle.Builder CreateStringNotMatchParticle(string matchStr, FieldMetadata fmd) {
          if (matchStr == null) {
-            return CreateNullMatchParticle(fmd);
+            return CreateNullNotMatchParticle(fmd);
          }
          QueryParticle.Builder par = QueryParticle.CreateBuilder();
          Field.Builder fld = Field.CreateBuilder();
