@@ -496,11 +496,12 @@ namespace CyreDor
             Vector3 lookingAtSrc = new Vector3(cameraSettingsSrc.LookAt.X, cameraSettingsSrc.LookAt.Y, cameraSettingsSrc.LookAt.Z);
             Vector3 upAxisSrc = new Vector3(cameraSettingsSrc.UpAxis.X, cameraSettingsSrc.UpAxis.Y, cameraSettingsSrc.UpAxis.Z);
 
-            // Position, look-at point and up vector are all multiplied by this root's Transform,
-            // mapping a camera from the source frame into this scene.
+            // Position and look-at point are multiplied by this root's Transform, and the up vector
+            // is mapped as a direction without translation, taking a camera from the source frame
+            // into this scene.
             Vector3 transformedPosition = this.Transform * eyePointSrc;
             Vector3 transformedLookAt = this.Transform * lookingAtSrc;
-            Vector3 transformedUpAxis = this.Transform * upAxisSrc;
+            Vector3 transformedUpAxis = this.Transform * upAxisSrc - this.Transform * new Vector3(0, 0, 0);
 
 
             Vector3_pb.Builder builder3d = Vector3_pb.CreateBuilder();
