@@ -163,7 +163,7 @@ namespace CyreDor.Utility {
       }
 
       public static SceneGraphRootNode LoadSceneGraph(string path) {
-         using (FileStream file = new FileStream(path, FileMode.Open)) {
+         using (FileStream file = new FileStream(path, FileMode.Open, FileAccess.Read)) {
             SceneGraph sceneProto = SceneGraph.ParseFrom(file);
             SceneGraphRootNode rootNode = new SceneGraphRootNode();
             rootNode.FromSceneGraphProto(sceneProto);
