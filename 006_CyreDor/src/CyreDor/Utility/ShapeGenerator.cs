@@ -37,7 +37,7 @@ namespace CyreDor.Utility
             // radius 1.2345 and 1.2349 both give 1234 and share the same mesh.
             int radiusXTHOUSAND = (int) (radius * 1000);
             int heightXTHOUSAND = (int) (height * 1000);
-            string meshDataGuidName = "cylinder meshdata" + radiusXTHOUSAND + "-" + heightXTHOUSAND + "-" + numDivisions;
+            string meshDataGuidName = "cylinder meshdata" + radiusXTHOUSAND + "-" + heightXTHOUSAND + "-" + numDivisions + "-" + capped + "-" + normalPerFace;
             // Equal parameters give the same Guid, so identical cylinders reuse one MeshData from
             // the repository instead of being rebuilt.
             Guid meshDataGuid = DeterministicGuidGenerator.MakeGuidFromName(meshDataGuidName);
@@ -97,8 +97,8 @@ namespace CyreDor.Utility
 
                         // Cap faces always use one normal per face, even when the sides are
                         // smoothed.
-                        addCylinderFace(meshData, centerIndex, topIndices[i], topIndices[ip1], true);
-                        addCylinderFace(meshData, centerBottomIndex, bottomIndices[ip1], bottomIndices[i], true);
+                        addCylinderFace(meshData, centerIndex, topIndices[ip1], topIndices[i], true);
+                        addCylinderFace(meshData, centerBottomIndex, bottomIndices[i], bottomIndices[ip1], true);
                     }
                 }
             }
@@ -157,7 +157,7 @@ namespace CyreDor.Utility
 
             // As with the cylinder, the radius is truncated to thousandths in the cache key.
             int radiusXTHOUSAND = (int)(radius * 1000);
-            string meshDataGuidName = "sphere meshdata" + radiusXTHOUSAND + "-" + numDivisions;
+            string meshDataGuidName = "sphere meshdata" + radiusXTHOUSAND + "-" + numDivisions + "-" + normalPerFace;
             Guid meshDataGuid = DeterministicGuidGenerator.MakeGuidFromName(meshDataGuidName);
             MeshData meshData = MeshDataRepository.Get(meshDataGuid);
             
