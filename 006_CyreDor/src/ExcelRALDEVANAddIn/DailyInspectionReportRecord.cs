@@ -185,9 +185,9 @@ namespace ExcelRALDEVANAddIn
             FMD_LOG_TEXT = setupField(RecordMetadataId, fieldIndex++, "FMD_LOG_TEXT", "Log", FieldMetadata.Types.FieldValueStorageType.STRING );
             b.AddFieldMetadata(FMD_LOG_TEXT);
             // These indexes tell the record layer which fields hold identity and change tracking.
-            // The modified-by slot points at Created By, not Last Modified By.
+            // The modified-by slot points at Last Modified By.
             b.SetFieldIndexInstanceId(FMD_INSTANCE_ID.Index);
-            b.SetFieldIndexModifiedByUserId(FMD_CREATED_BY.Index);
+            b.SetFieldIndexModifiedByUserId(FMD_LAST_MODIFIED_BY.Index);
             b.SetFieldIndexModifiedTimestamp(FMD_LAST_MODIFIED_DATE.Index);
 	         // UI descriptors get their own uidIndex counter, which only advances when a field is
 	         // added, so it can drift from fieldIndex if an ATTACH field is ever skipped.
