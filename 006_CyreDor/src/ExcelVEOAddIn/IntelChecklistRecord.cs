@@ -213,7 +213,7 @@ namespace ExcelVEOAddIn
 			// CHECKLIST_ID is the per-instance identity. The constructor fills it with a new Guid
 			// for every record.
 			recordMetadataBuilder.SetFieldIndexInstanceId(FMD_CHECKLIST_ID.Index);
-			recordMetadataBuilder.SetFieldIndexModifiedByUserId(FMD_CREATED_BY.Index);
+			recordMetadataBuilder.SetFieldIndexModifiedByUserId(FMD_MODIFIED_BY.Index);
 			// MODIFIED_DATE is the field used as the record's modification timestamp.
 			recordMetadataBuilder.SetFieldIndexModifiedTimestamp(FMD_MODIFIED_DATE.Index);
 
