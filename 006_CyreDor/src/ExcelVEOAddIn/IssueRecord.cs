@@ -91,10 +91,10 @@ namespace ExcelVEOAddIn {
             
                      FMD_RESOLUTION_NOTE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESOLUTION_NOTE", "Resolution Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_RESOLUTION_NOTE);
             
-            // The opened-by field, not last-modified-by, is registered as the modified-by user,
-            // while the timestamp comes from the last-modified date.
+            // The last-modified-by field is registered as the modified-by user, and the
+            // timestamp comes from the last-modified date.
             rmdb.SetFieldIndexInstanceId( FMD_INSTANCE_ID.Index );
-            rmdb.SetFieldIndexModifiedByUserId( FMD_OPENED_BY.Index );
+            rmdb.SetFieldIndexModifiedByUserId( FMD_LAST_MODIFIED_BY.Index );
             rmdb.SetFieldIndexModifiedTimestamp( FMD_LAST_MODIFIED_DATE.Index );
 
             lanravan.RecordUIDescriptor.Builder rdb = lanravan.RecordUIDescriptor.CreateBuilder();
