@@ -461,9 +461,9 @@ namespace ExcelVEOAddIn
             // Tells the record system which field index holds the per-record GUID that the
             // constructor fills in.
             recordMetadataBuilder.SetFieldIndexInstanceId(FMD_INSTANCE_ID.Index);
-            // The modified-by slot is given the index of FMD_CREATED_BY (3), not
-            // FMD_LAST_MODIFIED_BY (5).
-            recordMetadataBuilder.SetFieldIndexModifiedByUserId(FMD_CREATED_BY.Index);
+            // The modified-by slot is given the index of FMD_LAST_MODIFIED_BY (5), not
+            // FMD_CREATED_BY (3).
+            recordMetadataBuilder.SetFieldIndexModifiedByUserId(FMD_LAST_MODIFIED_BY.Index);
             // The modified-timestamp slot points at Last Modified, index 4.
             recordMetadataBuilder.SetFieldIndexModifiedTimestamp(FMD_LAST_MODIFIED_DATE.Index);
 
