@@ -176,8 +176,8 @@ namespace ZenleNia
         }
 
         /// <summary>
-        /// Enables either the project list or the name box, never both. It only ever enables OK, so
-        /// unticking the box leaves OK in its previous state.
+        /// Enables either the project list or the name box, never both. OK follows the active
+        /// choice: a valid name when ticked, a picked project otherwise.
         /// </summary>
         private static void toggleCreateNewProject(Object sender, EventArgs e)
         {
@@ -186,10 +186,7 @@ namespace ZenleNia
             newProjName_textBox.Enabled = projCheckBox.Checked;
             // Reads the static checkbox rather than the sender so the same rule applies when
             // called directly with a null EventArgs.
-            if (isNameOK() && createNewProject_checkBox.Checked)
-            {
-                selectProjectOkayButton.Enabled = true;
-            }
+            selectProjectOkayButton.Enabled = createNewProject_checkBox.Checked ? isNameOK() : currentProjectId != Guid.Empty;
         }
 
         /// <summary>
@@ -204,14 +201,13 @@ namespace ZenleNia
         }
 
         /// <summary>
-        /// Only enables OK; clearing the name after a valid one was typed does not disable it
-        /// again.
+        /// While creating a new project, OK is enabled only when the typed name is valid.
         /// </summary>
         private static void newProjName_textBox_TextChanged(Object sender, EventArgs e)
         {
-            if (isNameOK() && createNewProject_checkBox.Checked)
+            if (createNewProject_checkBox.Checked)
             {
-                selectProjectOkayButton.Enabled = true;
+                selectProjectOkayButton.Enabled = isNameOK();
             }
         }
 
@@ -428,6 +424,7 @@ namespace ZenleNia
 
             // Cap the dialog at 500 pixels tall; form AutoScroll reaches the models below that.
             int useHeight = (form.Height > 500) ? 500 : form.Height;
+            form.AutoSize = false;
             form.Size = new System.Drawing.Size(form.Width, useHeight);
 
             form.BringToFront();
