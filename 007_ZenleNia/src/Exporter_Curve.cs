@@ -69,9 +69,9 @@ namespace ZenleNia
                         throw new Exception("Rebar's DistributionPath is not a line");
                     }
 
-                    // Only the second point is kept, used as the offset from the first bar to the
-                    // last; the first point is taken to be the start of the path.
-                    distributionPathEnd = new Vector3( dpPoints[1].X * scale.X, dpPoints[1].Y * scale.Y, dpPoints[1].Z * scale.Z );
+                    // The difference between the two points is kept, used as the offset from the
+                    // first bar to the last.
+                    distributionPathEnd = new Vector3( (dpPoints[1].X - dpPoints[0].X) * scale.X, (dpPoints[1].Y - dpPoints[0].Y) * scale.Y, (dpPoints[1].Z - dpPoints[0].Z) * scale.Z );
                 }
             }
             else if (elem is RebarInSystem)
@@ -97,7 +97,7 @@ namespace ZenleNia
                         throw new Exception("Rebar's DistributionPath is not a line");
                     }
 
-                    distributionPathEnd = new Vector3(dpPoints[1].X * scale.X, dpPoints[1].Y * scale.Y, dpPoints[1].Z * scale.Z);
+                    distributionPathEnd = new Vector3((dpPoints[1].X - dpPoints[0].X) * scale.X, (dpPoints[1].Y - dpPoints[0].Y) * scale.Y, (dpPoints[1].Z - dpPoints[0].Z) * scale.Z);
                 }
             }
 
