@@ -455,7 +455,7 @@ namespace ZenleNia.Interop.VEO
                     int id = element.Id.IntegerValue;
                     // Elements that could not be exported at all are marked with "*" in the last
                     // column.
-                    failedSb.Append(element.Category.Name + "\t\t\t" + element.Name + "\t\t" + id + (missing ? "\t*\n" : "\n"));
+                    failedSb.Append((element.Category != null ? element.Category.Name : "") + "\t\t\t" + element.Name + "\t\t" + id + (missing ? "\t*\n" : "\n"));
                 }
                 ShowMessage(failedSb.ToString());
             }
