@@ -101,9 +101,10 @@ namespace VEO.Tests
             doc.IsWorkshared = true; // workshared models are left alone
             Assert.False(meta.SetVersionId(doc, version));
             doc.IsWorkshared = false;
-            Assert.True(meta.SetVersionId(doc, version)); // a new entity of the version id alone
+            Assert.True(meta.SetVersionId(doc, version)); // the stored entity, with the version id added
             Assert.Equal(version, meta.GetVersionId(doc));
-            Assert.Equal(Guid.Empty, meta.GetSceneId(doc));
+            Assert.Equal(scene, meta.GetSceneId(doc));
+            Assert.Equal(project, meta.GetProjectId(doc));
         }
 
         [Fact]

@@ -152,9 +152,13 @@ namespace ZenleNia.Interop.VEO
             {
                 return false;
             }
-            // Writes only the version field; the fresh entity replaces the one stored, so the
-            // scene and project ids are not kept and read back as Guid.Empty.
-            Entity entity = new Entity(VeoMetaDataSchema);
+            // Writes only the version field; the stored entity is updated, so the
+            // scene and project ids are kept.
+            Entity entity = element.GetEntity(VeoMetaDataSchema);
+            if (entity.Schema == null)
+            {
+                entity = new Entity(VeoMetaDataSchema);
+            }
             Field sceneIdField = VeoMetaDataSchema.GetField("VeoVersionId");
             entity.Set(sceneIdField, sceneId);
             return SetEntity(document, element, entity, "SetVersionId");
