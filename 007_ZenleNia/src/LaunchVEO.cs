@@ -98,9 +98,10 @@ namespace ZenleNia
             }
 
             private void LaunchViewerThreadRun() {
+              try {
                 Process proc = new Process();
-                // VEOApplication.Instance must already be set, or this throws on the background
-                // thread.
+                // VEOApplication.Instance must already be set, or this throws, and the message box
+                // shows the exception.
                 proc.StartInfo.FileName = path + VEOApplication.Instance.VIEWER_APP_NAME;
                 proc.StartInfo.Arguments = "";
                 proc.StartInfo.CreateNoWindow = true;
@@ -108,6 +109,9 @@ namespace ZenleNia
                 proc.StartInfo.WorkingDirectory = path;
                 proc.Start();
                 proc.WaitForExit();
+              } catch (Exception e) {
+                MessageBox.Show(e.ToString());
+              }
             }
         }
     }
