@@ -7,10 +7,10 @@ namespace ZenleNia
     internal class RevitParameterHelper
     {
         private static bool hasWorksetInfo = false;
+        private static Document worksetDoc = null;
         /// <summary>
-        /// Maps workset integer ids to names. It is filled once per process from whichever document
-        /// first asks and is never cleared, so ids from a later document are looked up in the first
-        /// document's worksets.
+        /// Maps workset integer ids to names. It is filled from the document that asks and is
+        /// cleared and refilled when a different document asks.
         /// </summary>
         private static Dictionary<int, string> worksetInfo = new Dictionary<int, string>();
 
@@ -37,9 +37,11 @@ namespace ZenleNia
                     if (para.Definition.Name == "Workset")
                     {
                         // Have to use worksets to get the right info
-                        if (!hasWorksetInfo)
+                        if (!hasWorksetInfo || !elem.Document.Equals(worksetDoc))
                         {
                             // Get all the info
+                            worksetInfo.Clear();
+                            worksetDoc = elem.Document;
                             FilteredWorksetCollector col = new FilteredWorksetCollector(elem.Document);
                             // Dictionary.Add throws on a duplicate key, so each workset id must
                             // appear only once in the collector.
@@ -78,8 +80,12 @@ namespace ZenleNia
                     }
                     Element t = null;
                     t = elem.Document.GetElement(paramId);
-                    // GetElement returns null for an id that has no element in the document, and
-                    // reading Name on that null throws.
+                    // GetElement returns null for an id that has no element in the document, which
+                    // gives "NotApplicable".
+                    if (t == null)
+                    {
+                        return "NotApplicable";
+                    }
                     return t.Name;
                 case StorageType.None:
                     // Need more comprehensive mapping of Revit parameter types to PVR
