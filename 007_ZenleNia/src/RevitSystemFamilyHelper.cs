@@ -69,8 +69,8 @@ namespace ZenleNia
             if (catName == "Walls" || catName == "Floors")
             {
                 Element elemType = elem.Document.GetElement(elem.GetTypeId());
-                Parameter functionParam = elemType.get_Parameter("Function");
-                if (_wallFloorFunctionDic.TryGetValue(functionParam.AsInteger(), out wallFunctionString))
+                Parameter functionParam = elemType == null ? null : elemType.get_Parameter("Function");
+                if (functionParam != null && _wallFloorFunctionDic.TryGetValue(functionParam.AsInteger(), out wallFunctionString))
                 {
                     return catName + " - " + wallFunctionString;
                 }
