@@ -102,12 +102,12 @@ namespace ZenleNia
 
             }
 
-            // Freeze the auto-sized panel and cap the second dimension at 500 pixels; AutoScroll
+            // Freeze the auto-sized panel and cap the height at 500 pixels; AutoScroll
             // then shows scroll bars for long project lists.
-            int panelHeight = projectSelectionPanel.Width;
-            int panelWidth = (projectSelectionPanel.Height > 500) ? 500 : projectSelectionPanel.Height;
+            int panelWidth = projectSelectionPanel.Width;
+            int panelHeight = (projectSelectionPanel.Height > 500) ? 500 : projectSelectionPanel.Height;
             projectSelectionPanel.AutoSize = false;
-            projectSelectionPanel.Size = new Size(panelHeight, panelWidth);
+            projectSelectionPanel.Size = new Size(panelWidth, panelHeight);
 
             // Form.Width is read before the buttons are added, so the buttons are centred within
             // the left and right halves of the width known at this point.
@@ -291,31 +291,29 @@ namespace ZenleNia
             form.Text = "Select Revit Models";
 
             int nextIndent = 12;
-            int nextLabelYPos = 0;
-            int nextIndentX = 16;
+            int nextPositionX = 0;
+            int nextPositionY = 16;
             Label label;
             Panel panel;
             CheckBox checkbox;
             RadioButton button;
             foreach (string stream in dataStreamsToExport)
             {
-                // Despite the names, nextLabelYPos is used as the x coordinate and nextIndentX as
-                // the running y coordinate.
-                nextLabelYPos = 0;
+                nextPositionX = 0;
 
                 label = new Label();
                 label.Font = new Font(label.Font.FontFamily, 10, FontStyle.Bold);
                 label.AutoSize = true;
-                label.Location = new Point(nextLabelYPos, nextIndentX);
+                label.Location = new Point(nextPositionX, nextPositionY);
                 label.Text = stream;
                 form.Controls.Add(label);
 
-                nextIndentX = label.Bottom+24;
+                nextPositionY = label.Bottom+24;
                 
                 panel = new Panel();
-                nextLabelYPos = 16;
+                nextPositionX = 16;
                 checkbox = new CheckBox();
-                checkbox.Location = new Point(nextLabelYPos, nextIndentX);
+                checkbox.Location = new Point(nextPositionX, nextPositionY);
                 checkbox.Text = "Include";
                 checkbox.Checked = true;
                 // With a single model the checkbox is disabled, so the export list can never
@@ -326,22 +324,22 @@ namespace ZenleNia
                 // disable the panel's choices.
                 checkbox.Tag = new KeyValuePair<string, Panel>(stream, panel);
                 form.Controls.Add(checkbox);
-                nextLabelYPos += checkbox.Width + nextIndent;
+                nextPositionX += checkbox.Width + nextIndent;
 
                 panel.AutoSize = true;
                 panel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                panel.Location = new Point(nextLabelYPos, nextIndentX - 6);
+                panel.Location = new Point(nextPositionX, nextPositionY - 6);
                 form.Controls.Add(panel);
 
-                nextLabelYPos = 0;
+                nextPositionX = 0;
                 // Reset the coordinates because the radio buttons are positioned relative to the
                 // panel, not the form.
-                nextIndentX = 0;
+                nextPositionY = 0;
                 if (nameToDataStreamInfoMap.ContainsKey(stream))
                 {
                     DataStreamInfo existingStreamInfo = nameToDataStreamInfoMap[stream];
                     button = new RadioButton();
-                    button.Location = new Point(nextLabelYPos, nextIndentX);
+                    button.Location = new Point(nextPositionX, nextPositionY);
                     button.AutoSize = true;
                     button.Text = "Use existing Model Stream";
                     // Preselect reuse when a single same-named stream exists; the map already
@@ -350,11 +348,11 @@ namespace ZenleNia
                     button.CheckedChanged += new EventHandler(selectDataStream);
                     button.Tag = existingStreamInfo;
                     panel.Controls.Add(button);
-                    nextIndentX = button.Bottom + 8;
+                    nextPositionY = button.Bottom + 8;
                 }
 
                 button = new RadioButton();
-                button.Location = new Point(nextLabelYPos, nextIndentX);
+                button.Location = new Point(nextPositionX, nextPositionY);
                 button.AutoSize = true;
                 button.Text = "Add as a new Model Stream";
                 button.CheckedChanged += new EventHandler(selectDataStream);
@@ -367,7 +365,7 @@ namespace ZenleNia
                 newStreamInfo.timestamp = new DateTime(0);
                 button.Tag = newStreamInfo;
                 panel.Controls.Add(button);
-                nextIndentX = button.Bottom + 8;
+                nextPositionY = button.Bottom + 8;
 
                 // Without a same-named stream, Add becomes the default and its info is put into
                 // the map now, because setting Checked fires the handler only after the map entry
@@ -382,7 +380,7 @@ namespace ZenleNia
                 if (showOverrideButton)
                 {
                     button = new RadioButton();
-                    button.Location = new Point(nextLabelYPos, nextIndentX);
+                    button.Location = new Point(nextPositionX, nextPositionY);
                     button.AutoSize = true;
                     button.Text = "Override existing Model Stream";
                     button.Checked = false;
@@ -391,22 +389,22 @@ namespace ZenleNia
                     button.CheckedChanged += new EventHandler(useDifferentDataStream);
                     button.Tag = stream;
                     panel.Controls.Add(button);
-                    nextIndentX = button.Bottom + 8;
+                    nextPositionY = button.Bottom + 8;
                 }
                 // Continue below the panel: 24 pixels of gap before the next model's label.
-                nextIndentX = panel.Bottom + 24;
+                nextPositionY = panel.Bottom + 24;
             }
 
             int centerX = form.Width / 2;
-            int nextY = nextIndentX;
+            int nextY = nextPositionY;
             
             // Build and add the OK button to the form
             System.Windows.Forms.Button button2 = new System.Windows.Forms.Button();
             button2.AutoSize = true;
             button2.Text = "Export";
             form.Controls.Add(button2);
-            nextLabelYPos = (centerX - button2.Width) / 2;
-            button2.Location = new System.Drawing.Point(nextLabelYPos, nextY);
+            nextPositionX = (centerX - button2.Width) / 2;
+            button2.Location = new System.Drawing.Point(nextPositionX, nextY);
             button2.DialogResult = System.Windows.Forms.DialogResult.OK;
 
 
@@ -415,8 +413,8 @@ namespace ZenleNia
             cancelButton.AutoSize = true;
             cancelButton.Text = "Cancel";
             form.Controls.Add(cancelButton);
-            nextLabelYPos = centerX + (centerX - cancelButton.Width) / 2;
-            cancelButton.Location = new System.Drawing.Point(nextLabelYPos, nextY);
+            nextPositionX = centerX + (centerX - cancelButton.Width) / 2;
+            cancelButton.Location = new System.Drawing.Point(nextPositionX, nextY);
             cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 
 
@@ -489,13 +487,13 @@ namespace ZenleNia
             form.Text = "Override Model Stream";
 
             int nextLabelYPos = 0;
-            int nextIndentX = 16;
+            int nextPositionY = 16;
 
             Label label = new Label();
             label.AutoSize = true;
             label.Text = "Which Model Stream to override with " + name;
             label.Font = new Font(label.Font.FontFamily, 10, FontStyle.Bold);
-            label.Location = new Point(nextLabelYPos, nextIndentX);
+            label.Location = new Point(nextLabelYPos, nextPositionY);
             form.Controls.Add(label);
 
             Panel panel = new Panel();
