@@ -1596,7 +1596,7 @@ namespace CyreDor.ObjectProperties
             record.SetCreationInfo(userName, userId, System.DateTime.Now);
 
             // Create the projectDiff protocol buffer to describe the corresponding
-            // update for upper-layer management functions.  (vss66548)
+            // update for upper-layer management functions.
             projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.RECORD_TABLE_COMMAND_HELPER;
             projectDiff.ProjectDiffId = M6ProtoB.Guid.Convert(Guid.NewGuid());
             
@@ -1646,7 +1646,7 @@ namespace CyreDor.ObjectProperties
             }
             
             // Create the projectDiff protocol buffer to describe the corresponding
-            // update for upper-layer management functions.  (vss66548)
+            // update for upper-layer management functions.
             projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.RECORD_TABLE_COMMAND_HELPER;
             projectDiff.ProjectDiffId = M6ProtoB.Guid.Convert(Guid.NewGuid());
             
@@ -1737,7 +1737,7 @@ namespace CyreDor.ObjectProperties
                                                             string summaryStrPrefix)
         {
             // Create the projectDiff protocol buffer to describe the corresponding
-            // update for upper-layer management functions.  (vss66548)
+            // update for upper-layer management functions.
             projectDiff.VeoCommandCallback = M6ProtoB.ProjectDiff.Types.VeoCommandCallback.RECORD_TABLE_COMMAND_HELPER;
             // Delete summaries are just the prefix, with no field list; userName and userId are
             // not used for deletes.
