@@ -70,16 +70,14 @@ namespace ZenleNia
                 case StorageType.ElementId:
                     // x is a reference to another element of the project
                     ElementId paramId = para.AsElementId();
-                    int paramIntegerValue = 0;
-                    paramIntegerValue = paramId.IntegerValue;
+                    int paramIntegerValue = paramId.IntegerValue;
                     // Ids of zero or less, such as the invalid id -1 or built-in references, give
                     // "NotApplicable" rather than an element lookup.
                     if (paramIntegerValue <= 0)
                     {
                         return "NotApplicable";
                     }
-                    Element t = null;
-                    t = elem.Document.GetElement(paramId);
+                    Element t = elem.Document.GetElement(paramId);
                     // GetElement returns null for an id that has no element in the document, which
                     // gives "NotApplicable".
                     if (t == null)

@@ -98,8 +98,7 @@ namespace ExcelVEOAddIn {
             // Rows are keyed only by instance id, so the same workspace, phase and ordinal can
             // occur more than once.
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);
-            lanravan.ResultOrder.Builder ob = null;
-            ob = lanravan.ResultOrder.CreateBuilder();
+            lanravan.ResultOrder.Builder ob = lanravan.ResultOrder.CreateBuilder();
             // The default order is by workspace ascending, then by ordinal ascending. For example,
             // workspace A with ordinals 2 and 1 lists as A/1, A/2, and both come before workspace
             // B.

@@ -214,8 +214,7 @@ namespace ExcelVEOAddIn {
             // The instance id is the sole primary key, which makes the GUID from the instance
             // constructor the row identity.
             rtib.AddPrimaryKey(FMD_INSTANCE_ID.Index);
-            lanravan.ResultOrder.Builder ob = null;
-            ob = lanravan.ResultOrder.CreateBuilder();
+            lanravan.ResultOrder.Builder ob = lanravan.ResultOrder.CreateBuilder();
             // Newest changes list first by default.
             ob.Column = FMD_LAST_MODIFIED_DATE;
             ob.Order = lanravan.ResultOrder.Types.Order.DESC;
