@@ -77,7 +77,7 @@ namespace CxLibrary.Reports
 
             // The project name is attached as a cell comment on A1 rather than taking its own row,
             // so the data can start directly on row 2.
-            Microsoft.Office.Interop.Excel.Range titleRange = (Microsoft.Office.Interop.Excel.Range)worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[1, 1]);
+            Microsoft.Office.Interop.Excel.Range titleRange = worksheet.get_Range(worksheet.Cells[1, 1], worksheet.Cells[1, 1]);
             titleRange.AddComment(string.Format("Project Name: {0}", projectName));
 
             List<List<object>> rows = new List<List<object>>();
