@@ -138,9 +138,9 @@ namespace ZenleNia.Interop.VEO
         /// Set the version id data in the given document.
         /// </summary>
         /// <param name="document">The document to receive the version id.</param>
-        /// <param name="sceneId">The version id that has been exported.</param>
+        /// <param name="versionId">The version id that has been exported.</param>
         /// <returns>True if the operation succeeded, false otherwise.</returns>
-        public bool SetVersionId(Document document, Guid sceneId)
+        public bool SetVersionId(Document document, Guid versionId)
         {
             if (isFileReadOnly(document))
             {
@@ -159,8 +159,8 @@ namespace ZenleNia.Interop.VEO
             {
                 entity = new Entity(VeoMetaDataSchema);
             }
-            Field sceneIdField = VeoMetaDataSchema.GetField("VeoVersionId");
-            entity.Set(sceneIdField, sceneId);
+            Field versionIdField = VeoMetaDataSchema.GetField("VeoVersionId");
+            entity.Set(versionIdField, versionId);
             return SetEntity(document, element, entity, "SetVersionId");
         }
 
