@@ -1051,7 +1051,6 @@ namespace ExportUI.Interop
         internal List<Guid[]> GetParentProjectIds(lanravan.ProjectStructureNode projectStructureNode, Guid orphanId, bool recursive)
         {
             List<Guid[]> parentIdList = new List<Guid[]>();
-            lanravan.ProjectStructureNode prevNode = projectStructureNode;
             foreach (lanravan.ProjectStructureNode child in projectStructureNode.ChildList)
             {
                 if (lanravan.Guid.Convert(child.ProjectId) == orphanId)
@@ -1061,10 +1060,9 @@ namespace ExportUI.Interop
                     lanravan.Guid.Convert(projectStructureNode.ProjectVersion)
                 });
                 }
-                prevNode = child;
                 if (recursive)
                 {
-                    parentIdList.AddRange(GetParentProjectIds(prevNode, orphanId, recursive));
+                    parentIdList.AddRange(GetParentProjectIds(child, orphanId, recursive));
                 }
             }
             return parentIdList;
