@@ -1129,8 +1129,7 @@ namespace ExportUI.Interop
         {
             // Each entry must hold the id at index 0 and the version at index 1, as
             // GetChildProjectIds builds them.
-            List<lanravan.Project> pList = projectIdList.Select(pid => pmSQL.LoadProject(pid[0], pid[1], _veoUser)).ToList();
-            return pList;
+            return projectIdList.Select(pid => pmSQL.LoadProject(pid[0], pid[1], _veoUser)).ToList();
         }
 
         /// <summary>
@@ -1140,33 +1139,28 @@ namespace ExportUI.Interop
         {
             List<PersistenceManagerItem> pList = GetProjectPmItems(latestOnly);
 
-            List<lanravan.Project> p = pList.Select(item => pmSQL.LoadProject(item.id, item.version, _veoUser)).ToList();
-            return p;
+            return pList.Select(item => pmSQL.LoadProject(item.id, item.version, _veoUser)).ToList();
         }
 
         internal List<lanravan.Project> LoadProjects(bool latestOnly, Guid projectGrpId)
         {
             List<PersistenceManagerItem> pList = GetProjectPmItems(latestOnly, projectGrpId);
-            List<lanravan.Project> p = pList.Select(item => pmSQL.LoadProject(item.id, item.version, _veoUser)).ToList();
-            return p;
+            return pList.Select(item => pmSQL.LoadProject(item.id, item.version, _veoUser)).ToList();
         }
 
         internal List<lanravan.Project> LoadProjects(List<PersistenceManagerItem> pmiList)
         {
-            List<lanravan.Project> p = pmiList.Select(item => pmSQL.LoadProject(item.id, item.version, _veoUser)).ToList();
-            return p;
+            return pmiList.Select(item => pmSQL.LoadProject(item.id, item.version, _veoUser)).ToList();
         }
 
         internal List<PersistenceManagerItem> GetProjectPmiItems()
         {
-            List<PersistenceManagerItem> pList = GetProjectPmItems(false, Guid.Empty);
-            return pList;
+            return GetProjectPmItems(false, Guid.Empty);
         }
 
         internal List<PersistenceManagerItem> GetProjectPmItems(bool latestOnly)
         {
-            List<PersistenceManagerItem> pList = GetProjectPmItems(latestOnly, Guid.Empty);
-            return pList;
+            return GetProjectPmItems(latestOnly, Guid.Empty);
         }
 
         internal List<PersistenceManagerItem> GetProjectPmItems(bool latestOnly, Guid projectGroupId)

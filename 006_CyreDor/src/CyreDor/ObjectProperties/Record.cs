@@ -1100,8 +1100,7 @@ namespace CyreDor.ObjectProperties
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.GUID:
                     System.Guid guidA = M6ProtoB.Guid.Convert(fieldA.ValueGuid);
                     System.Guid guidB = M6ProtoB.Guid.Convert(fieldB.ValueGuid);
-                    bool gr = guidA.Equals(guidB);
-                    return gr;
+                    return guidA.Equals(guidB);
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.INT:
                     return fieldA.ValueInt.Equals(fieldB.ValueInt);
                 case M6ProtoB.FieldMetadata.Types.FieldValueStorageType.UNSIGNED_INT:
