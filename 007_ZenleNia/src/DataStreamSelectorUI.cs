@@ -399,13 +399,13 @@ namespace ZenleNia
             int nextY = nextPositionY;
             
             // Build and add the OK button to the form
-            System.Windows.Forms.Button button2 = new System.Windows.Forms.Button();
-            button2.AutoSize = true;
-            button2.Text = "Export";
-            form.Controls.Add(button2);
-            nextPositionX = (centerX - button2.Width) / 2;
-            button2.Location = new System.Drawing.Point(nextPositionX, nextY);
-            button2.DialogResult = System.Windows.Forms.DialogResult.OK;
+            System.Windows.Forms.Button exportButton = new System.Windows.Forms.Button();
+            exportButton.AutoSize = true;
+            exportButton.Text = "Export";
+            form.Controls.Add(exportButton);
+            nextPositionX = (centerX - exportButton.Width) / 2;
+            exportButton.Location = new System.Drawing.Point(nextPositionX, nextY);
+            exportButton.DialogResult = System.Windows.Forms.DialogResult.OK;
 
 
             // Build and add the Cancel button to the form

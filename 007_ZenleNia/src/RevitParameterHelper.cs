@@ -24,14 +24,14 @@ namespace ZenleNia
             switch (para.StorageType)
             {
                 case StorageType.String:
-                    string szTemp = para.AsString();
+                    string stringValue = para.AsString();
                     // A null or empty string becomes "undefined", so callers never get a blank
                     // value.
-                    return string.IsNullOrEmpty(szTemp) ? "undefined" : szTemp;
+                    return string.IsNullOrEmpty(stringValue) ? "undefined" : stringValue;
                 case StorageType.Integer:
                     // From documentation, StorageType.Integer is either a bool, an int, or a Revit id, 
                     // but we aren't sure if it is and ElementId (could be an id for a BuiltInParameter even).  
-                    int iTemp = para.AsInteger();
+                    int intValue = para.AsInteger();
                     // The workset is matched by its display name, so a renamed or localised
                     // definition name falls through to the plain integer.
                     if (para.Definition.Name == "Workset")
@@ -51,22 +51,22 @@ namespace ZenleNia
                             }
                             hasWorksetInfo = true;
                         }
-                        string s1 = "";
+                        string worksetName = "";
                         // A workset id missing from the cache gives an empty string, even though
                         // the summary says the result is never blank.
-                        if (!worksetInfo.TryGetValue(iTemp, out s1))
-                            s1 = "";
-                        return s1;
+                        if (!worksetInfo.TryGetValue(intValue, out worksetName))
+                            worksetName = "";
+                        return worksetName;
                     }
-                    return iTemp.ToString();
+                    return intValue.ToString();
                 case StorageType.Double:
                     // Since parameters are typically values set in the project so we've 
                     // decided to preserve units and simply use the internal representation.
-                    double dTemp1 = para.AsDouble();
+                    double doubleValue = para.AsDouble();
                     // The value is the internal double in Revit's internal units, with no unit
                     // conversion, formatted with the current culture. For example, 1.5 may come
                     // out as "1,5" under some locales.
-                    return dTemp1.ToString();
+                    return doubleValue.ToString();
                 case StorageType.ElementId:
                     // x is a reference to another element of the project
                     ElementId paramId = para.AsElementId();
@@ -77,14 +77,14 @@ namespace ZenleNia
                     {
                         return "NotApplicable";
                     }
-                    Element t = elem.Document.GetElement(paramId);
+                    Element referencedElement = elem.Document.GetElement(paramId);
                     // GetElement returns null for an id that has no element in the document, which
                     // gives "NotApplicable".
-                    if (t == null)
+                    if (referencedElement == null)
                     {
                         return "NotApplicable";
                     }
-                    return t.Name;
+                    return referencedElement.Name;
                 case StorageType.None:
                     // Need more comprehensive mapping of Revit parameter types to PVR
                     // to start the mapping.  The default is to ignore this type for PVR, but it might
