@@ -873,13 +873,7 @@ namespace CyreDor.ObjectProperties
                         // zero or less disables the check.
                         if (countChars > 0 && str.Length >= countChars)
                         {
-                            M6ProtoB.FieldUIDescriptor fuid = GetFUID(ruid, fmd);
-                            string fname = fmd.FieldName;
-                            if (fuid != null)
-                            {
-                                fname = fuid.FieldDisplayName;
-                            }
-                            throw new System.Exception("Field " + fname + ": text is longer than the limit of " + countChars + " characters");
+                            throw new System.Exception("Field " + getFieldDisplayName(ruid, fmd) + ": text is longer than the limit of " + countChars + " characters");
                         }
                         newField.ValueString = str;
                     }
