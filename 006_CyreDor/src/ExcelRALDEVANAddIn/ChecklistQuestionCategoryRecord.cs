@@ -120,7 +120,7 @@ namespace ExcelRALDEVANAddIn
             for (int i = 0; i < r.FieldCount; i++)
             {
                 // Fields are copied by position, not by name. This only holds while the proto
-                // field order matches the order of the a++ indices in the static constructor.
+                // field order matches the order of the fieldIndex++ indices in the static constructor.
                 Field_Proto f_p = r.GetField(i);
                 newInstance.setField(i, f_p.ToBuilder());
             }
@@ -140,27 +140,27 @@ namespace ExcelRALDEVANAddIn
             // Field indices count up from 0 in declaration order: template 0, category 1, name 2,
             // parent 3, sort order 4, modified by 5, modified date 6. Reordering these calls
             // changes the index of every stored field after the moved one.
-            int a = 0;
+            int fieldIndex = 0;
 
-            FMD_TEMPLATE_ID = setupField(RecordMetadataId, a++, "FMD_TEMPLATE_ID", "Template Id", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
+            FMD_TEMPLATE_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_TEMPLATE_ID", "Template Id", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
             rmd.AddFieldMetadata(FMD_TEMPLATE_ID);
 
-            FMD_CATEGORY_ID = setupField(RecordMetadataId, a++, "FMD_CATEGORY_ID", "Category Id", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
+            FMD_CATEGORY_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_CATEGORY_ID", "Category Id", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
             rmd.AddFieldMetadata(FMD_CATEGORY_ID);
 
-            FMD_CATEGORY_NAME = setupField(RecordMetadataId, a++, "FMD_CATEGORY_NAME", "Category Name", FieldMetadata_Proto.Types.FieldValueStorageType.STRING);
+            FMD_CATEGORY_NAME = setupField(RecordMetadataId, fieldIndex++, "FMD_CATEGORY_NAME", "Category Name", FieldMetadata_Proto.Types.FieldValueStorageType.STRING);
             rmd.AddFieldMetadata(FMD_CATEGORY_NAME);
 
-            FMD_PARENT_CATEGORY_ID = setupField(RecordMetadataId, a++, "FMD_PARENT_CATEGORY_ID", "Parent Category Id", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
+            FMD_PARENT_CATEGORY_ID = setupField(RecordMetadataId, fieldIndex++, "FMD_PARENT_CATEGORY_ID", "Parent Category Id", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
             rmd.AddFieldMetadata(FMD_PARENT_CATEGORY_ID);
 
-            FMD_SORT_ORDER = setupField(RecordMetadataId, a++, "FMD_SORT_ORDER", "Sort Order", FieldMetadata_Proto.Types.FieldValueStorageType.INT);
+            FMD_SORT_ORDER = setupField(RecordMetadataId, fieldIndex++, "FMD_SORT_ORDER", "Sort Order", FieldMetadata_Proto.Types.FieldValueStorageType.INT);
             rmd.AddFieldMetadata(FMD_SORT_ORDER);
 
-            FMD_MODIFIED_BY = setupField(RecordMetadataId, a++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
+            FMD_MODIFIED_BY = setupField(RecordMetadataId, fieldIndex++, "FMD_MODIFIED_BY", "Modified By", FieldMetadata_Proto.Types.FieldValueStorageType.GUID);
             rmd.AddFieldMetadata(FMD_MODIFIED_BY);
 
-            FMD_MODIFIED_DATE = setupField(RecordMetadataId, a++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata_Proto.Types.FieldValueStorageType.TIMESTAMP);
+            FMD_MODIFIED_DATE = setupField(RecordMetadataId, fieldIndex++, "FMD_MODIFIED_DATE", "Modified Date", FieldMetadata_Proto.Types.FieldValueStorageType.TIMESTAMP);
             rmd.AddFieldMetadata(FMD_MODIFIED_DATE);
 
             // index spec

@@ -195,7 +195,7 @@ namespace CyreDor.ObjectProperties.COBie
             for (int i = 0; i < r.FieldCount; i++)
             {
                 // Copies fields by position. This assumes the proto record lists the base fields
-                // first and then these fields in the same order as the a++ indices below.
+                // first and then these fields in the same order as the fieldIndex++ indices below.
                 Field_Proto f_p = r.GetField(i);
                 newInstance.setField(i, f_p.ToBuilder());
             }
@@ -215,13 +215,13 @@ namespace CyreDor.ObjectProperties.COBie
             // initCommonFieldMetadata returns the next free index after the base fields. The
             // type-specific fields continue from there, so changing the base field count shifts
             // all of them.
-            int a = initCommonFieldMetadata(rmd);
+            int fieldIndex = initCommonFieldMetadata(rmd);
 
            
             // One builder is reused for every field. Clear() between fields stops a previous
             // field's settings from leaking into the next.
             FieldMetadata.Builder fmd = FieldMetadata.CreateBuilder();
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "assetType";
             // Only the asset type uses TEXT storage; the other text fields use STRING.
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
@@ -230,7 +230,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_ASSET_TYPE, "AssetType");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "manufacturer";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_MANUFACTURER = fmd.Build();
@@ -238,7 +238,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_MANUFACTURER, "Manufacturer");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "modelNumber";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_MODEL_NUMBER = fmd.Build();
@@ -246,7 +246,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_MODEL_NUMBER, "ModelNumber");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "warrantyGuarantorParts";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_WARRANTY_GUARANTOR_PARTS = fmd.Build();
@@ -254,7 +254,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_WARRANTY_GUARANTOR_PARTS, "WarrantyGuarantorParts");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "warrantyDurationParts";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.INT;
             FMD_WARRANTY_DURATION_PARTS = fmd.Build();
@@ -262,7 +262,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_WARRANTY_DURATION_PARTS, "WarrantyDurationParts");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "warrantyGuarantorLabor";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_WARRANTY_GUARANTOR_LABOR = fmd.Build();
@@ -270,7 +270,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_WARRANTY_GUARANTOR_LABOR, "WarrantyGuarantorLabor");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "warrantyDurationLabor";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.INT;
             FMD_WARRANTY_DURATION_LABOR = fmd.Build();
@@ -278,7 +278,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_WARRANTY_DURATION_LABOR, "WarrantyDurationLabor");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "warrantyDurationUnit";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_WARRANTY_DURATION_UNIT = fmd.Build();
@@ -286,7 +286,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_WARRANTY_DURATION_UNIT, "WarrantyDurationUnit");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "replacementCost";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_REPLACEMENT_COST = fmd.Build();
@@ -294,7 +294,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_REPLACEMENT_COST, "ReplacementCost");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "expectedLife";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.INT;
             FMD_EXPECTED_LIFE = fmd.Build();
@@ -302,7 +302,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_EXPECTED_LIFE, "ExpectedLife");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "durationUnit";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_DURATION_UNIT = fmd.Build();
@@ -310,7 +310,7 @@ namespace CyreDor.ObjectProperties.COBie
             SetDefaultFieldDisplayName(RecordMetadataId, FMD_DURATION_UNIT, "DurationUnit");
             fmd.Clear();
 
-            fmd.Index = a++;
+            fmd.Index = fieldIndex++;
             fmd.FieldName = "warrantyDescription";
             fmd.ValueStorageType = FieldMetadata_Proto.Types.FieldValueStorageType.STRING;
             FMD_WARRANTY_DESCRIPTION = fmd.Build();
