@@ -384,15 +384,15 @@ namespace ZenleNia
                 sceneIdToName.Add(rootId, sg.Name);
                 foreach (SceneGraphStreamInfo sgsi in dlist)
                 {
-                    PersistenceManagerItem temp = new PersistenceManagerItem(); //for pushing version to project links
-                    temp.type = lanravan.PersistenceManagerItem.Types.ItemType.SCENE_GRAPH_INFO;
-                    temp.projectId = VEOprojectId;
-                    temp.id = sgsi.id;
-                    temp.version = sgsi.version;
-                    temp.name = sgsi.name;
-                    temp.createdBy = user.UserId;
-                    temp.createdByName = user.UserName;
-                    temp.timestamp = DateTime.UtcNow;
+                    PersistenceManagerItem projectLinkItem = new PersistenceManagerItem(); //for pushing version to project links
+                    projectLinkItem.type = lanravan.PersistenceManagerItem.Types.ItemType.SCENE_GRAPH_INFO;
+                    projectLinkItem.projectId = VEOprojectId;
+                    projectLinkItem.id = sgsi.id;
+                    projectLinkItem.version = sgsi.version;
+                    projectLinkItem.name = sgsi.name;
+                    projectLinkItem.createdBy = user.UserId;
+                    projectLinkItem.createdByName = user.UserName;
+                    projectLinkItem.timestamp = DateTime.UtcNow;
 
                     lanravan.SceneGraphInfo.Builder sbuld = lanravan.SceneGraphInfo.CreateBuilder();
                     sbuld.Id = lanravan.Guid.Convert(sgsi.id);
@@ -404,9 +404,9 @@ namespace ZenleNia
 
                     // byteSize is the serialized size of this small info record alone, not the
                     // size of the diff data it describes.
-                    temp.byteSize = sbuld.Build().SerializedSize;
+                    projectLinkItem.byteSize = sbuld.Build().SerializedSize;
 
-                    allItemsWrittenToProject.Add(temp);
+                    allItemsWrittenToProject.Add(projectLinkItem);
                 }
 
                 List<PersistenceManagerItem> diffLists = diffListManager.getAllSceneGraphDiffListItems();

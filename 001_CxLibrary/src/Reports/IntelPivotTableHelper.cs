@@ -500,9 +500,9 @@ namespace CxLibrary.Reports
             }
 
             // The pivot sheet's A1 gets the project name both as a comment and as its value.
-            Core.Range tmp = excelPivotSheet.get_Range(excelPivotSheet.Cells[1, 1], excelPivotSheet.Cells[1, 1]);
-            tmp.AddComment(string.Format("Project Name: {0}", projectName));
-            tmp.Value2 = projectName;
+            Core.Range projectNameCell = excelPivotSheet.get_Range(excelPivotSheet.Cells[1, 1], excelPivotSheet.Cells[1, 1]);
+            projectNameCell.AddComment(string.Format("Project Name: {0}", projectName));
+            projectNameCell.Value2 = projectName;
         }
 
 

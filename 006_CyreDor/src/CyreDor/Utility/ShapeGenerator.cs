@@ -643,8 +643,8 @@ namespace CyreDor.Utility
             {
                 // At the start of an open line, prevPoint is the first segment mirrored back
                 // through the point. The bisector angle is then PI and the end is square.
-                Vector3 tmp = linePoints[i + 1] - thisPoint;
-                prevPoint = (tmp * -1) + thisPoint;
+                Vector3 firstSegment = linePoints[i + 1] - thisPoint;
+                prevPoint = (firstSegment * -1) + thisPoint;
             }
 
             if (i < linePoints.Count - 1)
@@ -657,8 +657,8 @@ namespace CyreDor.Utility
             }
             else
             {
-                Vector3 tmp = thisPoint - prevPoint;
-                nextPoint = thisPoint + tmp;
+                Vector3 lastSegment = thisPoint - prevPoint;
+                nextPoint = thisPoint + lastSegment;
             }
         }   
 
