@@ -230,31 +230,31 @@ namespace Messenger_CSharp
                             nmCallback.handleAccessMessage(mAccess);
                             break;
                         case Message.Types.MessageType.TRANSFER:
-                            Msg_Transfer mTransfer = (Msg_Transfer)m.MsgTransfer;
+                            Msg_Transfer mTransfer = m.MsgTransfer;
                             Msg_Transfer.Types.TransferType tt = mTransfer.TransferType;
                             break;
                         case Message.Types.MessageType.INFO:
-                            Msg_Info mInfo = (Msg_Info)m.MsgInfo;
+                            Msg_Info mInfo = m.MsgInfo;
                             handleMsgInfo(mInfo);
                             break;
                         case Message.Types.MessageType.DIAGNOSTIC:
-                            Msg_Diagnostic msgDiagnostic = (Msg_Diagnostic)m.MsgDiagnostic;
+                            Msg_Diagnostic msgDiagnostic = m.MsgDiagnostic;
                             nmCallback.Log(msgDiagnostic.ToString());
                             break;
                         case Message.Types.MessageType.ACK:
-                            Msg_Ack msgAck = (Msg_Ack)m.MsgAck;
+                            Msg_Ack msgAck = m.MsgAck;
                             nmCallback.Log(msgAck.ToString());
                             break;
                         case Message.Types.MessageType.PUBLISH_RESPONSE:
-                            Msg_PublishResponse mpr = (Msg_PublishResponse)m.MsgPublishResponse;
+                            Msg_PublishResponse mpr = m.MsgPublishResponse;
                             nmCallback.handlePublishResponse(mpr);
                             break;
                         case Message.Types.MessageType.PUBLISH_NOTIFY:
-                            Msg_PublishNotify mpn = (Msg_PublishNotify)m.MsgPublishNotify;
+                            Msg_PublishNotify mpn = m.MsgPublishNotify;
                             nmCallback.handlePublishNotify(mpn);
                             break;
                         case Message.Types.MessageType.PUBLISH_PROCESSED:
-                            Msg_PublishProcessed mpp = (Msg_PublishProcessed)m.MsgPublishProcessed;
+                            Msg_PublishProcessed mpp = m.MsgPublishProcessed;
                             nmCallback.HandlePublishProcessed(mpp);
                             break;
                         // ignore these messages

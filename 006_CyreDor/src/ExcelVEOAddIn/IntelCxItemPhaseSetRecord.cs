@@ -33,18 +33,18 @@ namespace ExcelVEOAddIn {
             // instance id sits at index 3, not 0, so copying by position in Create puts it back at
             // 3.
             Int16 fdi = 0;
-                     FMD_WORKSPACE_NAME = setupField(RecordMetadataId, (Int16) fdi++, "FMD_WORKSPACE_NAME", "Workspace Name", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_WORKSPACE_NAME);
+                     FMD_WORKSPACE_NAME = setupField(RecordMetadataId, fdi++, "FMD_WORKSPACE_NAME", "Workspace Name", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_WORKSPACE_NAME);
             
-                     FMD_PHASE_NAME = setupField(RecordMetadataId, (Int16) fdi++, "FMD_PHASE_NAME", "Phase", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_PHASE_NAME);
+                     FMD_PHASE_NAME = setupField(RecordMetadataId, fdi++, "FMD_PHASE_NAME", "Phase", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_PHASE_NAME);
             
                      // A 32-bit integer used as the secondary sort key after the workspace name.
-                     FMD_ORDINAL = setupField(RecordMetadataId, (Int16) fdi++, "FMD_ORDINAL", "Ordinal", lanravan.FieldMetadata.Types.FieldValueStorageType.INT); rmdb.AddFieldMetadata(FMD_ORDINAL);
+                     FMD_ORDINAL = setupField(RecordMetadataId, fdi++, "FMD_ORDINAL", "Ordinal", lanravan.FieldMetadata.Types.FieldValueStorageType.INT); rmdb.AddFieldMetadata(FMD_ORDINAL);
             
-                     FMD_INSTANCE_ID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_INSTANCE_ID"        , "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
+                     FMD_INSTANCE_ID = setupField(RecordMetadataId, fdi++, "FMD_INSTANCE_ID"        , "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
             
-                     FMD_MODIFIED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_MODIFIED_BY", "Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_MODIFIED_BY);
+                     FMD_MODIFIED_BY = setupField(RecordMetadataId, fdi++, "FMD_MODIFIED_BY", "Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_MODIFIED_BY);
             
-                     FMD_MODIFIED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_MODIFIED_DATE", "Modified Date", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_MODIFIED_DATE);
+                     FMD_MODIFIED_DATE = setupField(RecordMetadataId, fdi++, "FMD_MODIFIED_DATE", "Modified Date", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_MODIFIED_DATE);
             
             rmdb.SetFieldIndexInstanceId( FMD_INSTANCE_ID.Index );
             rmdb.SetFieldIndexModifiedByUserId( FMD_MODIFIED_BY.Index );

@@ -57,39 +57,39 @@ namespace ExcelVEOAddIn {
             // resolution note. Create copies incoming fields by position, so inserting or
             // reordering a line here shifts the meaning of stored records.
             Int16 fdi = 0;
-                     FMD_INSTANCE_ID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_INSTANCE_ID"        , "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
+                     FMD_INSTANCE_ID = setupField(RecordMetadataId, fdi++, "FMD_INSTANCE_ID"        , "Instance Id", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_INSTANCE_ID);
             
-                     FMD_SPIID = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SPIID"   , "Id", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SPIID);
+                     FMD_SPIID = setupField(RecordMetadataId, fdi++, "FMD_SPIID"   , "Id", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SPIID);
             
-                     FMD_SCOPE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SCOPE", "Scope", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SCOPE);
+                     FMD_SCOPE = setupField(RecordMetadataId, fdi++, "FMD_SCOPE", "Scope", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SCOPE);
             
-                     FMD_SUBTYPE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SUBTYPE", "Subtype", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SUBTYPE);
+                     FMD_SUBTYPE = setupField(RecordMetadataId, fdi++, "FMD_SUBTYPE", "Subtype", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SUBTYPE);
             
-                     FMD_SUMMARY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SUMMARY", "Summary", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SUMMARY);
+                     FMD_SUMMARY = setupField(RecordMetadataId, fdi++, "FMD_SUMMARY", "Summary", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SUMMARY);
             
-                     FMD_NOTE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_NOTE", "Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_NOTE);
+                     FMD_NOTE = setupField(RecordMetadataId, fdi++, "FMD_NOTE", "Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_NOTE);
             
-                     FMD_STATUS = setupField(RecordMetadataId, (Int16) fdi++, "FMD_STATUS", "Status", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_STATUS);
+                     FMD_STATUS = setupField(RecordMetadataId, fdi++, "FMD_STATUS", "Status", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_STATUS);
             
-                     FMD_OPENED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_OPENED_DATE", "Opened", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_OPENED_DATE);
+                     FMD_OPENED_DATE = setupField(RecordMetadataId, fdi++, "FMD_OPENED_DATE", "Opened", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_OPENED_DATE);
             
-                     FMD_OPENED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_OPENED_BY", "Opened By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_OPENED_BY);
+                     FMD_OPENED_BY = setupField(RecordMetadataId, fdi++, "FMD_OPENED_BY", "Opened By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_OPENED_BY);
             
-                     FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LAST_MODIFIED_DATE", "Last Modified", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
+                     FMD_LAST_MODIFIED_DATE = setupField(RecordMetadataId, fdi++, "FMD_LAST_MODIFIED_DATE", "Last Modified", lanravan.FieldMetadata.Types.FieldValueStorageType.TIMESTAMP); rmdb.AddFieldMetadata(FMD_LAST_MODIFIED_DATE);
             
-                     FMD_LAST_MODIFIED_BY = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LAST_MODIFIED_BY", "Last Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_LAST_MODIFIED_BY);
+                     FMD_LAST_MODIFIED_BY = setupField(RecordMetadataId, fdi++, "FMD_LAST_MODIFIED_BY", "Last Modified By", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_LAST_MODIFIED_BY);
             
-                     FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_RESPONSIBLE_TEAM);
+                     FMD_RESPONSIBLE_TEAM = setupField(RecordMetadataId, fdi++, "FMD_RESPONSIBLE_TEAM", "Responsible Team", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_RESPONSIBLE_TEAM);
             
-                     FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_RESPONSIBLE_PERSON);
+                     FMD_RESPONSIBLE_PERSON = setupField(RecordMetadataId, fdi++, "FMD_RESPONSIBLE_PERSON", "Responsible Person", lanravan.FieldMetadata.Types.FieldValueStorageType.GUID); rmdb.AddFieldMetadata(FMD_RESPONSIBLE_PERSON);
             
-                     FMD_LOCATION = setupField(RecordMetadataId, (Int16) fdi++, "FMD_LOCATION", "Location", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_LOCATION);
+                     FMD_LOCATION = setupField(RecordMetadataId, fdi++, "FMD_LOCATION", "Location", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_LOCATION);
             
-                     FMD_SOURCE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_SOURCE", "Source", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SOURCE);
+                     FMD_SOURCE = setupField(RecordMetadataId, fdi++, "FMD_SOURCE", "Source", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_SOURCE);
             
-                     FMD_PERMIT_NUM = setupField(RecordMetadataId, (Int16) fdi++, "FMD_PERMIT_NUM", "Permit #", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_PERMIT_NUM);
+                     FMD_PERMIT_NUM = setupField(RecordMetadataId, fdi++, "FMD_PERMIT_NUM", "Permit #", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_PERMIT_NUM);
             
-                     FMD_RESOLUTION_NOTE = setupField(RecordMetadataId, (Int16) fdi++, "FMD_RESOLUTION_NOTE", "Resolution Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_RESOLUTION_NOTE);
+                     FMD_RESOLUTION_NOTE = setupField(RecordMetadataId, fdi++, "FMD_RESOLUTION_NOTE", "Resolution Note", lanravan.FieldMetadata.Types.FieldValueStorageType.STRING); rmdb.AddFieldMetadata(FMD_RESOLUTION_NOTE);
             
             // The last-modified-by field is registered as the modified-by user, and the
             // timestamp comes from the last-modified date.
