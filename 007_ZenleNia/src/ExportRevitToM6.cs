@@ -1420,7 +1420,7 @@ namespace ZenleNia
                 // multiple of 10 toward zero. For example, 27.8 becomes 27 and then 20, giving
                 // "Foundation_20" at elevation 19.75. Likewise -27.8 becomes -20.
                 int levelInt = (int)levelDouble;
-                int roundedLevelInt = ((int)(levelInt / 10)) * 10;
+                int roundedLevelInt = (levelInt / 10) * 10;
 
                 levelInfo.Name = "Foundation_" + roundedLevelInt;
                 levelInfo.Elevation = roundedLevelInt - .25;
@@ -1896,7 +1896,7 @@ namespace ZenleNia
                         Autodesk.Revit.DB.Panel p = (Autodesk.Revit.DB.Panel)elem;
                         // Panels and mullions are attached to their host wall's group when there
                         // is one. The element loops then skip them as top-level children.
-                        SceneGraphNode o = CurtainWallHelper.LookupHostWallGroup(((FamilyInstance)p).Host.Id.IntegerValue);
+                        SceneGraphNode o = CurtainWallHelper.LookupHostWallGroup(p.Host.Id.IntegerValue);
                         if (o != null)
                         {
                             o.AddChild(node);
@@ -1907,7 +1907,7 @@ namespace ZenleNia
                     case "Curtain Wall Mullions":
                         node.PhysicalType = lanravan.SceneGraphNode.Types.PhysicalType.CurtainWall_Mullion;
                         Autodesk.Revit.DB.Mullion m = (Autodesk.Revit.DB.Mullion)elem;
-                        SceneGraphNode o1 = CurtainWallHelper.LookupHostWallGroup(((FamilyInstance)m).Host.Id.IntegerValue);
+                        SceneGraphNode o1 = CurtainWallHelper.LookupHostWallGroup(m.Host.Id.IntegerValue);
                         if (o1 != null)
                         {
                             o1.AddChild(node);

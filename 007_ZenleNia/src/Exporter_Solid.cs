@@ -173,7 +173,7 @@ namespace ZenleNia
                
                 // inner loop per Face
                 Mesh mesh = f.Triangulate();
-                if (mesh != (Mesh)null)
+                if (mesh != null)
                 {
                     if (f is PlanarFace)
                     {
@@ -250,7 +250,7 @@ namespace ZenleNia
                 materialGroup.Transform = mt;
                 foreach (var node in nodeListByMaterial)
                 {
-                    materialGroup.AddChild((SceneGraphNode)node);
+                    materialGroup.AddChild(node);
                 }
                 nodeList.Add(materialGroup);
             }

@@ -138,7 +138,7 @@ namespace CxLibrary.Reports
 			try
 			{
 				// Titles
-				Excel.Range projectTitleRange = (Excel.Range)chartSheet.get_Range(chartSheet.Cells[1, 18], chartSheet.Cells[1, 18]);
+				Excel.Range projectTitleRange = chartSheet.get_Range(chartSheet.Cells[1, 18], chartSheet.Cells[1, 18]);
 				projectTitleRange.Value2 = projectName;
 
 				// Add chart.

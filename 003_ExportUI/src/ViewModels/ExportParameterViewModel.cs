@@ -322,9 +322,8 @@ namespace ExportUI.ViewModels
             {
                 // Lowercased to match CategoryFilter, which lowercases names, so the match ignores
                 // case. A null value is ignored.
-                string s = value as string;
-                if (s != null) {
-                    _searchText = s.ToLower();
+                if (value != null) {
+                    _searchText = value.ToLower();
                     // do not change picker contents anymore, just refresh it
                     if (_categoriesView != null) {
                         _categoriesView.Refresh();
