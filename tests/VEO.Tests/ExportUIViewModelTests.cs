@@ -107,10 +107,10 @@ namespace VEO.Tests
         {
             Type settingsType = ExportUI.GetType("ExportUI.Properties.Settings", true);
             ApplicationSettingsBase saved = (ApplicationSettingsBase)settingsType.GetProperty("Default").GetValue(null);
-            string[] names = { "ConfirmExportNow", "UseLoadedProject", "CredentialOption", "UserName", "ConfigFilePath" };
+            string[] names = { "ConfirmExportNow", "UseLoadedProject", "CredentialOption", "UserName", "ConfigFilePath", "Password" };
             object[] before = names.Select(n => saved[n]).ToArray();
             ExportSettings login = (ExportSettings)typeof(VEOInterop).GetProperty("VeoExportSettings", All).GetValue(VEOInterop.Instance);
-            string userBefore = login.UserName;
+            string userBefore = login.UserName, passwordBefore = login.Password;
             try
             {
                 OptionsTabViewModel vm = new OptionsTabViewModel();
@@ -118,11 +118,13 @@ namespace VEO.Tests
                 vm.UseCurrentProjectForExport = false;
                 vm.CredentialOption = 2;
                 vm.UserName = "alice";
+                vm.Password = "s3cret";
                 saved["ConfigFilePath"] = "/projects/tower/params.veo";
                 Call(vm, "SaveCurrentSettings");
 
                 ApplicationSettingsBase fresh = (ApplicationSettingsBase)Activator.CreateInstance(settingsType);
-                Assert.Equal(new object[] { false, false, 2, "alice", "/projects/tower/params.veo" }, names.Select(n => fresh[n]));
+                Assert.Equal(new object[] { false, false, 2, "alice", "/projects/tower/params.veo" }, names.Take(5).Select(n => fresh[n]));
+                Assert.DoesNotContain("s3cret", (string)fresh["Password"]); // not kept in plain text
 
                 saved.Reload();
                 OptionsTabViewModel reread = new OptionsTabViewModel();
@@ -135,6 +137,8 @@ namespace VEO.Tests
                 Assert.Equal("bob", reread.UserName);
                 login.UserName = "";
                 Assert.Equal("alice", reread.UserName);
+                login.Password = "";
+                Assert.Equal("s3cret", reread.Password);
 
                 vm.ConfirmOnExportNow = true;
                 Call(vm, "SaveCurrentSettings");
@@ -146,6 +150,7 @@ namespace VEO.Tests
                     saved[names[i]] = before[i];
                 saved.Save();
                 login.UserName = userBefore;
+                login.Password = passwordBefore;
             }
         }
 

@@ -41,11 +41,19 @@ namespace ExportUI.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string Password {
+            // Kept encrypted for the current user; a password saved in plain text before is read as it stands.
             get {
-                return ((string)(this["Password"]));
+                string stored = ((string)(this["Password"]));
+                try {
+                    return string.IsNullOrEmpty(stored) ? stored : global::System.Text.Encoding.UTF8.GetString(global::System.Security.Cryptography.ProtectedData.Unprotect(
+                        global::System.Convert.FromBase64String(stored), null, global::System.Security.Cryptography.DataProtectionScope.CurrentUser));
+                }
+                catch (global::System.FormatException) { return stored; }
+                catch (global::System.Security.Cryptography.CryptographicException) { return stored; }
             }
             set {
-                this["Password"] = value;
+                this["Password"] = string.IsNullOrEmpty(value) ? value : global::System.Convert.ToBase64String(global::System.Security.Cryptography.ProtectedData.Protect(
+                    global::System.Text.Encoding.UTF8.GetBytes(value), null, global::System.Security.Cryptography.DataProtectionScope.CurrentUser));
             }
         }
         
