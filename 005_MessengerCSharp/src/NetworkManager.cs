@@ -512,7 +512,7 @@ namespace Messenger_CSharp
                     else
                     {
                         var wp = WebRequest.DefaultWebProxy;
-                        Uri proxy = wp.GetProxy(rmUri);
+                        Uri proxy = wp != null ? wp.GetProxy(rmUri) : rmUri;
                         if (proxy.AbsoluteUri != rmUri.AbsoluteUri)      // case 39808 ... logs if configured proxy connection is used
                             NetworkManager.logger.InfoFormat("Using proxy connection: {0}", proxy.AbsoluteUri);
 

@@ -208,7 +208,11 @@ namespace VEO.Tests
         [Fact]
         public void LoginFillsUserFirmAndProjects()
         {
-            NetworkManager manager = LogIn();
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = null; // a system with no proxy
+            NetworkManager manager;
+            try { manager = LogIn(); }
+            finally { WebRequest.DefaultWebProxy = proxy; }
             Assert.Equal("acme", manager.Account);
             Assert.Equal("alice", manager.User.UserName);
             Assert.Equal(alice.UserId, lanravan.Guid.Convert(manager.User.UserId));
