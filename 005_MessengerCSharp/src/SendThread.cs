@@ -250,11 +250,10 @@ namespace Messenger_CSharp
                         return;
                     }
 
-                    requestStream.Write(buffer, 0, buffer.Length);
-                    requestStream.Close();
-
                     try
                     {
+                        requestStream.Write(buffer, 0, buffer.Length);
+                        requestStream.Close();
                         logger.Info("sending request via sendMessageBundle()");
 
                         //the actual send
