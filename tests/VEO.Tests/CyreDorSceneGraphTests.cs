@@ -56,6 +56,9 @@ namespace VEO.Tests
             Assert.Equal(new List<Guid> { level.Guid }, back.GetGuidListForTag(new TagNameValuePair(SceneGraphRootNode.TAG_LEVEL, "Level 1")));
             MeshNode wallBack = (MeshNode)back.GetNode(wall.Guid);
             Assert.Equal(wall.MeshDataGuid, wallBack.MeshDataGuid);
+            MeshNode only = ShapeGenerator.CreateCube("Post", 1, 1, 1); // its mesh's one reference
+            only.MeshDataGuid = only.MeshDataGuid;
+            Assert.NotNull(only.MeshData);
             Assert.Equal(2, wallBack.ConcatParentTransforms().M41);
 
             // The whole scene with its mesh repository, as a REPLACE_SCENE diff carries it.

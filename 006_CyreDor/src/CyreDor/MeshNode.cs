@@ -43,12 +43,12 @@ namespace CyreDor
 
 		public System.Guid MeshDataGuid
 		{
-			// Releases the old guid before taking the new one; setting the same guid again removes
-			// and re-adds, leaving the count unchanged.
+			// Takes the new guid before releasing the old one, so setting the same guid again
+			// leaves the count and the mesh data in place.
 			set
 			{
-				MeshDataRepository.RemoveRef(meshDataGuid);
 				MeshDataRepository.AddRef(value);
+				MeshDataRepository.RemoveRef(meshDataGuid);
 				meshDataGuid = value;
 			}
 			get
