@@ -136,7 +136,8 @@ namespace VEO.Tests
 
             after.SetField(IssueRecord.FMD_SUMMARY, Field.CreateBuilder().SetValueString("Leak at valve"));
             lanravan.ProjectDiff.Builder diff = lanravan.ProjectDiff.CreateBuilder();
-            Assert.True(Record.getProjectDiff(diff, before, after, true, "ann", System.Guid.NewGuid(), "Issue"));
+            System.Guid ann = System.Guid.NewGuid();
+            Assert.True(Record.getProjectDiff(diff, before, after, true, "ann", ann, "Issue"));
 
             lanravan.ProjectDiff_RecordTable table = diff.ProjectDiffRecordTable;
             Assert.Equal(lanravan.ProjectDiff.Types.VeoCommandCallback.RECORD_TABLE_COMMAND_HELPER, diff.VeoCommandCallback);
@@ -146,9 +147,12 @@ namespace VEO.Tests
             lanravan.Column key = Assert.Single(update.PrimaryKeyList);
             Assert.Equal(IssueRecord.FMD_INSTANCE_ID.Index, key.Index);
             Assert.Equal(before.InstanceId, lanravan.Guid.Convert(key.Field.ValueGuid));
-            Assert.Equal(IssueRecord.FMD_SUMMARY.Index, Assert.Single(update.UpdateList).Index);
+            // The summary, and who edited it when.
+            Assert.Equal(new[] { IssueRecord.FMD_SUMMARY.Index, IssueRecord.FMD_LAST_MODIFIED_DATE.Index, IssueRecord.FMD_LAST_MODIFIED_BY.Index },
+                update.UpdateList.Select(c => c.Index));
             Assert.Equal("Leak at valve", update.GetUpdate(0).Field.ValueString);
-            Assert.Equal("Leak", Assert.Single(update.UndoList).Field.ValueString);
+            Assert.Equal(ann, lanravan.Guid.Convert(update.GetUpdate(2).Field.ValueGuid));
+            Assert.Equal("Leak", update.GetUndo(0).Field.ValueString);
             Assert.Equal("Issue, Changed Summary from 'Leak' to 'Leak at valve'", diff.SummaryText);
         }
 

@@ -1637,6 +1637,11 @@ namespace CyreDor.ObjectProperties
             {
                 return false;
             }
+
+            // set the edit info; its fields join the changed ones, though not the summary
+            recordAfter.SetCreationInfo(userName, userId, System.DateTime.Now);
+            fmdList.Clear();
+            checkForRecordUpdates(recordBefore, recordAfter, null, fmdList, true);
             
             // Create the projectDiff protocol buffer to describe the corresponding
             // update for upper-layer management functions.
