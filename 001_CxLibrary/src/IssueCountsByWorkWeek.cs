@@ -41,7 +41,7 @@ namespace CxLibrary {
         /// </summary>
         public int GetIssueCount(string issueType, List<string> cxItemTypeList, CxDataConstants.ISSUE_COUNT_MODE issueCountMode) {
             int issueCount = 0;
-            // NONE short-circuits to zero; any other mode counts "Open", and OpenAndClosed adds
+            // None short-circuits to zero; any other mode counts "Open", and OpenAndClosed adds
             // "Closed" as well.
             if (CxDataConstants.ISSUE_COUNT_MODE.None == issueCountMode) {
                 return issueCount;

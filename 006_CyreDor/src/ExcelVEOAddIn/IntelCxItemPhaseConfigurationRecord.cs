@@ -94,7 +94,7 @@ builder.AddFieldMetadata (FMD_IS_MAJOR_CHECKPOINT);
 FMD_IS_PARALLEL = setupField(RecordMetadataId, index++, "FMD_IS_PARALLEL", "Is Parallel", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_IS_PARALLEL);
 
-// Ordinal is declared with BOOLEAN storage, yet it is also the column for the default sort order.
+// Ordinal is a number, and it is also the column for the default sort order.
 FMD_ORDINAL = setupField(RecordMetadataId, index++, "FMD_ORDINAL", "Ordinal", FieldMetadata.Types.FieldValueStorageType.INT);
 builder.AddFieldMetadata (FMD_ORDINAL);
 
